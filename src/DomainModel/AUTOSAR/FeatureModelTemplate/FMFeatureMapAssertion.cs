@@ -1,0 +1,298 @@
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.FeatureModelTemplate
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Linq;
+    using System.Xml.Linq;
+    using System.Xml;
+    using System.Runtime.Serialization;
+    using System.Xml.Serialization;
+    using System.CodeDom.Compiler;
+
+    using torneTec.SystemDesk.DomainModel.AUTOSAR;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.VariantHandling;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.BasicSoftwareMapping;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap.AliasNameAssignmentSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Implementation;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTypeSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTypeSubtypes.ImplementationConstraints;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTypeSubtypes.MappingConstraints;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTypeSubtypes.PhysicalConstraints;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Implementation.DataPrototypesInAutosarDataTypeSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Implementation.DataPrototypesInAutosarDataTypeSubtypes.DataPrototypeMappingSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Implementation.DataPrototypesInAutosarDataTypeSubtypes.DataPrototypeMappingSubtypes.InitializationValueMappingSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Resource;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Resource.ConfigurationClassSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Resource.EcucParameterDefSubtypes.EcucContainerDefSubtypes.EcucModuleDefSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Resource.ResourceConsumption;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.SubElements;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.VariableDataPrototype;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.XConstituentsAndCustomApplication;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.DataTransformation;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtractTemplate;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel.XrefSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucReferenceValueSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDef;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.EcuExtract;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.EthernetTopology;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.FibexMapping;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.FlatMap;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.BasicStructure;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1.DocumentationContextSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.CollectionSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IdentifiableSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.MultilanguageReferrable;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.MultilanguageReferrableSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.Package;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.PackageSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes.ReferrableSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclObjectSetSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclRoleSetSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclRoleVariations;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclRoleVariations.AclModelRightsSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet.ViewMapSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructureTemplate;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.M2;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.MeasurementAndCalibration;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.PlatformExtensions;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.Requirement;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.RteSoftwareComponentTemplate;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.RteSoftwareComponentTemplate.AtomicSoftwareComponentTypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.RteSoftwareComponentTemplate.AtomicSoftwareComponentTypes.AbstractSeRunnableModelSubtypes.InternalBehaviorSubtypes.LogicalAndTimeBehaviorSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.RteSoftwareComponentTemplate.ExecutionSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.RteSoftwareComponentTemplate.SoftwareCompositionSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.RteSoftwareComponentTemplate.SystemSignals;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.RteSoftwareComponentTemplate.SystemSignals.SystemSignalSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.RteSoftwareComponentTemplate.SystemSignals.SystemSignalSubtypes.SystemSignalSubtypes_SystemMapping;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SeedsConstruction;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SeedsConstructionSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SystemDescription;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SystemDeviceMapping;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SystemMapping;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SystemMapping.MappingConstraints;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SystemSoftwareMapping;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SystemSoftwareMapping.ExecutableToSwComponentProhibitionModeMappingSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.TimingExtensions;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.TimingExtensions.ConcurrencyAndVariance;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.TimingExtensions.Events;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.TimingExtensions.Events.PeriodicalEventSubtypes;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.TimingExtensions.Events.PeriodicalEventSubtypes.PeriodicActivationSubtypes;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.FieldInterfaceCore;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.PathHandling;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.ToolInfrastructure.UI.TypeEditors;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
+
+    [System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes.ContextIDAttribute(101, 300, 182)]
+    public class FMFeatureMapAssertion : torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.Identifiable, IFMFeatureMapAssertion
+    {
+    	#region Fields section
+    	
+    	[GeneratedCode("AR", "")]
+    	[System.Runtime.Serialization.DataMember(EmitDefaultValue = false, IsRequired = false)]
+    	private torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.CreateablePropertyDescriptor<IFMConditionByFeaturesAndSwSystemconsts, FMConditionByFeaturesAndSwSystemconsts> fmSyscondDescriptor;
+
+    	#endregion
+
+    	#region Constructors and Destructors
+
+    	[GeneratedCode("AR", "")]
+    	public FMFeatureMapAssertion(torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement owner)
+    		: this(torneTec.SystemDesk.DomainModel.EntityFoundation.Core.ElementNameHelper.CreateNewDefaultName(owner , DefaultName), owner)
+    	{
+    	}
+
+    	[GeneratedCode("AR", "")]
+    	private static string DefaultName
+    	{
+    		get { return "FMFeatureMapAssertion"; }
+    	}
+
+    	[GeneratedCode("AR", "")]
+    	public FMFeatureMapAssertion(string name, torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement owner)
+    		: base(name, owner)
+    	{
+    	}
+
+    	/// <summary>Initializes a new FMFeatureMapAssertion object as a copy of the source element below the new owner.</summary>
+    	/// <param name="source">The source.</param>
+    	/// <param name="newOwner">The new owner.</param>
+    	/// <param name="copyProtocol">The copy protocol.</param>
+    	[GeneratedCode("AR", "")]
+    	protected FMFeatureMapAssertion(FMFeatureMapAssertion source, torneTec.SystemDesk.DomainModel.EntityFoundation.Core.IBaseElement newOwner, torneTec.SystemDesk.DomainModel.EntityFoundation.Core.ICopyProtocol copyProtocol)
+    		: base(source, newOwner, copyProtocol)
+    	{
+    	}
+
+    	#endregion
+
+    	#region Public Properties
+
+    	// FM-SYSCOND (0..1)
+    	[GeneratedCode("AR", "")]
+    	public torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.ICreateablePropertyDescriptor<IFMConditionByFeaturesAndSwSystemconsts> FmSyscond
+    	{
+    		get
+    		{
+    			this.fmSyscondDescriptor = this.fmSyscondDescriptor ?? new torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.CreateablePropertyDescriptor<IFMConditionByFeaturesAndSwSystemconsts, FMConditionByFeaturesAndSwSystemconsts>();
+    			if (this.fmSyscondDescriptor.IsInitialized == false)
+    			{
+    				this.fmSyscondDescriptor.Initialize(this, FmSyscondStatic, () => new FMConditionByFeaturesAndSwSystemconsts(this));
+    			}
+    			return this.fmSyscondDescriptor;
+    		}
+    	}
+    	
+    	[GeneratedCode("AR", "")]
+    	public static torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPropertyDescriptorStatic FmSyscondStatic
+    	{
+    		get { return FMFeatureMapAssertionStatic.FmSyscond = FMFeatureMapAssertionStatic.FmSyscond ?? new torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.PropertyDescriptorStatic("FmSyscond"); }
+    	}
+
+    	#endregion
+
+    	#region Public Methods
+
+
+    	/// <summary>Use this method to create a copy of the object. The target can be a new child object or a new root object. The new object has no applicable file and is not integrated into the model.</summary>
+    	/// <param name="newOwner">The new owner. Only relevant for new child objects.</param>
+    	/// <param name="copyProtocol">The copy protocol.</param>
+    	/// <returns>The created object.</returns>
+    	[GeneratedCode("AR", "")]
+    	public override torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement CreateElementForCopy(torneTec.SystemDesk.DomainModel.EntityFoundation.Core.IBaseElement newOwner, torneTec.SystemDesk.DomainModel.EntityFoundation.Core.ICopyProtocol copyProtocol)
+    	{
+    		return new FMFeatureMapAssertion(this, newOwner, copyProtocol);
+    	}
+
+    	/// <summary>Reads the properties for a XML node</summary>
+    	/// <param name = "node">The node.</param>
+    	/// <param name = "atElement">The attribute of the element e.g. the SHORT-NAME.</param>
+    	/// <param name = "protocol">The protocol.</param>
+    	/// <param name = "clearNonSplits">Flag to determine whether or not the missing non-splittable properties shall be considered.</param>
+    	public override void ReadFromXml(XElement node, ref uint atElement, XmlReadProtocol protocol, bool clearNonSplits = true)
+    	{
+    		base.ReadFromXml(node, ref atElement, protocol, clearNonSplits);
+    		XElement subNode;
+
+    		if ((subNode = node.Element(node.Name.Namespace + "FM-SYSCOND")) != null)
+    		{
+    			if (this.FmSyscond.Value == null)
+    			{
+    				this.FmSyscond.SetNew(false);
+    			}
+    			this.FmSyscond.Value.ReadFromXml(subNode, ref atElement, protocol);
+    		}
+    		else if (clearNonSplits)
+    		{
+    			// Remove empty nonSplit properties
+    			if (this.FmSyscond.Value != null)
+    			{
+    				this.FmSyscond.Clear();
+    			}
+    		}
+    	}
+
+    	/// <summary>Writes the object's properties to the XmlWriter.</summary>
+    	/// <param name = "writer">The writer.</param>
+    	/// <param name = "autosarProjectFile">The autosar project file.</param>
+    	/// <param name = "writeNonSplits">Indicates whether the non-splittable objects and collections should be written as well.</param>
+    	/// <param name = "splitKeyList">Accessor collection for split data.</param>
+    	[GeneratedCode("ARXML", "")]
+    	public override void WriteToXml(XmlWriter writer, IAutosarProjectFile autosarProjectFile, bool writeNonSplits, HashSet<IBaseDescriptor> splitKeyList)
+    	{
+    		base.WriteToXml(writer, autosarProjectFile, writeNonSplits, splitKeyList);
+
+    		// FM-SYSCOND
+
+    		if (FmSyscond.Value != null)
+    		{
+    			if (writeNonSplits || (splitKeyList != null && splitKeyList.Contains(this.FmSyscond)))
+    			{
+    				writer.WriteStartElement("FM-SYSCOND");
+    				this.FmSyscond.Value.WriteToXml(writer, autosarProjectFile, writeNonSplits, null);
+    				writer.WriteEndElement();
+    			}
+    		}
+    	}
+    	#endregion
+
+    	#region Protected Members
+
+    	/// <summary>Helper function to delete the non-splittable properties</summary>
+    	protected override void InternalDeleteNonSplitProperties(HashSet<IBaseDescriptor> splitKeyList)
+    	{
+    		base.InternalDeleteNonSplitProperties(splitKeyList);
+
+    		if (splitKeyList.Contains(this.FmSyscond) == false)
+    		{
+    			// FM-SYSCOND
+    			this.FmSyscond.Clear();
+
+    		}
+    	}
+
+    	/// <summary>Helper function to evaluate if the object has non-splittable properties or collections having elements</summary>
+    	/// <param name = "node">The node.</param>
+    	/// <param name = "splitKeyList">Accessor collection for split data.</param>
+    	protected override bool HasNonSplits(XElement node, HashSet<string> splitKeyList)
+    	{
+    		XElement subNode;
+    		if (base.HasNonSplits(node, splitKeyList))
+    		{
+    			return true;
+    		}
+    		// FM-SYSCOND
+    		if (splitKeyList.Contains("FM-SYSCOND") == false && (subNode = node.Element(node.Name.Namespace + "FM-SYSCOND")) != null)
+    		{
+    			return true;
+    		}
+
+
+    		return false;
+    	}
+
+    	/// <summary>Helper function to evaluate if the object has non-splittable properties or collections having elements</summary>
+    	/// <param name = "splitKeyList">Accessor collection for split data.</param>
+    	protected override bool HasNonSplits(HashSet<IBaseDescriptor> splitKeyList)
+    	{
+    		if (base.HasNonSplits(splitKeyList))
+    		{
+    			return true;
+    		}
+    		// FM-SYSCOND
+    		if (splitKeyList.Contains(this.FmSyscond) == false && this.FmSyscond.Value != null)
+    		{
+    			return true;
+    		}
+
+
+    		return false;
+    	}
+    	#endregion
+    }
+}

@@ -1,0 +1,486 @@
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses
+{
+    using System.CodeDom.Compiler;
+    using System.Runtime.Serialization;
+    using System.Runtime.Versioning;
+    using System.Xml.Serialization;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUConfiguration;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.Mapping;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.AutosarUtility;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.Container;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
+
+    [DataContract(IsReference = true)]
+    [ContextID(101, 300, 149)]
+    public class ReferenceBase : ARObject, IReferenceBase
+    {
+        [GeneratedCode("AR", "")]
+        public ReferenceBase(BaseElement owner)
+            : base(owner)
+        {
+        }
+
+        [GeneratedCode("AR", "")]
+        protected ReferenceBase(ReferenceBase source, IBaseElement newOwner, ICopyProtocol copyProtocol)
+            : base(source, newOwner, copyProtocol)
+        {
+        }
+
+        #region ShortLabelBlueprintValue
+
+        [DataMember(EmitDefaultValue = false, IsRequired = false), GeneratedCode("AR", "")]
+        private PrimitiveDescriptor<string> shortLabelBlueprintValueDescriptor;
+
+        [GeneratedCode("AR", "")]
+        public IPrimitiveDescriptor<string> ShortLabelBlueprintValue
+        {
+            get
+            {
+                shortLabelBlueprintValueDescriptor = shortLabelBlueprintValueDescriptor ?? new PrimitiveDescriptor<string>();
+
+                if (!shortLabelBlueprintValueDescriptor.IsInitialized)
+                {
+                    shortLabelBlueprintValueDescriptor.Initialize(
+                        this,
+                        ReferenceBase.ShortLabelBlueprintValueStatic,
+                        allowSetNull: true,
+                        checkForDuplicate: false);
+                }
+
+                return shortLabelBlueprintValueDescriptor;
+            }
+        }
+
+        [GeneratedCode("AR", "")]
+        public static IPrimitiveDescriptorStatic ShortLabelBlueprintValueStatic
+        {
+            get
+            {
+                return ReferenceBaseStatic.ShortLabelBlueprintValue ?? (ReferenceBaseStatic.ShortLabelBlueprintValue = new PrimitiveDescriptorStatic("ShortLabelBlueprintValue"));
+            }
+        }
+
+        #endregion
+
+        #region ShortLabelNamePattern
+
+        [DataMember(EmitDefaultValue = false, IsRequired = false), GeneratedCode("AR", "")]
+        private PrimitiveDescriptor<string> shortLabelNamePatternDescriptor;
+
+        [GeneratedCode("AR", "")]
+        public IPrimitiveDescriptor<string> ShortLabelNamePattern
+        {
+            get
+            {
+                shortLabelNamePatternDescriptor = shortLabelNamePatternDescriptor ?? new PrimitiveDescriptor<string>();
+
+                if (!shortLabelNamePatternDescriptor.IsInitialized)
+                {
+                    shortLabelNamePatternDescriptor.Initialize(
+                        this,
+                        ReferenceBase.ShortLabelNamePatternStatic,
+                        allowSetNull: true,
+                        checkForDuplicate: false);
+                }
+
+                return shortLabelNamePatternDescriptor;
+            }
+        }
+
+        [GeneratedCode("AR", "")]
+        public static IPrimitiveDescriptorStatic ShortLabelNamePatternStatic
+        {
+            get
+            {
+                return ReferenceBaseStatic.ShortLabelNamePattern ?? (ReferenceBaseStatic.ShortLabelNamePattern = new PrimitiveDescriptorStatic("ShortLabelNamePattern"));
+            }
+        }
+
+        #endregion
+
+        #region ShortLabel
+
+        [DataMember(EmitDefaultValue = false, IsRequired = false), GeneratedCode("AR", "")]
+        private PrimitiveDescriptor<string> shortLabelDescriptor;
+
+        [GeneratedCode("AR", "")]
+        public IPrimitiveDescriptor<string> ShortLabel
+        {
+            get
+            {
+                shortLabelDescriptor = shortLabelDescriptor ?? new PrimitiveDescriptor<string>();
+
+                if (!shortLabelDescriptor.IsInitialized)
+                {
+                    shortLabelDescriptor.Initialize(
+                        this,
+                        ReferenceBase.ShortLabelStatic,
+                        allowSetNull: true,
+                        checkForDuplicate: true,
+                        checkVariationPoints: name => name.CheckShortLabel());
+
+                    ShortLabelCustomDescriptor(shortLabelDescriptor);
+                }
+
+                return shortLabelDescriptor;
+            }
+        }
+
+        [GeneratedCode("AR", "")]
+        public static IPrimitiveDescriptorStatic ShortLabelStatic
+        {
+            get
+            {
+                return ReferenceBaseStatic.ShortLabel ?? (ReferenceBaseStatic.ShortLabel = new PrimitiveDescriptorStatic("ShortLabel"));
+            }
+        }
+
+        private void ShortLabelCustomDescriptor(PrimitiveDescriptor<string> descriptor)
+        {
+            descriptor.ValueChangedCallback = newName => 
+            {
+                this.ResolveAutosarReferences();
+            };
+        }
+
+        #endregion
+
+        #region IsDefault
+
+        [DataMember(EmitDefaultValue = false, IsRequired = false), GeneratedCode("AR", "")]
+        private PrimitiveDescriptor<bool?> isDefaultDescriptor;
+
+        [GeneratedCode("AR", "")]
+        public IPrimitiveDescriptor<bool?> IsDefault
+        {
+            get
+            {
+                isDefaultDescriptor = isDefaultDescriptor ?? new PrimitiveDescriptor<bool?>();
+
+                if (!isDefaultDescriptor.IsInitialized)
+                {
+                    isDefaultDescriptor.Initialize(
+                        this,
+                        ReferenceBase.IsDefaultStatic,
+                        allowSetNull: true,
+                        checkForDuplicate: true);
+
+                    IsDefaultCustomDescriptor(isDefaultDescriptor);
+                }
+
+                return isDefaultDescriptor;
+            }
+        }
+
+        [GeneratedCode("AR", "")]
+        public static IPrimitiveDescriptorStatic IsDefaultStatic
+        {
+            get
+            {
+                return ReferenceBaseStatic.IsDefault ?? (ReferenceBaseStatic.IsDefault = new PrimitiveDescriptorStatic("IsDefault"));
+            }
+        }
+
+        private void IsDefaultCustomDescriptor(PrimitiveDescriptor<bool?> descriptor)
+        {
+            descriptor.ValueChangedCallback = newName => 
+            {
+                if (newName is true)
+                {
+                    this.ResolveAutosarReferences();
+                }
+            };
+        }
+
+        #endregion
+
+        #region GlobalInPackageRefs
+
+        [DataMember(EmitDefaultValue = false, IsRequired = false, Order = int.MaxValue-3), GeneratedCode("AR", "")]
+        private ARListDescriptor<IARPackage> globalInPackageRefsDescriptor;
+
+        [GeneratedCode("AR", "")]
+        public IARListDescriptor<IARPackage> GlobalInPackageRefs
+        {
+            get
+            {
+                globalInPackageRefsDescriptor = globalInPackageRefsDescriptor ?? new ARListDescriptor<IARPackage>();
+
+                if (!globalInPackageRefsDescriptor.IsInitialized)
+                {
+                    globalInPackageRefsDescriptor.Initialize(
+                        this,
+                        ReferenceBase.GlobalInPackageRefsStatic,
+                        true,
+                        byte.MinValue,
+                        byte.MaxValue);
+                }
+
+                return globalInPackageRefsDescriptor;
+            }
+        }
+
+        [GeneratedCode("AR", "")]
+        public static IListDescriptorStatic GlobalInPackageRefsStatic
+        {
+            get
+            {
+                return ReferenceBaseStatic.GlobalInPackageRefs ?? (ReferenceBaseStatic.GlobalInPackageRefs = new ListDescriptorStatic("GlobalInPackageRefs"));
+            }
+        }
+
+        #endregion
+
+        #region GlobalElements
+
+        [DataMember(EmitDefaultValue = false, IsRequired = false), GeneratedCode("AR", "")]
+        private PrimitiveListDescriptor<ReferrableSubtypesEnum> globalElementsDescriptor;
+
+        [GeneratedCode("AR", "")]
+        public IPrimitiveListDescriptor<ReferrableSubtypesEnum> GlobalElements
+        {
+            get
+            {
+                globalElementsDescriptor = globalElementsDescriptor ?? new PrimitiveListDescriptor<ReferrableSubtypesEnum>();
+
+                if (!globalElementsDescriptor.IsInitialized)
+                {
+                    globalElementsDescriptor.Initialize(
+                        this,
+                        ReferenceBase.GlobalElementsStatic,
+                        true,
+                        byte.MinValue,
+                        byte.MaxValue);
+                }
+
+                return globalElementsDescriptor;
+            }
+        }
+
+        [GeneratedCode("AR", "")]
+        public static IPrimitiveListDescriptorStatic GlobalElementsStatic
+        {
+            get
+            {
+                return ReferenceBaseStatic.GlobalElements ?? (ReferenceBaseStatic.GlobalElements = new PrimitiveListDescriptorStatic("GlobalElements"));
+            }
+        }
+
+        #endregion
+
+        #region PackageRef
+
+        [DataMember(EmitDefaultValue = false, IsRequired = false, Order = int.MaxValue-3), GeneratedCode("AR", "")]
+        private ARPropertyDescriptor<IARPackage> packageRefDescriptor;
+
+        [GeneratedCode("AR", "")]
+        public IARPropertyDescriptor<IARPackage> PackageRef
+        {
+            get
+            {
+                packageRefDescriptor = packageRefDescriptor ?? new ARPropertyDescriptor<IARPackage>();
+
+                if (!packageRefDescriptor.IsInitialized)
+                {
+                    packageRefDescriptor.Initialize(
+                        this,
+                        ReferenceBase.PackageRefStatic,
+                        true,
+                        false,
+                        false,
+                        false);
+                }
+
+                return packageRefDescriptor;
+            }
+        }
+
+        [GeneratedCode("AR", "")]
+        public static IPropertyDescriptorStatic PackageRefStatic
+        {
+            get
+            {
+                return ReferenceBaseStatic.PackageRef ?? (ReferenceBaseStatic.PackageRef = new PropertyDescriptorStatic("PackageRef"));
+            }
+        }
+
+        #endregion
+
+        #region AutosarProjectFileRefs
+
+        [DataMember(EmitDefaultValue = false, IsRequired = false, Order = int.MaxValue-3), GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+        private ORListDescriptor<IAutosarProjectFile> autosarProjectFileRefsDescriptor;
+
+        /// <summary>The files to which the element is assigned.</summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+        public IORListDescriptor<IAutosarProjectFile> AutosarProjectFileRefs
+        {
+            get
+            {
+                autosarProjectFileRefsDescriptor = autosarProjectFileRefsDescriptor ?? new ORListDescriptor<IAutosarProjectFile>();
+
+                if (!autosarProjectFileRefsDescriptor.IsInitialized)
+                {
+                    autosarProjectFileRefsDescriptor.Initialize(
+                        this,
+                        ReferenceBase.AutosarProjectFileRefsStatic,
+                        byte.MinValue,
+                        byte.MaxValue);
+                }
+
+                return autosarProjectFileRefsDescriptor;
+            }
+        }
+
+        /// <summary>The descriptor of the AutosarProjectFileRefs property.</summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+        public static IListDescriptorStatic AutosarProjectFileRefsStatic
+        {
+            get
+            {
+                return ReferenceBaseStatic.AutosarProjectFileRefs ?? (ReferenceBaseStatic.AutosarProjectFileRefs = new ListDescriptorStatic("AutosarProjectFileRefs"));
+            }
+        }
+
+        #endregion
+
+        #region ActiveSplitCarrierRef
+        
+        [DataMember(EmitDefaultValue = false, IsRequired = false, Order = int.MaxValue-3), GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+        private ORPropertyDescriptor<IAutosarProjectFile> activeSplitCarrierRefDescriptor;
+
+        /// <summary>The file that is currently loaded in the element.</summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+        public IORPropertyDescriptor<IAutosarProjectFile> ActiveSplitCarrierRef
+        {
+            get
+            {
+                activeSplitCarrierRefDescriptor = activeSplitCarrierRefDescriptor ?? new ORPropertyDescriptor<IAutosarProjectFile>();
+
+                if (!activeSplitCarrierRefDescriptor.IsInitialized)
+                {
+                    activeSplitCarrierRefDescriptor.Initialize(
+                        this,
+                        ReferenceBase.ActiveSplitCarrierRefStatic,
+                        false,
+                        false);
+                }
+
+                return activeSplitCarrierRefDescriptor;
+            }
+        }
+
+        /// <summary>The descriptor of the ActiveSplitCarrierRef property.</summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+        public static IPropertyDescriptorStatic ActiveSplitCarrierRefStatic
+        {
+            get
+            {
+                return ReferenceBaseStatic.ActiveSplitCarrierRef ?? (ReferenceBaseStatic.ActiveSplitCarrierRef = new PropertyDescriptorStatic("ActiveSplitCarrierRef"));
+            }
+        }
+
+        #endregion
+
+#region MainSplitCarrierRef
+        
+        [DataMember(EmitDefaultValue = false, IsRequired = false, Order = int.MaxValue-3), GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+        private ORPropertyDescriptor<IAutosarProjectFile> mainSplitCarrierRefDescriptor;
+
+        /// <summary>The initially loaded file of the element.</summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+        public IORPropertyDescriptor<IAutosarProjectFile> MainSplitCarrierRef
+        {
+            get
+            {
+                mainSplitCarrierRefDescriptor = mainSplitCarrierRefDescriptor ?? new ORPropertyDescriptor<IAutosarProjectFile>();
+
+                if (!mainSplitCarrierRefDescriptor.IsInitialized)
+                {
+                    mainSplitCarrierRefDescriptor.Initialize(
+                        this,
+                        ReferenceBase.MainSplitCarrierRefStatic,
+                        true,
+                        false);
+                }
+
+                return mainSplitCarrierRefDescriptor;
+            }
+        }
+
+        /// <summary>The descriptor of the MainSplitCarrierRef property.</summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+        public static IPropertyDescriptorStatic MainSplitCarrierRefStatic
+        {
+            get
+            {
+                return ReferenceBaseStatic.MainSplitCarrierRef ?? (ReferenceBaseStatic.MainSplitCarrierRef = new PropertyDescriptorStatic("MainSplitCarrierRef"));
+            }
+        }
+
+        #endregion
+
+#region ReadableSplitKey
+        
+        [GeneratedCode("AutosarEntityGenerator", "1.0.0.0"), TransientField]
+        private ReadOnlyPropertyDescriptor<string> readableSplitKeyDescriptor;
+
+        /// <summary>The immutable key shown to the user.</summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+        public IReadOnlyPropertyDescriptor<string> ReadableSplitKey
+        {
+            get
+            {
+                return readableSplitKeyDescriptor ?? (readableSplitKeyDescriptor = new ReadOnlyPropertyDescriptor<string>(ReadableSplitKeyStatic, this.GetSplitKey));
+            }
+        }
+
+        /// <summary>The descriptor of the ReadableSplitKey property.</summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+        public static IPropertyDescriptorStatic ReadableSplitKeyStatic
+        {
+            get
+            {
+                return ReferenceBaseStatic.ReadableSplitKey ?? (ReferenceBaseStatic.ReadableSplitKey = new PropertyDescriptorStatic("ReadableSplitKey"));
+            }
+        }
+
+        #endregion
+
+#region UniqueAutosarProjectFileAssignment
+        
+        [GeneratedCode("AutosarEntityGenerator", "1.0.0.0"), TransientField]
+        private ReadOnlyPropertyDescriptor<bool> uniqueAutosarProjectFileAssignmentDescriptor;
+
+        /// <summary>Indicates weather an element is assigned to exactly one file. If this is true, the file assignment can be changed.</summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+        public IReadOnlyPropertyDescriptor<bool> UniqueAutosarProjectFileAssignment
+        {
+            get
+            {
+                return uniqueAutosarProjectFileAssignmentDescriptor ?? (uniqueAutosarProjectFileAssignmentDescriptor = new ReadOnlyPropertyDescriptor<bool>(UniqueAutosarProjectFileAssignmentStatic, () => this.IsUniqueAutosarProjectFileAssignment()));
+            }
+        }
+
+        /// <summary>The descriptor of the UniqueAutosarProjectFileAssignment property.</summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+        public static IPropertyDescriptorStatic UniqueAutosarProjectFileAssignmentStatic
+        {
+            get
+            {
+                return ReferenceBaseStatic.UniqueAutosarProjectFileAssignment ?? (ReferenceBaseStatic.UniqueAutosarProjectFileAssignment = new PropertyDescriptorStatic("UniqueAutosarProjectFileAssignment"));
+            }
+        }
+#endregion
+        [GeneratedCode("AR", "")]
+        public override BaseElement CreateElementForCopy(IBaseElement newOwner, ICopyProtocol copyProtocol)
+        {
+            return new ReferenceBase(this, newOwner, copyProtocol);
+        }
+    }
+}

@@ -1,0 +1,33 @@
+using System.CodeDom.Compiler;
+using System.Runtime.Serialization;
+using System.Xml;
+        using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+        using torneTec.SystemDesk.DomainModel.EntityFoundation.Attributes;
+        using torneTec.SystemDesk.DomainModel.EntityFoundation.Collections;
+        using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
+        using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+using _XmlReadProtocol = torneTec.SystemDesk.DomainModel.EntityFoundation.Xml.XmlReadProtocol;
+using _XmlReaderHelper = torneTec.SystemDesk.DomainModel.EntityFoundation.Xml.XmlReaderHelper;
+using _ReferrablesDictionary = torneTec.SystemDesk.DomainModel.EntityFoundation.Xml.ReferrablesDictionary;
+using _FMBasicTypes = torneTec.SystemDesk.DomainModel.EntityFoundation.FMBasicTypes;
+using _BinaryMemoRefinement = torneTec.SystemDesk.DomainModel.EntityFoundation.BinaryMemoRefinement;
+using _BinaryMemoSubtype = torneTec.SystemDesk.DomainModel.EntityFoundation.BinaryMemoSubtype;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataExchangePoint.DataFormatTailoring
+{
+   [DataContract(IsReference = true)]
+	[ContextID(101, 300, 454)]
+	public abstract class AbstractCondition : GenericStructure.GeneralTemplateClasses.ARObject, IAbstractCondition
+	{
+      [GeneratedCode("AR", "")]
+      public AbstractCondition(BaseElement owner) : base(owner)
+      {
+      }
+      
+      [GeneratedCode("AR", "")]
+      protected AbstractCondition(AbstractCondition source, IBaseElement newOwner, ICopyProtocol copyProtocol) : base((GenericStructure.GeneralTemplateClasses.ARObject)source, newOwner, copyProtocol)
+      {
+      }
+      
+   }
+}
