@@ -10,10 +10,11 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 using System.Xml.Linq;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using Core = torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AutosarTopLevelStructure
 {
+    using Core = torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+
     [ContextID(101, 300, 489)]
     [DataContract(IsReference = true)]
     public class FileInfoComment : ARObject, IFileInfoComment

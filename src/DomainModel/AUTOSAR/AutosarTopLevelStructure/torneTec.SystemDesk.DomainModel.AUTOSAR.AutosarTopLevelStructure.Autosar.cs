@@ -19,7 +19,6 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 using torneTec.SystemDesk.DomainModel.Exceptions;
 using torneTec.SystemDesk.DomainModel.InterfaceLayer.Exceptions;
 using torneTec.SystemDesk.DomainModel.Projects;
-using torneTec.SystemDesk.Entities.EntityFoundation.Core;
 using EntityFoundationAttributes = torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AutosarTopLevelStructure;

@@ -9,9 +9,6 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 using ARPackageDescriptors=torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ARPackageDescriptors;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
-using EcucModuleConfigurationValuesSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucModuleConfigurationValuesSubtypes;
-using RootSwCompositionPrototypeSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.ComponentTemplate.Composition.RootSwCompositionPrototypeSubtypes;
-using RootSwCompositionPrototypeConditionalSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.ComponentTemplate.Composition.RootSwCompositionPrototypeConditionalSubtypes;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses
 {

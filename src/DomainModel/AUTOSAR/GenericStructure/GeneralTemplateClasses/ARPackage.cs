@@ -23,22 +23,20 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
     using torneTec.SystemDesk.DomainModel.InterfaceLayer.Exceptions;
-    using CollectionSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.DataTypes.BaseTypes.CollectionSubtypes;
-    using ICloneProtocol = torneTec.SystemDesk.Entities.EntityFoundation.Core.ICloneProtocol;
+    using ICloneProtocol = torneTec.SystemDesk.DomainModel.EntityFoundation.Core.ICloneProtocol;
     using LifeCycleInfoSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoSubtypes;
-    using ReferrableRefConditionalSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralStructure.ReferrableRefConditionalSubtypes;
 
     [DataContract(IsReference = true)]
     [ContextID(101, 300, 148)]
     public partial class ARPackage :
-        AUTOSAR.GenericStructure.GeneralStructure.CollectableElement,
+        CollectableElement,
         IARPackage,
         IObjectReferedObserver,
         ReferrableRefConditionalSubtypes.IReferrableRef,
-        AclObjectSetSubtypes.IObjectRefs,
+        IObjectRefs,
         ISplittable, CollectionSubtypes.IElementRefs,
         CollectionSubtypes.ISourceElementRefs,
-        EvaluatedVariantSetSubtypes.IEvaluatedElementRefs,
+        VariantHandling.EvaluatedVariantSetSubtypes.IEvaluatedElementRefs,
         LifeCycleInfoSubtypes.ILcObjectRef,
         LifeCycleInfoSubtypes.IUseInsteadRefs
     {

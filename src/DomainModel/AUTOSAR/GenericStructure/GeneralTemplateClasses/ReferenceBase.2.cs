@@ -1,6 +1,5 @@
 using System;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.AUTOSARBase;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 using Xml = System.Xml.Linq;
@@ -10,8 +9,6 @@ using System.Xml.Serialization;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses
 {
-    [FoundationAttributes.ContextID(101, 300, 149)]
-    [DataContract(IsReference = true)]
     public partial class ReferenceBase : ARObject, IReferenceBase
     {    
         #region Read / Write

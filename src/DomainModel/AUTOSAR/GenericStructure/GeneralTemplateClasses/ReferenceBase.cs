@@ -5,19 +5,16 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
     using System.Runtime.Versioning;
     using System.Xml.Serialization;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUConfiguration;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.Mapping;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate;
     using torneTec.SystemDesk.DomainModel.EntityFoundation;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.AutosarUtility;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Container;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 
     [DataContract(IsReference = true)]
     [ContextID(101, 300, 149)]
-    public class ReferenceBase : ARObject, IReferenceBase
+    public partial class ReferenceBase : ARObject, IReferenceBase
     {
         [GeneratedCode("AR", "")]
         public ReferenceBase(BaseElement owner)
@@ -312,170 +309,29 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
         #endregion
 
         #region AutosarProjectFileRefs
-
         [DataMember(EmitDefaultValue = false, IsRequired = false, Order = int.MaxValue-3), GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
         private ORListDescriptor<IAutosarProjectFile> autosarProjectFileRefsDescriptor;
 
-        /// <summary>The files to which the element is assigned.</summary>
-        [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
-        public IORListDescriptor<IAutosarProjectFile> AutosarProjectFileRefs
-        {
-            get
-            {
-                autosarProjectFileRefsDescriptor = autosarProjectFileRefsDescriptor ?? new ORListDescriptor<IAutosarProjectFile>();
-
-                if (!autosarProjectFileRefsDescriptor.IsInitialized)
-                {
-                    autosarProjectFileRefsDescriptor.Initialize(
-                        this,
-                        ReferenceBase.AutosarProjectFileRefsStatic,
-                        byte.MinValue,
-                        byte.MaxValue);
-                }
-
-                return autosarProjectFileRefsDescriptor;
-            }
-        }
-
-        /// <summary>The descriptor of the AutosarProjectFileRefs property.</summary>
-        [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
-        public static IListDescriptorStatic AutosarProjectFileRefsStatic
-        {
-            get
-            {
-                return ReferenceBaseStatic.AutosarProjectFileRefs ?? (ReferenceBaseStatic.AutosarProjectFileRefs = new ListDescriptorStatic("AutosarProjectFileRefs"));
-            }
-        }
-
         #endregion
-
         #region ActiveSplitCarrierRef
-        
         [DataMember(EmitDefaultValue = false, IsRequired = false, Order = int.MaxValue-3), GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
         private ORPropertyDescriptor<IAutosarProjectFile> activeSplitCarrierRefDescriptor;
 
-        /// <summary>The file that is currently loaded in the element.</summary>
-        [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
-        public IORPropertyDescriptor<IAutosarProjectFile> ActiveSplitCarrierRef
-        {
-            get
-            {
-                activeSplitCarrierRefDescriptor = activeSplitCarrierRefDescriptor ?? new ORPropertyDescriptor<IAutosarProjectFile>();
-
-                if (!activeSplitCarrierRefDescriptor.IsInitialized)
-                {
-                    activeSplitCarrierRefDescriptor.Initialize(
-                        this,
-                        ReferenceBase.ActiveSplitCarrierRefStatic,
-                        false,
-                        false);
-                }
-
-                return activeSplitCarrierRefDescriptor;
-            }
-        }
-
-        /// <summary>The descriptor of the ActiveSplitCarrierRef property.</summary>
-        [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
-        public static IPropertyDescriptorStatic ActiveSplitCarrierRefStatic
-        {
-            get
-            {
-                return ReferenceBaseStatic.ActiveSplitCarrierRef ?? (ReferenceBaseStatic.ActiveSplitCarrierRef = new PropertyDescriptorStatic("ActiveSplitCarrierRef"));
-            }
-        }
-
         #endregion
-
 #region MainSplitCarrierRef
-        
         [DataMember(EmitDefaultValue = false, IsRequired = false, Order = int.MaxValue-3), GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
         private ORPropertyDescriptor<IAutosarProjectFile> mainSplitCarrierRefDescriptor;
 
-        /// <summary>The initially loaded file of the element.</summary>
-        [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
-        public IORPropertyDescriptor<IAutosarProjectFile> MainSplitCarrierRef
-        {
-            get
-            {
-                mainSplitCarrierRefDescriptor = mainSplitCarrierRefDescriptor ?? new ORPropertyDescriptor<IAutosarProjectFile>();
-
-                if (!mainSplitCarrierRefDescriptor.IsInitialized)
-                {
-                    mainSplitCarrierRefDescriptor.Initialize(
-                        this,
-                        ReferenceBase.MainSplitCarrierRefStatic,
-                        true,
-                        false);
-                }
-
-                return mainSplitCarrierRefDescriptor;
-            }
-        }
-
-        /// <summary>The descriptor of the MainSplitCarrierRef property.</summary>
-        [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
-        public static IPropertyDescriptorStatic MainSplitCarrierRefStatic
-        {
-            get
-            {
-                return ReferenceBaseStatic.MainSplitCarrierRef ?? (ReferenceBaseStatic.MainSplitCarrierRef = new PropertyDescriptorStatic("MainSplitCarrierRef"));
-            }
-        }
-
         #endregion
-
 #region ReadableSplitKey
-        
         [GeneratedCode("AutosarEntityGenerator", "1.0.0.0"), TransientField]
         private ReadOnlyPropertyDescriptor<string> readableSplitKeyDescriptor;
 
-        /// <summary>The immutable key shown to the user.</summary>
-        [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
-        public IReadOnlyPropertyDescriptor<string> ReadableSplitKey
-        {
-            get
-            {
-                return readableSplitKeyDescriptor ?? (readableSplitKeyDescriptor = new ReadOnlyPropertyDescriptor<string>(ReadableSplitKeyStatic, this.GetSplitKey));
-            }
-        }
-
-        /// <summary>The descriptor of the ReadableSplitKey property.</summary>
-        [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
-        public static IPropertyDescriptorStatic ReadableSplitKeyStatic
-        {
-            get
-            {
-                return ReferenceBaseStatic.ReadableSplitKey ?? (ReferenceBaseStatic.ReadableSplitKey = new PropertyDescriptorStatic("ReadableSplitKey"));
-            }
-        }
-
         #endregion
-
 #region UniqueAutosarProjectFileAssignment
-        
         [GeneratedCode("AutosarEntityGenerator", "1.0.0.0"), TransientField]
         private ReadOnlyPropertyDescriptor<bool> uniqueAutosarProjectFileAssignmentDescriptor;
 
-        /// <summary>Indicates weather an element is assigned to exactly one file. If this is true, the file assignment can be changed.</summary>
-        [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
-        public IReadOnlyPropertyDescriptor<bool> UniqueAutosarProjectFileAssignment
-        {
-            get
-            {
-                return uniqueAutosarProjectFileAssignmentDescriptor ?? (uniqueAutosarProjectFileAssignmentDescriptor = new ReadOnlyPropertyDescriptor<bool>(UniqueAutosarProjectFileAssignmentStatic, () => this.IsUniqueAutosarProjectFileAssignment()));
-            }
-        }
-
-        /// <summary>The descriptor of the UniqueAutosarProjectFileAssignment property.</summary>
-        [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
-        public static IPropertyDescriptorStatic UniqueAutosarProjectFileAssignmentStatic
-        {
-            get
-            {
-                return ReferenceBaseStatic.UniqueAutosarProjectFileAssignment ?? (ReferenceBaseStatic.UniqueAutosarProjectFileAssignment = new PropertyDescriptorStatic("UniqueAutosarProjectFileAssignment"));
-            }
-        }
 #endregion
         [GeneratedCode("AR", "")]
         public override BaseElement CreateElementForCopy(IBaseElement newOwner, ICopyProtocol copyProtocol)

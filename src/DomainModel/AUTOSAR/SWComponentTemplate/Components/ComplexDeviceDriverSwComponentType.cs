@@ -1,0 +1,46 @@
+using System.CodeDom.Compiler;
+using System.Runtime.Serialization;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components
+{
+    /// <summary>The AUTOSAR element ComplexDeviceDriverSwComponentType.</summary>
+    public partial interface IComplexDeviceDriverSwComponentType : IARElement
+    {
+    }
+
+    /// <summary>Implementation of the AUTOSAR element ComplexDeviceDriverSwComponentType.</summary>
+    [DataContract(IsReference = true)]
+    [ContextID(101, 300, 3055)]
+    public partial class ComplexDeviceDriverSwComponentType : ARElement, IComplexDeviceDriverSwComponentType
+    {
+        [GeneratedCode("AR", "")]
+        public ComplexDeviceDriverSwComponentType(BaseElement owner)
+            : this(ElementNameHelper.CreateNewDefaultName(owner, DefaultName), owner)
+        {
+        }
+
+        [GeneratedCode("AR", "")]
+        private static string DefaultName => "ComplexDeviceDriverSwComponentType";
+
+        [GeneratedCode("AR", "")]
+        public ComplexDeviceDriverSwComponentType(string name, BaseElement owner)
+            : base(name, owner)
+        {
+        }
+
+        [GeneratedCode("AR", "")]
+        protected ComplexDeviceDriverSwComponentType(ComplexDeviceDriverSwComponentType source, IBaseElement newOwner, ICopyProtocol copyProtocol)
+            : base(source, newOwner, copyProtocol)
+        {
+        }
+
+        [GeneratedCode("AR", "")]
+        public override BaseElement CreateElementForCopy(IBaseElement newOwner, ICopyProtocol copyProtocol)
+        {
+            return new ComplexDeviceDriverSwComponentType(this, newOwner, copyProtocol);
+        }
+    }
+}
