@@ -64,7 +64,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation
     /// Maps AUTOSAR XML names (e.g. <c>AR-PACKAGE</c>) to the entity classes and interfaces of that name and back.
     /// The XML name of a class is its name in upper case, words joined by '-'.
     /// </summary>
-    public static class AUTOSARMapper
+    public static partial class AUTOSARMapper
     {
         private static readonly Regex Words = new Regex("[A-Z]+(?=[A-Z][a-z]|[0-9]|$)|[A-Z]?[a-z]+|[0-9]+|[A-Z]+", RegexOptions.Compiled);
         private static Maps maps;

@@ -14,7 +14,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation
     /// written into; with an empty list it goes with its owner. A file that holds an element also holds
     /// the packages above it.
     /// </summary>
-    public static class Splittables
+    public static partial class Splittables
     {
         /// <summary>True if the element's own file list names at most one file.</summary>
         public static bool HasUniqueAutosarProjectFile(IEnumerable<IAutosarProjectFile> autosarProjectFileRefs)

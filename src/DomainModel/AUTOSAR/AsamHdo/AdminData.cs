@@ -41,7 +41,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData
     /// <summary>ADMIN-DATA: LANGUAGE and SDGS; its other parts (used languages, revisions) are kept as read.</summary>
     [DataContract(IsReference = true)]
     [ContextID(101, 300, 110)]
-    public class AdminData : ARObject, IAdminData
+    public partial class AdminData : ARObject, IAdminData
     {
         [DataMember(EmitDefaultValue = false, IsRequired = false)]
         private PrimitiveDescriptor<string> languageDescriptor;

@@ -57,7 +57,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData
     /// <summary>SDG: the GID attribute; the contents (SD and SDG elements) follow inline.</summary>
     [DataContract(IsReference = true)]
     [ContextID(101, 300, 111)]
-    public class Sdg : ARObject, ISdg
+    public partial class Sdg : ARObject, ISdg
     {
         [DataMember(EmitDefaultValue = false, IsRequired = false)]
         private PrimitiveDescriptor<string> gidDescriptor;
@@ -146,7 +146,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData
     /// <summary>The inline contents of an SDG: SD and SDG elements, in that order.</summary>
     [DataContract(IsReference = true)]
     [ContextID(101, 300, 112)]
-    public class SdgContents : ARObject, ISdgContents
+    public partial class SdgContents : ARObject, ISdgContents
     {
         [DataMember(EmitDefaultValue = false, IsRequired = false)]
         private CreateableListDescriptor<ISd, global::torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData.Sd> sdDescriptor;
@@ -229,7 +229,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData
     /// <summary>SD: a value with its GID attribute.</summary>
     [DataContract(IsReference = true)]
     [ContextID(101, 300, 113)]
-    public class Sd : ARObject, ISd
+    public partial class Sd : ARObject, ISd
     {
         [DataMember(EmitDefaultValue = false, IsRequired = false)]
         private PrimitiveDescriptor<string> gidDescriptor;

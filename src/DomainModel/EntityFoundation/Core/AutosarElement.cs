@@ -8,7 +8,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
     /// The base of the AUTOSAR elements: the split-key rules that say which parts of an element go with
     /// its key into every project file and which parts (the non-splits) go into its main file only.
     /// </summary>
-    public abstract class AutosarElement : BaseElement
+    public abstract partial class AutosarElement : BaseElement
     {
         protected AutosarElement(BaseElement owner)
             : base(owner)

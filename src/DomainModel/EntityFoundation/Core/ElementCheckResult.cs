@@ -7,7 +7,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
     /// The result of a check before a change of the model. An empty result means the change may be done;
     /// otherwise it carries the message that says why not and the exception that a forced change throws.
     /// </summary>
-    public class ElementCheckResult
+    public partial class ElementCheckResult
     {
         private readonly Func<RawMessage> messageFactory;
         private readonly Func<Exception> exceptionFactory;

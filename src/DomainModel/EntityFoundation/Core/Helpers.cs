@@ -45,7 +45,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
     }
 
     /// <summary>Common checks that give an <see cref="ElementCheckResult"/>.</summary>
-    public static class ElementCheckResultHelper
+    public static partial class ElementCheckResultHelper
     {
         private static readonly Regex Identifier = new Regex("^[a-zA-Z][a-zA-Z0-9_]*$", RegexOptions.Compiled);
 
@@ -118,7 +118,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
     }
 
     /// <summary>Names for new elements.</summary>
-    public static class ElementNameHelper
+    public static partial class ElementNameHelper
     {
         /// <summary>
         /// Gives <paramref name="defaultName"/> if no child of <paramref name="owner"/> (and no name in

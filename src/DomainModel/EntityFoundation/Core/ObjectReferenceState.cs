@@ -31,7 +31,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
     /// DEST type and reference base as read from a file. The target is looked up by its path when
     /// the reference is read, so references can be read before their targets.
     /// </summary>
-    public class ObjectReferenceState
+    public partial class ObjectReferenceState
     {
         private BaseElement target;
         private string path;
@@ -181,7 +181,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
     }
 
     /// <summary>Finds elements by AUTOSAR path.</summary>
-    public static class AUTOSARPathHelper
+    public static partial class AUTOSARPathHelper
     {
         /// <summary>Finds the element with the absolute AUTOSAR <paramref name="path"/> below <paramref name="root"/>.</summary>
         public static BaseElement FindTargetByAbsolutePath(BaseElement root, string path)

@@ -125,7 +125,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
     /// The base of all descriptors: knows its owner element and its static descriptor, and takes part in
     /// copying and deleting the owner.
     /// </summary>
-    public abstract class BaseDescriptor : IBaseDescriptor
+    public abstract partial class BaseDescriptor : IBaseDescriptor
     {
         public BaseElement Owner { get; private set; }
 

@@ -13,7 +13,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
     /// the property name, in the special data group <see cref="CustomPropertiesGid"/>. The group holds the
     /// format version in the SD <see cref="FormatGid"/>.
     /// </summary>
-    public static class DescriptorHelper
+    public static partial class DescriptorHelper
     {
         /// <summary>The GID of the special data group of the custom properties.</summary>
         public const string CustomPropertiesGid = "SD_CUSTOM_PROPERTIES";

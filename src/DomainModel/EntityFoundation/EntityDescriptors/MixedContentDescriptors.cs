@@ -73,7 +73,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
     }
 
     /// <summary>Mixed content of text and references.</summary>
-    public class MixedStringContentDescriptor : BaseDescriptor, IMixedStringContentDescriptor
+    public partial class MixedStringContentDescriptor : BaseDescriptor, IMixedStringContentDescriptor
     {
         private readonly List<MixedContentElement> elements = new List<MixedContentElement>();
 

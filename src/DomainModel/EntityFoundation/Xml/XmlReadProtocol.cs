@@ -13,7 +13,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Xml
     /// files) and the counts of added, updated and removed elements. Without a project file the read is
     /// an import: the file replaces the content it names.
     /// </summary>
-    public class XmlReadProtocol
+    public partial class XmlReadProtocol
     {
         private readonly List<Tuple<IAutosarProjectFile, IAutosarProjectFile>> partners = new List<Tuple<IAutosarProjectFile, IAutosarProjectFile>>();
 

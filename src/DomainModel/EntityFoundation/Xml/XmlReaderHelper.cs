@@ -28,7 +28,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Xml
     }
 
     /// <summary>Reading and writing the common parts of ARXML: references, numbers, mixed content, children.</summary>
-    public static class XmlReaderHelper
+    public static partial class XmlReaderHelper
     {
         /// <summary>
         /// Reads a reference element (<c>&lt;X-REF DEST="TYPE" BASE="label"&gt;/Path&lt;/X-REF&gt;</c>). Returns the

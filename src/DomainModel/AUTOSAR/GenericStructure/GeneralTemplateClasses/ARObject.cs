@@ -42,7 +42,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
     /// </summary>
     [DataContract(IsReference = true)]
     [ContextID(101, 300, 102)]
-    public abstract class ARObject : AutosarElement, IARObject
+    public abstract partial class ARObject : AutosarElement, IARObject
     {
         [DataMember(EmitDefaultValue = false, IsRequired = false)]
         private PrimitiveDescriptor<string> sDescriptor;

@@ -286,3 +286,16 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate
     {
     }
 }
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.AnyInstanceRefSubtypes
+{
+    /// <summary>A possible context element of an instance reference.</summary>
+    public interface IContextElementRef
+    {
+    }
+
+    /// <summary>A possible target of an instance reference.</summary>
+    public interface ITargetRef
+    {
+    }
+}

@@ -57,7 +57,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
     /// </summary>
     [DataContract(IsReference = true)]
     [ContextID(101, 300, 106)]
-    public abstract class CollectableElement : Identifiable, ICollectableElement
+    public abstract partial class CollectableElement : Identifiable, ICollectableElement
     {
         [DataMember(EmitDefaultValue = false, IsRequired = false)]
         private ORListDescriptor<IAutosarProjectFile> autosarProjectFileRefsDescriptor;
@@ -290,7 +290,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
     /// <summary>An element of a package, with a variation point and the import/export files that name it.</summary>
     [DataContract(IsReference = true)]
     [ContextID(101, 300, 107)]
-    public abstract class PackageableElement : CollectableElement, IPackageableElement
+    public abstract partial class PackageableElement : CollectableElement, IPackageableElement
     {
         [DataMember(EmitDefaultValue = false, IsRequired = false)]
         private CreateablePropertyDescriptor<IVariationPoint, VariationPoint> variationPointDescriptor;
@@ -387,7 +387,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
     /// <summary>An element of a package that is no package.</summary>
     [DataContract(IsReference = true)]
     [ContextID(101, 300, 108)]
-    public abstract class ARElement : PackageableElement, IARElement
+    public abstract partial class ARElement : PackageableElement, IARElement
     {
         protected ARElement(BaseElement owner)
             : base(owner)

@@ -56,7 +56,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
     /// <summary>A referrable with a LONG-NAME.</summary>
     [DataContract(IsReference = true)]
     [ContextID(101, 300, 104)]
-    public abstract class MultilanguageReferrable : Referrable, IMultilanguageReferrable
+    public abstract partial class MultilanguageReferrable : Referrable, IMultilanguageReferrable
     {
         [DataMember(EmitDefaultValue = false, IsRequired = false)]
         private CreateablePropertyDescriptor<IMultilanguageLongName, MultilanguageLongName> longNameDescriptor;
@@ -133,7 +133,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
     /// </summary>
     [DataContract(IsReference = true)]
     [ContextID(101, 300, 105)]
-    public abstract class Identifiable : MultilanguageReferrable, IIdentifiable
+    public abstract partial class Identifiable : MultilanguageReferrable, IIdentifiable
     {
         [DataMember(EmitDefaultValue = false, IsRequired = false)]
         private PrimitiveDescriptor<string> uuidDescriptor;

@@ -43,7 +43,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
     /// </summary>
     [DataContract(IsReference = true)]
     [ContextID(101, 300, 103)]
-    public abstract class Referrable : ARObject, IReferrable
+    public abstract partial class Referrable : ARObject, IReferrable
     {
         [DataMember(EmitDefaultValue = false, IsRequired = false)]
         private PrimitiveDescriptor<string> shortNameDescriptor;

@@ -29,7 +29,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandli
     /// <summary>VARIATION-POINT: SHORT-LABEL; the conditions are kept as read.</summary>
     [DataContract(IsReference = true)]
     [ContextID(101, 300, 118)]
-    public class VariationPoint : ARObject, IVariationPoint
+    public partial class VariationPoint : ARObject, IVariationPoint
     {
         [DataMember(EmitDefaultValue = false, IsRequired = false)]
         private PrimitiveDescriptor<string> shortLabelDescriptor;
