@@ -166,7 +166,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract {
                         || (MainSplitCarrierRef.Value == autosarProjectFile)) 
                         || (this.IsSplitable == false));
             splitKeyList = new HashSet<IBaseDescriptor>();
-            ((ARObject)(this)).FillSplitKeyList(splitKeyList);
+            this.FillSplitKeyList(splitKeyList);
             base.WriteToXml(writer, autosarProjectFile, writeNonSplits, splitKeyList);
             if ((string.IsNullOrEmpty(NodeRef.AUTOSARReference.ExportInformation.Path) == false)) {
                 if ((writeNonSplits 

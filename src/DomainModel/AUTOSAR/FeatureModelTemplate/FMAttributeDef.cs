@@ -244,39 +244,39 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.FeatureModelTemplate
 
             XAttribute xAttr;
 
-            if ((xAttr = node.Attribute("INTERVAL-TYPE")) != null)
+            if ((xAttr = node.Element(node.Name.Namespace + "MAX")?.Attribute("INTERVAL-TYPE")) != null)
             {
                 switch (xAttr.Value)
                 {
                     case "CLOSED":
-                        this.MaxIntervalType.Set(IntervalTypeEnum.Closed);
+                        this.MaxIntervalType.Set(IntervalTypeEnum.CLOSED);
                         break;
                     case "OPEN":
-                        this.MaxIntervalType.Set(IntervalTypeEnum.Open);
+                        this.MaxIntervalType.Set(IntervalTypeEnum.OPEN);
                         break;
                 }
             }
             else if (clearNonSplits)
             {
-                this.MaxIntervalType.Set(IntervalTypeEnum.Undefined);
+                this.MaxIntervalType.Set(IntervalTypeEnum.UNSET);
             }
 
 
-            if ((xAttr = node.Attribute("INTERVAL-TYPE")) != null)
+            if ((xAttr = node.Element(node.Name.Namespace + "MIN")?.Attribute("INTERVAL-TYPE")) != null)
             {
                 switch (xAttr.Value)
                 {
                     case "CLOSED":
-                        this.MinIntervalType.Set(IntervalTypeEnum.Closed);
+                        this.MinIntervalType.Set(IntervalTypeEnum.CLOSED);
                         break;
                     case "OPEN":
-                        this.MinIntervalType.Set(IntervalTypeEnum.Open);
+                        this.MinIntervalType.Set(IntervalTypeEnum.OPEN);
                         break;
                 }
             }
             else if (clearNonSplits)
             {
-                this.MinIntervalType.Set(IntervalTypeEnum.Undefined);
+                this.MinIntervalType.Set(IntervalTypeEnum.UNSET);
             }
 
 
@@ -299,16 +299,16 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.FeatureModelTemplate
                     switch (xAttr.Value)
                     {
                         case "CLOSED":
-                            this.MaxIntervalType.Set(IntervalTypeEnum.Closed);
+                            this.MaxIntervalType.Set(IntervalTypeEnum.CLOSED);
                             break;
                         case "OPEN":
-                            this.MaxIntervalType.Set(IntervalTypeEnum.Open);
+                            this.MaxIntervalType.Set(IntervalTypeEnum.OPEN);
                             break;
                     }
                 }
                 else if (clearNonSplits)
                 {
-                    this.MaxIntervalType.Set(IntervalTypeEnum.Undefined);
+                    this.MaxIntervalType.Set(IntervalTypeEnum.UNSET);
                 }
 
                 this.Max.Set(XmlReaderHelper.ReadCustomDouble(xElementMax, this));
@@ -327,16 +327,16 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.FeatureModelTemplate
                     switch (xAttr.Value)
                     {
                         case "CLOSED":
-                            this.MinIntervalType.Set(IntervalTypeEnum.Closed);
+                            this.MinIntervalType.Set(IntervalTypeEnum.CLOSED);
                             break;
                         case "OPEN":
-                            this.MinIntervalType.Set(IntervalTypeEnum.Open);
+                            this.MinIntervalType.Set(IntervalTypeEnum.OPEN);
                             break;
                     }
                 }
                 else if (clearNonSplits)
                 {
-                    this.MinIntervalType.Set(IntervalTypeEnum.Undefined);
+                    this.MinIntervalType.Set(IntervalTypeEnum.UNSET);
                 }
 
                 this.Min.Set(XmlReaderHelper.ReadCustomDouble(xElementMin, this));
@@ -359,15 +359,15 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.FeatureModelTemplate
             }
 
 
-            if ((this.MaxIntervalType.Value != IntervalTypeEnum.Undefined || this.Max.Value.HasValue) && writeNonSplits)
+            if ((this.MaxIntervalType.Value != IntervalTypeEnum.UNSET || this.Max.Value.HasValue) && writeNonSplits)
             {
                 writer.WriteStartElement("MAX");
                 switch (this.MaxIntervalType.Value)
                 {
-                    case IntervalTypeEnum.Closed:
+                    case IntervalTypeEnum.CLOSED:
                         writer.WriteAttributeString("INTERVAL-TYPE", "CLOSED");
                         break;
-                    case IntervalTypeEnum.Open:
+                    case IntervalTypeEnum.OPEN:
                         writer.WriteAttributeString("INTERVAL-TYPE", "OPEN");
                         break;
                 }
@@ -378,15 +378,15 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.FeatureModelTemplate
             }
 
 
-            if ((this.MinIntervalType.Value != IntervalTypeEnum.Undefined || this.Min.Value.HasValue) && writeNonSplits)
+            if ((this.MinIntervalType.Value != IntervalTypeEnum.UNSET || this.Min.Value.HasValue) && writeNonSplits)
             {
                 writer.WriteStartElement("MIN");
                 switch (this.MinIntervalType.Value)
                 {
-                    case IntervalTypeEnum.Closed:
+                    case IntervalTypeEnum.CLOSED:
                         writer.WriteAttributeString("INTERVAL-TYPE", "CLOSED");
                         break;
-                    case IntervalTypeEnum.Open:
+                    case IntervalTypeEnum.OPEN:
                         writer.WriteAttributeString("INTERVAL-TYPE", "OPEN");
                         break;
                 }

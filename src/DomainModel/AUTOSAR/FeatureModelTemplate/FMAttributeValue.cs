@@ -6,9 +6,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.FeatureModelTemplate
 	using torneTec.SystemDesk.DomainModel.EntityFoundation;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-	using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityLists;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-	using torneTec.SystemDesk.DomainModel.EntityFoundation.Types;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 	using System;
 	using System.CodeDom.Compiler;

@@ -5,9 +5,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.FeatureModelTemplate
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.FormulaLanguage;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-	using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityLists;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-	using torneTec.SystemDesk.DomainModel.EntityFoundation.Types;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 	
 	/// <summary>Common aggregation of features with respect to FMFormulaByFeaturesAndAttributes</summary>

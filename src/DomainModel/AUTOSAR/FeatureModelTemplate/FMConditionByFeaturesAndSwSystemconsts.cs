@@ -6,9 +6,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.FeatureModelTemplate
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-	using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityLists;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-	using torneTec.SystemDesk.DomainModel.EntityFoundation.Types;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 	
 	/// <summary>Common aggregation of features with respect to FMFormulaByFeaturesAndSwSystemconsts</summary>
@@ -34,7 +32,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.FeatureModelTemplate
 		/// <returns>Always the undefined binding time.</returns>
 		public override BindingTimeEnum GetBindingTime()
 		{
-			return BindingTimeEnum.UNDEFINED;
+			return BindingTimeEnum.Undefined;
 		}
 
 		/// <summary>Creates a 1:1 copy without the owner of the element.</summary>

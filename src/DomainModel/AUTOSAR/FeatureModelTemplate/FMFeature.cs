@@ -296,13 +296,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.FeatureModelTemplate
 			System.Xml.Linq.XElement attributeDefsNode;
             if ((attributeDefsNode = node.Element(node.Name.Namespace + "ATTRIBUTE-DEFS")) != null)
 			{
-				int oldPos;
+				int oldPos = 0;
 				ReferrablesDictionary referrablesByKey = ReferrablesDictionary.InitializeReferrable(AttributeDefs);
 				int newPos = 0;
 				foreach (System.Xml.Linq.XElement attributeDefsChildNode in attributeDefsNode.Elements(attributeDefsNode.Name.Namespace + "FM-ATTRIBUTE-DEF"))
 				{
                     string shortName = attributeDefsChildNode.Element(attributeDefsChildNode.Name.Namespace + "SHORT-NAME").Value;
-					ARObject arObject = referrablesByKey.TryGetByKey(shortName, out oldPos);
+					ARObject arObject = referrablesByKey.TryGetByKey(shortName, ref oldPos);
 					if (arObject == null)
 					{
 						arObject = (ARObject)AttributeDefs.AddNew(false);
@@ -388,13 +388,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.FeatureModelTemplate
 			}
             if ((attributeDefsNode = node.Element(node.Name.Namespace + "RELATIONS")) != null)
 			{
-				int oldPos;
+				int oldPos = 0;
 				ReferrablesDictionary referrablesByKey = ReferrablesDictionary.InitializeReferrable(Relations);
 				int newPos = 0;
 				foreach (System.Xml.Linq.XElement relationsChildNode in attributeDefsNode.Elements(attributeDefsNode.Name.Namespace + "FM-FEATURE-RELATION"))
 				{
                     string shortName = relationsChildNode.Element(relationsChildNode.Name.Namespace + "SHORT-NAME").Value;
-					ARObject arObject = referrablesByKey.TryGetByKey(shortName, out oldPos);
+					ARObject arObject = referrablesByKey.TryGetByKey(shortName, ref oldPos);
 					if (arObject == null)
 					{
 						arObject = (ARObject)Relations.AddNew(false);
@@ -416,13 +416,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.FeatureModelTemplate
 			}
             if ((attributeDefsNode = node.Element(node.Name.Namespace + "RESTRICTIONS")) != null)
 			{
-				int oldPos;
+				int oldPos = 0;
 				ReferrablesDictionary referrablesByKey = ReferrablesDictionary.InitializeReferrable(Restrictions);
 				int newPos = 0;
 				foreach (System.Xml.Linq.XElement restrictionsChildNode in attributeDefsNode.Elements(attributeDefsNode.Name.Namespace + "FM-FEATURE-RESTRICTION"))
 				{
 					string shortName = restrictionsChildNode.Element(restrictionsChildNode.Name.Namespace + "SHORT-NAME").Value;
-					ARObject arObject = referrablesByKey.TryGetByKey(shortName, out oldPos);
+					ARObject arObject = referrablesByKey.TryGetByKey(shortName, ref oldPos);
 					if (arObject == null)
 					{
 						arObject = (ARObject)Restrictions.AddNew(false);

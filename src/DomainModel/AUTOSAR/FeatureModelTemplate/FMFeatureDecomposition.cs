@@ -51,7 +51,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.FeatureModelTemplate
 		        categoryDescriptor = categoryDescriptor ?? new PrimitiveDescriptor<string>();
                 if (!categoryDescriptor.IsInitialized)
                 {
-				    categoryDescriptor.Initialize(this, CategoryStatic, true, false, value => value.StringConfirmsPattern("([a-zA-Z][a-zA-Z0-9_]*)?"));
+				    categoryDescriptor.Initialize(this, CategoryStatic, true, false, value => ElementCheckResultHelper.StringConfirmsPattern(value, "([a-zA-Z][a-zA-Z0-9_]*)?"));
                 }
                 return categoryDescriptor;			
             }

@@ -160,7 +160,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.FeatureModelTemplate
         public override void WriteToXml(System.Xml.XmlWriter writer, IAutosarProjectFile autosarProjectFile, bool writeNonSplits, HashSet<IBaseDescriptor> splitKeyList )
         {
             writeNonSplits = autosarProjectFile == null || MainSplitCarrierRef.Value == autosarProjectFile || !IsSplitable;
-            ((ARObject)this).FillSplitKeyList(splitKeyList = new HashSet<IBaseDescriptor>());
+            this.FillSplitKeyList(splitKeyList = new HashSet<IBaseDescriptor>());
             base.WriteToXml(writer, autosarProjectFile, writeNonSplits, splitKeyList);
             if (Mappings.Count > 0 & writeNonSplits)
             {

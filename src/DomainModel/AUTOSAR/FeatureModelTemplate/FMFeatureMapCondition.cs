@@ -15,106 +15,44 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.FeatureModelTemplate
     using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.VariantHandling;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.BasicSoftwareMapping;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap.AliasNameAssignmentSubtypes;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Implementation;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTypeSubtypes;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTypeSubtypes.ImplementationConstraints;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTypeSubtypes.MappingConstraints;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTypeSubtypes.PhysicalConstraints;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Implementation.DataPrototypesInAutosarDataTypeSubtypes;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Implementation.DataPrototypesInAutosarDataTypeSubtypes.DataPrototypeMappingSubtypes;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Implementation.DataPrototypesInAutosarDataTypeSubtypes.DataPrototypeMappingSubtypes.InitializationValueMappingSubtypes;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Resource;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Resource.ConfigurationClassSubtypes;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Resource.EcucParameterDefSubtypes.EcucContainerDefSubtypes.EcucModuleDefSubtypes;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Resource.ResourceConsumption;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.SubElements;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.VariableDataPrototype;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.XConstituentsAndCustomApplication;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.DataTransformation;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtractTemplate;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel.XrefSubtypes;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucReferenceValueSubtypes;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDef;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.EcuExtract;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.EthernetTopology;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.FibexMapping;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.FlatMap;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.BasicStructure;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1.DocumentationContextSubtypes;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.CollectionSubtypes;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IdentifiableSubtypes;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.MultilanguageReferrable;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.MultilanguageReferrableSubtypes;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.Package;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.PackageSubtypes;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes.ReferrableSubtypes;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoSubtypes;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclObjectSetSubtypes;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclRoleSetSubtypes;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclRoleVariations;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclRoleVariations.AclModelRightsSubtypes;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet.ViewMapSubtypes;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructureTemplate;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.M2;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.MeasurementAndCalibration;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.PlatformExtensions;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.Requirement;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.RteSoftwareComponentTemplate;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.RteSoftwareComponentTemplate.AtomicSoftwareComponentTypes;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.RteSoftwareComponentTemplate.AtomicSoftwareComponentTypes.AbstractSeRunnableModelSubtypes.InternalBehaviorSubtypes.LogicalAndTimeBehaviorSubtypes;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.RteSoftwareComponentTemplate.ExecutionSubtypes;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.RteSoftwareComponentTemplate.SoftwareCompositionSubtypes;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.RteSoftwareComponentTemplate.SystemSignals;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.RteSoftwareComponentTemplate.SystemSignals.SystemSignalSubtypes;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.RteSoftwareComponentTemplate.SystemSignals.SystemSignalSubtypes.SystemSignalSubtypes_SystemMapping;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SeedsConstruction;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SeedsConstructionSubtypes;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SystemDescription;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SystemDeviceMapping;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SystemMapping;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SystemMapping.MappingConstraints;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SystemSoftwareMapping;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SystemSoftwareMapping.ExecutableToSwComponentProhibitionModeMappingSubtypes;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.TimingExtensions;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.TimingExtensions.ConcurrencyAndVariance;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.TimingExtensions.Events;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.TimingExtensions.Events.PeriodicalEventSubtypes;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.TimingExtensions.Events.PeriodicalEventSubtypes.PeriodicActivationSubtypes;
     using torneTec.SystemDesk.DomainModel.EntityFoundation;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.FieldInterfaceCore;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.PathHandling;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.ToolInfrastructure.UI.TypeEditors;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 
-    [System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes.ContextIDAttribute(101, 300, 185)]
     public class FMFeatureMapCondition : torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.Identifiable, IFMFeatureMapCondition
     {
     	#region Fields section
     	
     	[GeneratedCode("AR", "")]
-    	[System.Runtime.Serialization.DataMember(EmitDefaultValue = false, IsRequired = false)]
+    	[global::System.Runtime.Serialization.DataMember(EmitDefaultValue = false, IsRequired = false)]
     	private torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.CreateablePropertyDescriptor<IFMConditionByFeaturesAndAttributes, FMConditionByFeaturesAndAttributes> fmCondDescriptor;
 
     	#endregion

@@ -16,6 +16,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.FeatureModelTemplate
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
     using torneTec.SystemDesk.DomainModel.EntityFoundation;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
     using C = torneTec.SystemDesk.DomainModel.EntityFoundation;
     
     using P = torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;

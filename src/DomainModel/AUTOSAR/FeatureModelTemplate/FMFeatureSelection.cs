@@ -13,74 +13,27 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.FeatureModelTemplate
 
 
    using torneTec.SystemDesk.DomainModel.AUTOSAR;
-   using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptExtensions;
    using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General;
    using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
    using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData;
-   using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ConstantSpecification;
-   using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ConstantSpecification.TextValueSpecification;
-   using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.DataApisAndTemplatesInterface;
-   using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.DataModels;
    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap;
    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTypes;
-   using torneTec.SystemDesk.DomainModel.AUTOSAR.DataSemanticsConstraints.RangeConstraint.WhiteList;
-   using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticProcedures;
-   using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticTemplate.DiagnosticDataElement;
-   using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticTemplate.DiagnosticInformation.DiagnosticEnvironmentData;
-   using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticTemplate.DiagnosticRoutineService;
-   using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticTemplate.DiagnosticUds.UdsService;
    using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
-   using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucValueCollectionSubtypes;
-   using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucValueCollectionUtils;
-   using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate.EcuConfigurationParameterSpecification;
    using torneTec.SystemDesk.DomainModel.AUTOSAR.FeatureModelTemplate;
    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.CollectionSubtypes;
-   using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ExecutableEntities.ExecutableEntitySubtypes;
-   using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.PortPrototypeBlueprint.PortPrototypeBlueprintSubtypes;
    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes;
    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles;
    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoSubtypes;
    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights;
    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclObjectSetSubtypes;
    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
-   using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling.PredicateContainers;
-   using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling.VariationPoint;
    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet.ViewMapSubtypes;
-   using torneTec.SystemDesk.DomainModel.AUTOSAR.MetaData.CPP14.TemplatePackage;
-   using torneTec.SystemDesk.DomainModel.AUTOSAR.MetaData.CPP14.TemplatePackage.TemplateExpressions;
-   using torneTec.SystemDesk.DomainModel.AUTOSAR.NvBlockSoftwareComponentTemplate.NvBlockDescriptor;
-   using torneTec.SystemDesk.DomainModel.AUTOSAR.RTE.CompilerAbstractions;
-   using torneTec.SystemDesk.DomainModel.AUTOSAR.SDOM.AdditionalFunctions;
-   using torneTec.SystemDesk.DomainModel.AUTOSAR.Support;
-   using torneTec.SystemDesk.DomainModel.AUTOSAR.SwComponentTemplate.Components;
-   using torneTec.SystemDesk.DomainModel.AUTOSAR.SwComponentTemplate.Composition;
-   using torneTec.SystemDesk.DomainModel.AUTOSAR.SwComponentTemplate.Composition.Instance;
-   using torneTec.SystemDesk.DomainModel.AUTOSAR.SwComponentTemplate.Connections;
-   using torneTec.SystemDesk.DomainModel.AUTOSAR.SwComponentTemplate.Constraints;
-   using torneTec.SystemDesk.DomainModel.AUTOSAR.SwComponentTemplate.Data.BigContAndAppLabelHelpTypes.ValueWithLabelHelpType;
-   using torneTec.SystemDesk.DomainModel.AUTOSAR.SwComponentTemplate.Data.Variables;
-   using torneTec.SystemDesk.DomainModel.AUTOSAR.SwComponentTemplate.Package;
-   using torneTec.SystemDesk.DomainModel.AUTOSAR.SwComponentTemplate.Port;
-   using torneTec.SystemDesk.DomainModel.AUTOSAR.SwComponentTemplate.SoftwareCluster;
-   using torneTec.SystemDesk.DomainModel.AUTOSAR.SwComponentTemplate.SoftwareCluster.BswMap;
-   using torneTec.SystemDesk.DomainModel.AUTOSAR.SwComponentTemplate.SoftwareCluster.TypeMapping;
-   using torneTec.SystemDesk.DomainModel.AUTOSAR.TpipTemplate.Connections;
-   using torneTec.SystemDesk.DomainModel.AUTOSAR.ValueBlock;
-   using torneTec.SystemDesk.DomainModel.AUTOSAR.SoftwareSystems.Platform;
-   using torneTec.SystemDesk.DomainModel.AUTOSAR.SoftwareSystems.SdomPscs;
-   using torneTec.SystemDesk.DomainModel.AUTOSAR.SoftwareSystems.VariantModelDescription;
-   using torneTec.SystemDesk.DomainModel.AUTOSAR.Systems.EcuInstances;
-   using torneTec.SystemDesk.DomainModel.AUTOSAR.Systems.ExchangeOperatorSystems;
-   using torneTec.SystemDesk.DomainModel.AUTOSAR.Systems.MappingDescription;
-   using torneTec.SystemDesk.DomainModel.AUTOSAR.Systems.Root;
-   using torneTec.SystemDesk.DomainModel.AUTOSAR.Systems.Signal;
    using torneTec.SystemDesk.DomainModel.EntityFoundation;
    using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
    using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
    using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
    using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
-   using torneTec.SystemDesk.DomainModel.InterfaceLayer.RootTypes;
 
 
 /// <summary>
@@ -491,22 +444,22 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.FeatureModelTemplate
           switch (tmp.Value)
         {
             case "CODE-GENERATION-TIME":
-              this.MinimumSelectedBindingTime.Set(BindingTimeEnum.CODE_GENERATION_TIME);
+              this.MinimumSelectedBindingTime.Set(BindingTimeEnum.CodeGenerationTime);
               break;
             case "LINK-TIME":
-              this.MinimumSelectedBindingTime.Set(BindingTimeEnum.LINK_TIME);
+              this.MinimumSelectedBindingTime.Set(BindingTimeEnum.LinkTime);
               break;
             case "PRE-COMPILE-TIME":
-              this.MinimumSelectedBindingTime.Set(BindingTimeEnum.PRE_COMPILE_TIME);
+              this.MinimumSelectedBindingTime.Set(BindingTimeEnum.PreCompileTime);
               break;
             case "SYSTEM-DESIGN-TIME":
-              this.MinimumSelectedBindingTime.Set(BindingTimeEnum.SYSTEM_DESIGN_TIME);
+              this.MinimumSelectedBindingTime.Set(BindingTimeEnum.SystemDesignTime);
               break;
         }
       }
       else if (clearNonSplits)
       {
-        this.MinimumSelectedBindingTime.Set(BindingTimeEnum.INVALID);
+        this.MinimumSelectedBindingTime.Set(BindingTimeEnum.Undefined);
       }
 
         if ((tmp = node.Element(node.Name.Namespace + "MAXIMUM-SELECTED-BINDING-TIME")) != null)
@@ -514,22 +467,22 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.FeatureModelTemplate
           switch (tmp.Value)
         {
             case "CODE-GENERATION-TIME":
-              this.MaximumSelectedBindingTime.Set(BindingTimeEnum.CODE_GENERATION_TIME);
+              this.MaximumSelectedBindingTime.Set(BindingTimeEnum.CodeGenerationTime);
               break;
             case "LINK-TIME":
-              this.MaximumSelectedBindingTime.Set(BindingTimeEnum.LINK_TIME);
+              this.MaximumSelectedBindingTime.Set(BindingTimeEnum.LinkTime);
               break;
             case "PRE-COMPILE-TIME":
-              this.MaximumSelectedBindingTime.Set(BindingTimeEnum.PRE_COMPILE_TIME);
+              this.MaximumSelectedBindingTime.Set(BindingTimeEnum.PreCompileTime);
               break;
             case "SYSTEM-DESIGN-TIME":
-              this.MaximumSelectedBindingTime.Set(BindingTimeEnum.SYSTEM_DESIGN_TIME);
+              this.MaximumSelectedBindingTime.Set(BindingTimeEnum.SystemDesignTime);
               break;
         }
       }
       else if (clearNonSplits)
       {
-        this.MaximumSelectedBindingTime.Set(BindingTimeEnum.INVALID);
+        this.MaximumSelectedBindingTime.Set(BindingTimeEnum.Undefined);
       }
 
         if ((tmp = node.Element(node.Name.Namespace + "ATTRIBUTE-VALUES")) != null)
@@ -586,16 +539,16 @@ if(writeNonSplits)
 {
       switch (this.MinimumSelectedBindingTime.Value)
       {
-        case BindingTimeEnum.CODE_GENERATION_TIME:
+        case BindingTimeEnum.CodeGenerationTime:
           writer.WriteElementString("MINIMUM-SELECTED-BINDING-TIME", "CODE-GENERATION-TIME");
           break;
-        case BindingTimeEnum.LINK_TIME:
+        case BindingTimeEnum.LinkTime:
           writer.WriteElementString("MINIMUM-SELECTED-BINDING-TIME", "LINK-TIME");
           break;
-        case BindingTimeEnum.PRE_COMPILE_TIME:
+        case BindingTimeEnum.PreCompileTime:
           writer.WriteElementString("MINIMUM-SELECTED-BINDING-TIME", "PRE-COMPILE-TIME");
           break;
-        case BindingTimeEnum.SYSTEM_DESIGN_TIME:
+        case BindingTimeEnum.SystemDesignTime:
           writer.WriteElementString("MINIMUM-SELECTED-BINDING-TIME", "SYSTEM-DESIGN-TIME");
           break;
       }
@@ -605,16 +558,16 @@ if(writeNonSplits)
 {
       switch (this.MaximumSelectedBindingTime.Value)
       {
-        case BindingTimeEnum.CODE_GENERATION_TIME:
+        case BindingTimeEnum.CodeGenerationTime:
           writer.WriteElementString("MAXIMUM-SELECTED-BINDING-TIME", "CODE-GENERATION-TIME");
           break;
-        case BindingTimeEnum.LINK_TIME:
+        case BindingTimeEnum.LinkTime:
           writer.WriteElementString("MAXIMUM-SELECTED-BINDING-TIME", "LINK-TIME");
           break;
-        case BindingTimeEnum.PRE_COMPILE_TIME:
+        case BindingTimeEnum.PreCompileTime:
           writer.WriteElementString("MAXIMUM-SELECTED-BINDING-TIME", "PRE-COMPILE-TIME");
           break;
-        case BindingTimeEnum.SYSTEM_DESIGN_TIME:
+        case BindingTimeEnum.SystemDesignTime:
           writer.WriteElementString("MAXIMUM-SELECTED-BINDING-TIME", "SYSTEM-DESIGN-TIME");
           break;
       }
@@ -653,12 +606,12 @@ if(writeNonSplits)
 
       if (!splitKeyList.Contains(this.MinimumSelectedBindingTime))
       {
-        this.MinimumSelectedBindingTime.Set(BindingTimeEnum.INVALID);
+        this.MinimumSelectedBindingTime.Set(BindingTimeEnum.Undefined);
       }
 
       if (!splitKeyList.Contains(this.MaximumSelectedBindingTime))
       {
-        this.MaximumSelectedBindingTime.Set(BindingTimeEnum.INVALID);
+        this.MaximumSelectedBindingTime.Set(BindingTimeEnum.Undefined);
       }
 
       if (!splitKeyList.Contains(this.AttributeValues))
@@ -723,12 +676,12 @@ if(writeNonSplits)
         return true;
       }
 
-      if (!splitKeyList.Contains(this.MinimumSelectedBindingTime) && this.MinimumSelectedBindingTime.Value != BindingTimeEnum.INVALID)
+      if (!splitKeyList.Contains(this.MinimumSelectedBindingTime) && this.MinimumSelectedBindingTime.Value != BindingTimeEnum.Undefined)
       {
         return true;
       }
 
-      if (!splitKeyList.Contains(this.MaximumSelectedBindingTime) && this.MaximumSelectedBindingTime.Value != BindingTimeEnum.INVALID)
+      if (!splitKeyList.Contains(this.MaximumSelectedBindingTime) && this.MaximumSelectedBindingTime.Value != BindingTimeEnum.Undefined)
       {
         return true;
       }

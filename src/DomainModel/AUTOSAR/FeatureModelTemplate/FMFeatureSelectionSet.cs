@@ -156,7 +156,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.FeatureModelTemplate
 					string shortName;
 					uint? id;
 					string type;
-					ObjectReferenceData objectReference = item.ReadObjectReferenceContent(out package, out shortName, out id, out type);
+					ObjectReferenceData objectReference = (ObjectReferenceData)item.ReadObjectReferenceContent(out package, out shortName, out id, out type);
 					FeatureModelRefs.Add(objectReference, package, shortName, id, type);
 				}
 			}
@@ -173,7 +173,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.FeatureModelTemplate
 					string shortName2;
 					uint? id2;
 					string type2;
-					ObjectReferenceData objectReference2 = item2.ReadObjectReferenceContent(out package2, out shortName2, out id2, out type2);
+					ObjectReferenceData objectReference2 = (ObjectReferenceData)item2.ReadObjectReferenceContent(out package2, out shortName2, out id2, out type2);
 					IncludeRefs.Add(objectReference2, package2, shortName2, id2, type2);
 				}
 			}

@@ -39,6 +39,16 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.FeatureModelTemplate
       {
       }
 
+      /// <summary>
+      /// Sets content with the C-Code representation of  this formula
+      /// </summary>
+      /// <param name="value">The string containing C-Code representation</param>
+      protected override void StringToContent(string value)
+      {
+         this.FeatureRef.Clear();
+         base.StringToContent(value);
+      }
+
       #region FeatureRef Property
       /// <summary>
       /// Not Documented

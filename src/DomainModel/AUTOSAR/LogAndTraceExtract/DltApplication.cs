@@ -241,8 +241,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.LogAndTraceExtract
                 Int32 i = 0;
                 foreach (XElement element in aggregatedElements.Elements(aggregatedElements.Name.Namespace + "DLT-CONTEXT-REF-CONDITIONAL"))
                 {
-                    UInt32 atSourceElement;
-                    DltContextRefConditional foundElement = (DltContextRefConditional)d.TryGetByKey(DltContextRefConditional.ParseSplitKey(this, element), out atSourceElement);
+                    Int32 atSourceElement = 0;
+                    DltContextRefConditional foundElement = (DltContextRefConditional)d.TryGetByKey(DltContextRefConditional.ParseSplitKey(this, element), ref atSourceElement);
                     if (foundElement == null)
                     {
                         foundElement = (DltContextRefConditional)this.Contexts.AddNew(false);
@@ -402,6 +402,21 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.LogAndTraceExtract
         private ORPropertyDescriptor<IAutosarProjectFile> activeSplitCarrierRefDescriptor;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0.0.0")]
+        public IORPropertyDescriptor<IAutosarProjectFile> ActiveSplitCarrierRef
+		{
+            get
+            {
+                this.activeSplitCarrierRefDescriptor = this.activeSplitCarrierRefDescriptor ?? new ORPropertyDescriptor<IAutosarProjectFile>();
+                if (!this.activeSplitCarrierRefDescriptor.IsInitialized)
+                {
+                    this.activeSplitCarrierRefDescriptor.Initialize(this, ActiveSplitCarrierRefStatic, false, false, null, this.CheckSetActiveSplitCarrierRef);
+                }
+            
+                return this.activeSplitCarrierRefDescriptor;
+            }
+        }
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("AutosarEntityGenerator", "1.0.0.0")]
         [SuppressMessage("Microsoft.Design", "CA1065:DoNotRaiseExceptionsInUnexpectedLocations", Justification="code generated")]
         public static IPropertyDescriptorStatic ActiveSplitCarrierRefStatic
 		{
@@ -424,7 +439,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.LogAndTraceExtract
                 this.mainSplitCarrierRefDescriptor = this.mainSplitCarrierRefDescriptor ?? new ORPropertyDescriptor<IAutosarProjectFile>();
                 if (!this.mainSplitCarrierRefDescriptor.IsInitialized)
                 {
-                    this.mainSplitCarrierRefDescriptor.Initialize(this, DltApplicationStatic.MainSplitCarrierRef, false, false, null, this.CheckSetMainSplitCarrierRef);
+                    this.mainSplitCarrierRefDescriptor.Initialize(this, MainSplitCarrierRefStatic, false, false, null, this.CheckSetMainSplitCarrierRef);
                 }
             
                 return this.mainSplitCarrierRefDescriptor;

@@ -9,8 +9,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.LogAndTraceExtract
     using System.Xml;
     using System.Xml.Linq;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.SoftwareCluster.SoftwareClusterSubtypes;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.UploadableSoftwarePackage.SoftwareClusterDesignSubtypes;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData.SdgContentsSubtypes;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap.AliasNameAssignmentSubtypes;
@@ -250,8 +248,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.LogAndTraceExtract
       {
         writeNonSplits = autosarProjectFile == null || this.MainSplitCarrierRef.Value == autosarProjectFile || !this.IsSplitable;
 
-        ARObject arObj = (ARObject)this;
-        arObj.FillSplitKeyList(splitKeyList = new HashSet<IBaseDescriptor>());
+        this.FillSplitKeyList(splitKeyList = new HashSet<IBaseDescriptor>());
         base.WriteToXml(writer, autosarProjectFile, writeNonSplits, splitKeyList);
     
         if (!string.IsNullOrEmpty(this.ContextDescription.Value))

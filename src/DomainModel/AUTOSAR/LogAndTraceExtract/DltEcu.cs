@@ -10,11 +10,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.GenericServices;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Integration;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
-using torneTec.SystemDesk.DomainModel.InterfaceLayer.FoundationInterfaces;
-using torneTec.SystemDesk.DomainModel.InterfaceLayer.Interfaces.Services;
 
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General;
@@ -120,7 +116,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.LogAndTraceExtract
                 {
                     applicationsDescriptor.Initialize(this, ApplicationsStatic,
                         () => new DltApplication(ElementNameHelper.CreateNewDefaultName(this, "Application"), this), 
-                        isSplittableOwnedMultipleTimes: true, lowerMultiplicity: (Byte)0, upperMultiplicity: (Byte)255);
+                        true, (Byte)0, (Byte)255);
                 }
                 return applicationsDescriptor;
             }
@@ -173,7 +169,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.LogAndTraceExtract
                 ecuIdDescriptor = ecuIdDescriptor ?? new PrimitiveDescriptor<string>();
                 if (!ecuIdDescriptor.IsInitialized)
                 {
-                    ecuIdDescriptor.Initialize(this, EcuIdStatic, isSplittableNonComposite: true, isNullCheck: false);
+                    ecuIdDescriptor.Initialize(this, EcuIdStatic, true, false);
                 }
                 return ecuIdDescriptor;
             }
@@ -273,13 +269,14 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.LogAndTraceExtract
                 foreach(var subNodeSub in subNode.Elements(subNode.Name.Namespace + "DLT-APPLICATION"))
                 {
                     var splitKey = DltApplication.ParseSplitKey(this, subNodeSub);
-                    var splittable = dictionary.TryGetByKey(splitKey, out int index);
+                    int index = 0;
+                    var splittable = dictionary.TryGetByKey(splitKey, ref index);
                     if (splittable == null)
                     {
                         splittable = (ARObject)Applications.AddNew();
-                        splittable.Uuid.Set(null);
+                        ((IIdentifiable)splittable).Uuid.Set(null);
                         // the following call fixes the Uuid logging in AddNew
-                        dictionary.AddSplittable(splittable);
+                        dictionary.AddSplittable((ISplittable)splittable);
                     }
                     splittable.TouchedByXmlRead = true;
                     splittable.ReadFromXml(subNodeSub, ref atElement, protocol);

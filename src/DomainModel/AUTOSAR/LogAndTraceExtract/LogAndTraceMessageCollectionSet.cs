@@ -170,7 +170,7 @@ public class LogAndTraceMessageCollectionSet : torneTec.SystemDesk.DomainModel.A
        			{
        				message = (ARObject) DltMessages.AddNew(false);
        				((IIdentifiable)message).Uuid.Set(null);
-       				existingMessages.AddSplittable(message);
+       				existingMessages.AddSplittable((ISplittable)message);
        			}
        			message.TouchedByXmlRead = true;
        			message.ReadFromXml(messageNode, ref atElement, protocol);

@@ -56,7 +56,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.FormulaLangua
 
     /// <summary>A formula that can depend on system constants; its binding time is that of the constants it uses.</summary>
     [DataContract(IsReference = true)]
-    public abstract class SwSystemconstDependentFormula : FormulaExpression, ISwSystemconstDependentFormula
+    public abstract partial class SwSystemconstDependentFormula : FormulaExpression, ISwSystemconstDependentFormula
     {
         protected SwSystemconstDependentFormula(BaseElement owner)
             : base(owner)

@@ -18,6 +18,9 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandli
 
         /// <summary>The parts other than the short label (conditions, blueprint parts), as read.</summary>
         IPrimitiveDescriptor<string> Conditions { get; }
+
+        /// <summary>Deletes the parts that are not in the split key (the conditions).</summary>
+        void DeleteNonSplitProperties();
     }
 
     internal static class VariationPointStatic
