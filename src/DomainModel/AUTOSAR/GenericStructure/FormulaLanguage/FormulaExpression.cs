@@ -19,7 +19,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.FormulaLangua
     }
 
     /// <summary>A formula that can depend on system constants.</summary>
-    public interface ISwSystemconstDependentFormula : IFormulaExpression
+    public partial interface ISwSystemconstDependentFormula : IFormulaExpression
     {
         BindingTimeEnum GetBindingTime();
     }

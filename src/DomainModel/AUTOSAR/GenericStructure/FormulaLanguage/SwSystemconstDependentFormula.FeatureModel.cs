@@ -10,6 +10,16 @@ using torneTec.SystemDesk.DomainModel.VariantBinding;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.FormulaLanguage
 {
+    /// <summary>The content of a formula that can depend on system constants.</summary>
+    public partial interface ISwSystemconstDependentFormula
+    {
+        IMixedStringContentDescriptor MixedContent { get; }
+
+        IARListDescriptor<ISwSystemconst> SyscRef { get; }
+
+        IARListDescriptor<ISwSystemconst> SyscStringRef { get; }
+    }
+
     internal static class SwSystemconstDependentFormulaStatic
     {
         internal static IMixedContentDescriptorStatic MixedContent;
