@@ -196,7 +196,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
     }
 
     /// <summary>A property that holds one child element.</summary>
-    public class PropertyDescriptor<TI, TC> : BaseDescriptor, IPropertyDescriptor<TI>
+    public partial class PropertyDescriptor<TI, TC> : BaseDescriptor, IPropertyDescriptor<TI>
         where TC : BaseElement, TI
         where TI : class
     {

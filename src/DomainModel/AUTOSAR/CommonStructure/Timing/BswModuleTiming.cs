@@ -4,6 +4,7 @@ using System.CodeDom.Compiler;
 using System.Xml;
 using System.Runtime.Serialization;
 using System.Xml.Linq;
+using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;

@@ -8,7 +8,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing
     using global::System.Runtime.Serialization;
     using global::System.Xml;
     using global::System.Xml.Linq;
-    using global::torneTec.SystemDesk.DomainModel.AUTOSAR.EcucDescriptionRoot;
     using global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
     using global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure;
     using global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;

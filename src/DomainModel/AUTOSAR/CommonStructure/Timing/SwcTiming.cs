@@ -1,6 +1,5 @@
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing
 {
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior;
     using torneTec.SystemDesk.DomainModel.EntityFoundation;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
@@ -12,6 +11,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing
     using System.Runtime.Serialization;
     using System.Xml;
     using System.Xml.Linq;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior;
     
     
     /// <summary>

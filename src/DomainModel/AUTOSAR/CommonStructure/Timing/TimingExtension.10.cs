@@ -5,18 +5,7 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingClock
 using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingConstraint;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingConditional;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingDescription;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.Common;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.DataModel.Implementation;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.DataModel.ImplDataTypes;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.SwMappings.ClientServerCallPointRte;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.SwMappings.ModeDeclarationRte;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.SwMappings.ModeSwitchPointRte.ModeSwitchPointEvents;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Triggering;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingDescriptionEvent.TimingDescriptionEventSubtypes;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SwComponentTemplate.PortInterface;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SwComponentTemplate.InternalBehavior;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SwcInternalBehavior;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
@@ -30,21 +19,10 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LifeCy
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet.ViewMapSubtypes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData.SdgContentsSubtypes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel.XrefSubtypes;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.DataModel.RFieldsWrite.RFieldWriteSubtypes;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.DataModel.RFieldsRead.RFieldReadSubtypes;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.DataModel.RFieldsEvents.RFieldEventsSubtypes;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.AbstractStructure.ViewSubtypes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucReferenceValueSubtypes;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.DummyNameClasses.EventChainSubtypes;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.RunnableEntity.ProvidedEntrySubtypes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.CollectionSubtypes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1.DocumentationContextSubtypes;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1.DocumentationContext;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap.AliasNameAssignmentSubtypes;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ImplementationProps.TransmissionAckRequestPropsRef;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.RunnableEntity.InitEventSubtypes;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.RunnableEntity.BackgroundEventSubtypes;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.DataModel.MAC_Multiplexing.MacMultiplexSubtypes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General.ArtifactLocatorSubtypes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling.EvaluatedVariantSetSubtypes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.UploadableSoftwarePackage.SoftwareClusterDesignSubtypes;
@@ -58,34 +36,6 @@ public abstract partial class TimingExtension : global::torneTec.SystemDesk.Doma
     partial class TimingExtension {
         internal partial class TimingRequirementsDescriptor : torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.ListDescriptor<torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingConstraint.ITimingConstraint, torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingConstraint.TimingConstraint>, TimingExtensionDescriptors.ITimingRequirementsDescriptor {
             
-            /// <summary>
-            /// Lists one creation delegate for each kind of timing constraint that may be added to
-            /// the requirements list. Each entry holds the interface type shown to callers, a
-            /// factory for a new instance, and a check that decides whether adding that kind is
-            /// allowed right now.
-            /// </summary>
-            public override IEnumerable<torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.ICreationDelegate> GetCreationDelegates() {
-                // Both the factory and the check are lambdas, so nothing is created or checked
-                // while the sequence is built. They run only when a caller invokes them, and each
-                // call of the factory makes a new instance.
-                yield return (new torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.CreationDelegate(typeof(torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingConstraint.IAgeConstraint), () => CreateAgeConstraint(), () => this.CheckAddNewAgeConstraint()));
-                yield return (new torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.CreationDelegate(typeof(torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingConstraint.IArbitraryEventTriggering), () => CreateArbitraryEventTriggering(), () => this.CheckAddNewArbitraryEventTriggering()));
-                yield return (new torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.CreationDelegate(typeof(torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingConstraint.IBurstPatternEventTriggering), () => CreateBurstPatternEventTriggering(), () => this.CheckAddNewBurstPatternEventTriggering()));
-                yield return (new torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.CreationDelegate(typeof(torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingConstraint.IConcretePatternEventTriggering), () => CreateConcretePatternEventTriggering(), () => this.CheckAddNewConcretePatternEventTriggering()));
-                yield return (new torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.CreationDelegate(typeof(torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingConstraint.IExecutionOrderConstraint), () => CreateExecutionOrderConstraint(), () => this.CheckAddNewExecutionOrderConstraint()));
-                yield return (new torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.CreationDelegate(typeof(torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingConstraint.IExecutionTimeConstraint), () => CreateExecutionTimeConstraint(), () => this.CheckAddNewExecutionTimeConstraint()));
-                yield return (new torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.CreationDelegate(typeof(torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingConstraint.ILatencyTimingConstraint), () => CreateLatencyTimingConstraint(), () => this.CheckAddNewLatencyTimingConstraint()));
-                yield return (new torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.CreationDelegate(typeof(torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingConstraint.IOffsetTimingConstraint), () => CreateOffsetTimingConstraint(), () => this.CheckAddNewOffsetTimingConstraint()));
-                yield return (new torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.CreationDelegate(typeof(torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingConstraint.IPeriodicEventTriggering), () => CreatePeriodicEventTriggering(), () => this.CheckAddNewPeriodicEventTriggering()));
-                yield return (new torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.CreationDelegate(typeof(torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingConstraint.ISporadicEventTriggering), () => CreateSporadicEventTriggering(), () => this.CheckAddNewSporadicEventTriggering()));
-                // The synchronization point constraint interface is declared in its own nested
-                // namespace, unlike the other kinds, so it is written with that longer type name.
-                yield return (new torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.CreationDelegate(typeof(torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingConstraint.SynchronizationPointConstraint.ISynchronizationPointConstraint), () => CreateSynchronizationPointConstraint(), () => this.CheckAddNewSynchronizationPointConstraint()));
-                // The order of these entries is the order callers receive them. Adding a new
-                // constraint kind to the model needs a matching entry here, or that kind cannot be
-                // created through this descriptor.
-                yield return (new torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.CreationDelegate(typeof(torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingConstraint.ISynchronizationTimingConstraint), () => CreateSynchronizationTimingConstraint(), () => this.CheckAddNewSynchronizationTimingConstraint()));
-            } // GetCreationDelegates
         } // TimingRequirementsDescriptor
     } //TimingExtension
 
@@ -98,7 +48,7 @@ public abstract partial class TimingExtension : global::torneTec.SystemDesk.Doma
         /// reassemble the model see children in this order, so moving a block changes the order
         /// they are visited in.
         /// </summary>
-        protected override IEnumerable<ISplittable> GetSplittableChildren()
+        public override IEnumerable<ISplittable> GetSplittables()
         {
             // When this extension is not splittable, the sequence is empty, including the children
             // the base class would list. So a non-splittable extension hides every descendant from
@@ -111,7 +61,7 @@ public abstract partial class TimingExtension : global::torneTec.SystemDesk.Doma
             }
             // Base children come first so that the ones inherited from ARElement keep the place
             // they would have in any other element.
-            foreach(var c in base.GetSplittableChildren())
+            foreach(var c in base.GetSplittables())
             {
                 yield return c;
             }

@@ -29,11 +29,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Services.Tracing;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Services.Tracing.FoundationContextModules;
-using FoundationContextType = torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel.FoundationContextType;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingAdaptivePlatform.TimingDescription;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingAdaptivePlatform.TimingDescription.TimingDescriptionEvent;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing
 {

@@ -5,10 +5,6 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.Collections.Specialized;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.DevEx.AccessorSupport;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElementSubtypes;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.InputOutput.DataExchange.EarlyAccess;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.InputOutput.DataExchange;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing
 {
@@ -20,34 +16,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing
         [DataContract]
         internal partial class TimingDescriptionsDescriptor : ListDescriptor<TimingDescription.ITimingDescription, TimingDescription.TimingDescription>, TimingExtensionDescriptors.ITimingDescriptionsDescriptor
         {
-            [GeneratedCode("AR", "")]
-            public override IEnumerable<ICreationDelegate> CreateableTypes
-            {
-                get
-                {
-                    yield return new CreationDelegate<TimingDescription.TDEventBswInternalBehavior>(() => new TimingDescription.TDEventBswInternalBehavior(Owner));
-        
-                    yield return new CreationDelegate<TimingDescription.TDEventBswModeDeclaration>(() => new TimingDescription.TDEventBswModeDeclaration(Owner));
-        
-                    yield return new CreationDelegate<TimingDescription.TDEventBswModule>(() => new TimingDescription.TDEventBswModule(Owner));
-        
-                    yield return new CreationDelegate<TimingDescription.TDEventComplex>(() => new TimingDescription.TDEventComplex(Owner));
-        
-                    yield return new CreationDelegate<TimingDescription.TDEventFrClusterCycleStart>(() => new TimingDescription.TDEventFrClusterCycleStart(Owner));
-        
-                    yield return new CreationDelegate<TimingDescription.TDEventFrame>(() => new TimingDescription.TDEventFrame(Owner));
-        
-                    yield return new CreationDelegate<TimingDescription.TimingDescriptionEvents.TDEventFrameEthernet>(() => new TimingDescription.TimingDescriptionEvents.TDEventFrameEthernet(Owner));
-        
-                    yield return new CreationDelegate<TimingDescription.TDEventIPdu>(() => new TimingDescription.TDEventIPdu(Owner));
-        
-                    yield return new CreationDelegate<TimingDescription.TDEventISignal>(() => new TimingDescription.TDEventISignal(Owner));
-        
-                    yield return new CreationDelegate<TimingDescription.TDEventModeDeclaration>(() => new TimingDescription.TDEventModeDeclaration(Owner));
-        
-                    yield return new CreationDelegate<TimingDescription.TDEventOperation>(() => new TimingDescription.TDEventOperation(Owner));
-                }
-            }
             [GeneratedCode("AR", "")]
             public torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingDescription.ITDEventBswInternalBehavior AddNewTDEventBswInternalBehavior(bool configure = false)
             {

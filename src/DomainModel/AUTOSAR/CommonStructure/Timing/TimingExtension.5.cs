@@ -17,7 +17,6 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling.E
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet.ViewMapSubtypes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.SoftwareCluster.SoftwareClusterSubtypes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.UploadableSoftwarePackage.SoftwareClusterDesignSubtypes;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.AdaptiveApplicationSwComponentType.StructuralElements;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingAdaptivePlatform.TimingDescription.TDEventServiceInstance;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingDescription;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingDescription.TimingDescriptionEvents.TDEventSLLET;
@@ -34,8 +33,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing
     /// <para/>
     /// Timing extensions are instances that enhance or detail a concrete timing description that is contained, directly or indirectly, by a timing description.
     /// </summary>
-    [DataContract(IsReference = true)]
-    [ContextID(101 /* Context Level */, 300 /* Context Group */, 156 /* Context Position */)]
     public abstract partial class TimingExtension : torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ARElement, ITimingExtension
     {
         #region Public Interface for TimingExtensionDescriptors.ITimingDescriptionsDescriptor
@@ -44,8 +41,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing
         /// Manages the TimingDescriptions aggregated by TimingExtension
         /// </summary>
         /// <remarks>newly added instances are automatically configured</remarks>
-        [GeneratedCode("AR", "")]
-        [DataContract]
         internal partial class TimingDescriptionsDescriptor : torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.ListDescriptor<torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingDescription.ITimingDescription, torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingDescription.TimingDescription>, TimingExtensionDescriptors.ITimingDescriptionsDescriptor
         {
     

@@ -2,6 +2,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing
 {
     using System.Collections.Generic;
     using System.CodeDom.Compiler;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
@@ -125,7 +126,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing
                 /// Gets creation delegates for all elements that can be added to the list.
                 /// </summary>
                 [GeneratedCode("AR", "")]
-                public override IEnumerable<ICreationDelegate> CreationDelegates
+                public override IEnumerable<ICreationDelegate> CreateableTypes
                 {
                     [GeneratedCode("AR", "")]
                     get

@@ -41,6 +41,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing
                     yield return TimingExtensionCreationDelegates.PeriodicEventTriggering;
                     yield return TimingExtensionCreationDelegates.SporadicEventTriggering;
                     yield return TimingExtensionCreationDelegates.SynchronizationPointConstraint;
+                    yield return TimingExtensionCreationDelegates.SynchronizationTimingConstraint;
                 }
             }
 

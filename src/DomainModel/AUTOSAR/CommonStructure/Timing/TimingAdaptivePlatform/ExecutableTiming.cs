@@ -9,7 +9,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingA
 	using System.Runtime.Serialization;
 	using System.Diagnostics.CodeAnalysis;
 	using Core = torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
-	using Utp = torneTec.SystemDesk.DomainModel.EntityFoundation.UndoableTransactionParticipation;
 	using EntityDescriptors = DomainModel.EntityFoundation.EntityDescriptors;
 	using Xml = DomainModel.EntityFoundation.Xml;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;

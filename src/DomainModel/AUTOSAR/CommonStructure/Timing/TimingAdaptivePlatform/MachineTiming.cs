@@ -11,7 +11,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingA
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation;
-	using torneTec.SystemDesk.DomainModel.EntityFoundation.AttributeFoundation;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
@@ -23,7 +22,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingA
 	/// A time value that defines the designated duration of usage of a specific machine within execution scenarios. The machine instance is modelled by the MACHINE attribute and references the MACHINEs in the machine.
 	/// </summary>
 	[DataContract(IsReference = true)]
-	[ContextIDAttribute(ArAssemblyId.AdaptivePlatform, (uint) ArUniqueIdBase.AdaptivePlatform_MachineTiming, (uint) ArTypeId.MachineTiming)]
+	[ContextIDAttribute(101, 300, 150)]
 	public class MachineTiming : TimingExtension, IMachineTiming
 	{
 		[GeneratedCode("AR", "")]

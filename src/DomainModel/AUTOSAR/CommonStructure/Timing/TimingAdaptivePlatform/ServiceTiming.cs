@@ -10,15 +10,12 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingA
     using System.Xml.Linq;
     using System.Xml.XPath;
     using torneTec.SystemDesk.DomainModel.EntityFoundation;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Conditionals;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Exceptions;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingAdaptivePlatform;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BuiltInTypes;
     /// <summary>
     /// &lt;b&gt;M2.7.0:&lt;/b&gt; AUTOSAR Meta model entity &apos;ServiceTiming&apos;.&lt;br/&gt;
     /// &lt;b&gt;M2.7.0:&lt;/b&gt; Timing requirements and service level guarantees of a service

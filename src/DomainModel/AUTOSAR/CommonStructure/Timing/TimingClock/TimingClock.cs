@@ -9,7 +9,6 @@ using System.Collections.Specialized;
 using System.ComponentModel;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Helpers;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
@@ -22,8 +21,6 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoSubtypes;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ModeDeclarations;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ReferrableRefConditionalSubtypes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclObjectSetSubtypes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet.ViewMapSubtypes;
@@ -311,6 +308,19 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
 		[GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
 		[global::System.Runtime.Serialization.DataMember(EmitDefaultValue=false, IsRequired=false, Order=2147483644)]
 		private ORPropertyDescriptor<IAutosarProjectFile> activeSplitCarrierRefDescriptor;
+		public IORPropertyDescriptor<IAutosarProjectFile> ActiveSplitCarrierRef
+		{
+		    get
+		    {
+		        activeSplitCarrierRefDescriptor = activeSplitCarrierRefDescriptor ?? new ORPropertyDescriptor<IAutosarProjectFile>();
+		        if (!activeSplitCarrierRefDescriptor.IsInitialized)
+		        {
+		            activeSplitCarrierRefDescriptor.Initialize(this, ActiveSplitCarrierRefStatic, false, false, null, CheckSetActiveSplitCarrierRef);
+		        }
+		        return activeSplitCarrierRefDescriptor;
+		    }
+		}
+
 
 		[GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
 		public static IPropertyDescriptorStatic ActiveSplitCarrierRefStatic
@@ -351,6 +361,19 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
 		[GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
 		[TransientField]
 		private ReadOnlyPropertyDescriptor<string> readableSplitKeyDescriptor;
+		public IReadOnlyPropertyDescriptor<string> ReadableSplitKey
+		{
+		    get
+		    {
+		        readableSplitKeyDescriptor = readableSplitKeyDescriptor ?? new ReadOnlyPropertyDescriptor<string>();
+		        if (!readableSplitKeyDescriptor.IsInitialized)
+		        {
+		            readableSplitKeyDescriptor.Initialize(this, ReadableSplitKeyStatic, InternalReadableSplitKey, false, InternalReadableSplitKeyNotificationDescriptors);
+		        }
+		        return readableSplitKeyDescriptor;
+		    }
+		}
+
 
 		[GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
 		public static IReadOnlyPropertyDescriptorStatic ReadableSplitKeyStatic

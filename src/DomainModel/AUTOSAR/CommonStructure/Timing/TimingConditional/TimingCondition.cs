@@ -113,7 +113,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
     public IReadOnlyPropertyDescriptor<string> ReadableSplitKey {
       get {
         readableSplitKeyDescriptor = readableSplitKeyDescriptor ?? new ReadOnlyPropertyDescriptor<string>();
-        if (!readableSplitKeyDescriptor.IsInitialized) readableSplitKeyDescriptor.Initialize(this, ReadableSplitKeyStatic, ReadSplitKey, InternalReadableSplitKeyNotificationDescriptors());
+        if (!readableSplitKeyDescriptor.IsInitialized) readableSplitKeyDescriptor.Initialize(this, ReadableSplitKeyStatic, InternalReadableSplitKey, false, InternalReadableSplitKeyNotificationDescriptors);
         return readableSplitKeyDescriptor;
       }
     }

@@ -11,11 +11,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.InterfaceTypes;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Rules;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.XmlAdapters;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.XmlAdapters.Implementation;
 
 using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingDescription;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.FormulaLanguage;

@@ -15,7 +15,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
   using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingDescription;
   using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
   using torneTec.SystemDesk.DomainModel.EntityFoundation;
-  using torneTec.SystemDesk.DomainModel.EntityFoundation.CollectionIndexers;
   using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
   using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
   using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
@@ -24,8 +23,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
   #endregion
 
   [DataContract(IsReference = true)]
-  [ContextID(OperationContextID.DomainModel_AUTOSAR, OperationContextID.GlobalSubSystemCrossReferenceContextID,
-             OperationContextID.VfbiCrossReferenceContextID)]
+  [ContextID(101, 300, 152)]
   public class TimingExtensionResource : Identifiable, ITimingExtensionResource
   {
     /// <summary>Creates a new element with a default name ...</summary>
@@ -481,6 +479,19 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
     [DataMember(EmitDefaultValue = false, IsRequired = false, Order = 2147483644)]
     [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
     private ORPropertyDescriptor<IAutosarProjectFile> activeSplitCarrierRefDescriptor;
+    public IORPropertyDescriptor<IAutosarProjectFile> ActiveSplitCarrierRef
+    {
+        get
+        {
+            activeSplitCarrierRefDescriptor = activeSplitCarrierRefDescriptor ?? new ORPropertyDescriptor<IAutosarProjectFile>();
+            if (!activeSplitCarrierRefDescriptor.IsInitialized)
+            {
+                activeSplitCarrierRefDescriptor.Initialize(this, ActiveSplitCarrierRefStatic, false, false, null, CheckSetActiveSplitCarrierRef);
+            }
+            return activeSplitCarrierRefDescriptor;
+        }
+    }
+
 
     /// <summary>
     /// The static descriptor object for ActiveSplitCarrierRef which holds the
@@ -536,6 +547,19 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
     [TransientField]
     [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
     private ReadOnlyPropertyDescriptor<string> readableSplitKeyDescriptor;
+    public IReadOnlyPropertyDescriptor<string> ReadableSplitKey
+    {
+        get
+        {
+            readableSplitKeyDescriptor = readableSplitKeyDescriptor ?? new ReadOnlyPropertyDescriptor<string>();
+            if (!readableSplitKeyDescriptor.IsInitialized)
+            {
+                readableSplitKeyDescriptor.Initialize(this, ReadableSplitKeyStatic, InternalReadableSplitKey, false, InternalReadableSplitKeyNotificationDescriptors);
+            }
+            return readableSplitKeyDescriptor;
+        }
+    }
+
 
     #region ReadableSplitKeyDescriptor
     /// <summary>

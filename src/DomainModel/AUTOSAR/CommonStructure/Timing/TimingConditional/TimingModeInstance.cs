@@ -432,6 +432,19 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
         [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
         [DataMember(EmitDefaultValue = false, IsRequired = false, Order = 2147483644)]
         private ORPropertyDescriptor<IAutosarProjectFile> activeSplitCarrierRefDescriptor;
+        public IORPropertyDescriptor<IAutosarProjectFile> ActiveSplitCarrierRef
+        {
+            get
+            {
+                activeSplitCarrierRefDescriptor = activeSplitCarrierRefDescriptor ?? new ORPropertyDescriptor<IAutosarProjectFile>();
+                if (!activeSplitCarrierRefDescriptor.IsInitialized)
+                {
+                    activeSplitCarrierRefDescriptor.Initialize(this, ActiveSplitCarrierRefStatic, false, false, null, CheckSetActiveSplitCarrierRef);
+                }
+                return activeSplitCarrierRefDescriptor;
+            }
+        }
+
 
         [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
         [DataMember(EmitDefaultValue = false, IsRequired = false, Order = 2147483644)]
@@ -440,6 +453,19 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
         [TransientFieldAttribute]
         [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
         private ReadOnlyPropertyDescriptor<string> readableSplitKeyDescriptor;
+        public IReadOnlyPropertyDescriptor<string> ReadableSplitKey
+        {
+            get
+            {
+                readableSplitKeyDescriptor = readableSplitKeyDescriptor ?? new ReadOnlyPropertyDescriptor<string>();
+                if (!readableSplitKeyDescriptor.IsInitialized)
+                {
+                    readableSplitKeyDescriptor.Initialize(this, ReadableSplitKeyStatic, InternalReadableSplitKey, false, InternalReadableSplitKeyNotificationDescriptors);
+                }
+                return readableSplitKeyDescriptor;
+            }
+        }
+
 
         [TransientFieldAttribute]
         [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]

@@ -5,12 +5,8 @@ using System.CodeDom.Compiler;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Collections;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.DynamicPropertyManagement;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationServices.Notifying;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
-using torneTec.SystemDesk.DomainModel.InterfaceLayer.DynamicPropertyManagement;
 using System.Linq;
 using System.Runtime.Serialization;
 using System.Xml;
@@ -36,7 +32,6 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucReferenceValueSubtypes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling ;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General.ArtifactLocatorSubtypes;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate.EcucDefinitionElementSubtypes;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingConstraint
 {

@@ -4,84 +4,22 @@ using System.Linq;
 using System.Xml.Linq;
 using System.Runtime.Serialization;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.AspectObject;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Units;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Validation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AccessControl;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.AdaptiveIdentifiers;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Identifiers;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ImplementationDataTypes;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ServiceComponents;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.Behavior;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.TemplateExtensions;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.Variants;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.VehicleLevel;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleDescriptionTemplate.BehaviorDescription;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BehaviorSpecification;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswModuleEntrySet;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswModuleTask;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.Consumption;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.Entry;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.Executes;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.Production;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.SeNotification;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.AbstractStructure;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.IdentifiableExplicitAdministrativeData;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.MemoryMapping;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ModeHandling;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ModeReqSpecification;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.PortInterface;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.PortInterface.ExclusiveArea;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.SWCB;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.SWComponentTemplate.Components.ApplicationSoftwareComponent;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.SWComponentTemplate.Components.ParameterSwComponent;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.SWComponentTemplate.SwcServiceDependency;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.SWComponentTemplate.SwcServiceDependency.SwcClientServiceDependency;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.SWComponentTemplate.SwcServiceDependency.SwcServiceArbitration;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.SWComponentTemplate.SwcServiceDependency.SwcServicePort;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.SWComponentTemplate.SystemSignal;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingConstraint;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingDescription.EventChain;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingExtension;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.UnitAndValueTables;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticsTemplate.DiagnosticMemory;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.BlockElements;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.BswModule;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucCommonStructure;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucModuleConfigurationValues;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUExtract;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.FibexElement;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.GroupStructure;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.Referrable;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.TimingAnnotation;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.TransformerClass;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.Meps;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.ManifestExtract;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataExchangePoint.SpecificationScope;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.EcuEvents;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.EcuResourceTemplate;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.FibexElements.ElementGroups;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.FlexRay;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Resource.TimingResource;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Resource.TimingResource.CheckPoints;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SoftwareMapping;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SwPortPrototype;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SystemExtract;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TopologyMapping;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Transfers;
 /* ****************************************************************************/
 /* WARNING: This is a generated file!                   			           */
 /* Any manual changes to this file may cause unexpected behavior in your		*/
@@ -94,7 +32,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
     /// (non-englishTerm) Arbitrary event triggering constraint
     /// </summary>
 	[global::System.Runtime.Serialization.DataContract(IsReference=true)]
-	[global::torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes.ContextIDAttribute(fibexContextID = 101, rootContextID = 300, genericID = 132)]
+	[global::torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes.ContextIDAttribute(101, 300, 132)]
 	public partial class ArbitraryEventTriggering : global::torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingConstraint.EventTriggeringConstraint, global::torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingConstraint.IArbitraryEventTriggering
     {
         /// <summary>

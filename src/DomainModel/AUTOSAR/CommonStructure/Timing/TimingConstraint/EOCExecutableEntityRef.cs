@@ -13,10 +13,8 @@ using System.Runtime.Serialization;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.ModelReferences;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Suppression;
 
 
 /// <summary>
@@ -38,7 +36,7 @@ public class EOCExecutableEntityRef : EOCExecutableEntityRefAbstract, IEOCExecut
         /// </summary>
         [GeneratedCode("AR", "")]
         [DataMember (EmitDefaultValue= false, IsRequired = false)]
-        private CreateablePropertyDescriptor<SWComponentTemplate.Composition.IComponentInCompositionInstanceRef,SWComponentTemplate.Composition.ComponentInCompositionInstanceRef> componentIrefDescriptor;
+        private CreateablePropertyDescriptor<AUTOSAR.SWComponentTemplate.Composition.IComponentInCompositionInstanceRef,AUTOSAR.SWComponentTemplate.Composition.ComponentInCompositionInstanceRef> componentIrefDescriptor;
 
    /// <summary>
         /// ExecutableRef
@@ -128,14 +126,14 @@ public class EOCExecutableEntityRef : EOCExecutableEntityRefAbstract, IEOCExecut
         /// ComponentIref.
         /// </summary>
         [GeneratedCode("AR", "")]
-        public ICreateablePropertyDescriptor<SWComponentTemplate.Composition.IComponentInCompositionInstanceRef> ComponentIref
+        public ICreateablePropertyDescriptor<AUTOSAR.SWComponentTemplate.Composition.IComponentInCompositionInstanceRef> ComponentIref
         {
             get
             {
-                componentIrefDescriptor = componentIrefDescriptor ?? new CreateablePropertyDescriptor<SWComponentTemplate.Composition.IComponentInCompositionInstanceRef, SWComponentTemplate.Composition.ComponentInCompositionInstanceRef>();
+                componentIrefDescriptor = componentIrefDescriptor ?? new CreateablePropertyDescriptor<AUTOSAR.SWComponentTemplate.Composition.IComponentInCompositionInstanceRef, AUTOSAR.SWComponentTemplate.Composition.ComponentInCompositionInstanceRef>();
                 if (!componentIrefDescriptor.IsInitialized)
                 {
-                    componentIrefDescriptor.Initialize((BaseElement)(this), ComponentIrefStatic, () => { return new SWComponentTemplate.Composition.ComponentInCompositionInstanceRef(this); }, true, false);
+                    componentIrefDescriptor.Initialize((BaseElement)(this), ComponentIrefStatic, () => { return new AUTOSAR.SWComponentTemplate.Composition.ComponentInCompositionInstanceRef(this); }, true, false);
                 }
                 return componentIrefDescriptor;
             }

@@ -44,7 +44,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
 		, System.IComparable<GenericStructure.GeneralTemplateClasses.IReferrable>
 		, EntityFoundation.Core.IAmNamedUniquely
 		, GenericStructure.GeneralTemplateClasses.IARObject
-		, GenericStructure.GeneralTemplateClasses.IEntityInRootAutosar
+		, EntityFoundation.Core.IEntityInRootAutosar
 		, GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes.IReferrableRef
 		, GenericStructure.RolesAndRights.AclObjectSetSubtypes.IObjectRefs
 		, GenericStructure.LifeCycles.LifeCycleInfoSubtypes.ILcObjectRef
@@ -52,7 +52,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
 		, GenericStructure.ViewMapSet.ViewMapSubtypes.IFirstElementRefs
 		, GenericStructure.ViewMapSet.ViewMapSubtypes.ISecondElementRefs
 		, AsamHdo.SpecialData.SdgContentsSubtypes.ISdxRef
-		, Documentation.TextModel.XrefSubtypes.IReferrableRef
+		, AUTOSAR.Documentation.TextModel.XrefSubtypes.IReferrableRef
 		, ECUCDescriptionTemplate.EcucReferenceValueSubtypes.IValueRef
 		, GenericStructure.GeneralTemplateClasses.CollectionSubtypes.IElementRefs
 		, GenericStructure.GeneralTemplateClasses.CollectionSubtypes.ISourceElementRefs

@@ -11,7 +11,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
     using global::System.Xml;
     using global::System.Xml.Linq;
     using EntityFoundation.EntityDescriptors;
-    using EntityFoundation.EntityHelpers;
     using DomainModel.AUTOSAR.AsamHdo.AdminData;
     using DomainModel.AUTOSAR.Documentation.BlockElements;
     using DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclObjectSetSubtypes;
@@ -27,12 +26,10 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
     using DomainModel.AUTOSAR.Documentation.TextModel.MixedContentForParagraphSubtypes;
     using DomainModel.AUTOSAR.Documentation.BlockElements.TraceableSubtypes;
     using DomainModel.AUTOSAR.Documentation.BlockElements.StructuredReqSubtypes;
-    using DomainModel.AUTOSAR.Documentation.BlockElements.RequirementsBlockSubtypes;
     using DomainModel.AUTOSAR.StandardizationTemplate.DataExchangePoint;
     using DomainModel.AUTOSAR.CommonStructure.FlatMap.AliasNameAssignmentSubtypes;
     using DomainModel.AUTOSAR.StandardizationTemplate.DataExchangePoint.SpecificationScope.DocumentElementScopeSubtypes;
     using DomainModel.AUTOSAR.AdaptivePlatform.General.ArtifactLocatorSubtypes;
-    using DomainModel.AUTOSAR.ECUCParameterDefTemplate.EcucDefinitionElementSubtypes;
     using EntityFoundation;
     using GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes;
     using GenericStructure.LifeCycles.LifeCycleInfoSubtypes;

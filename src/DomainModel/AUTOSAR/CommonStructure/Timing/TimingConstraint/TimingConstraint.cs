@@ -17,7 +17,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
     using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 
-    [ContextID((int)ContextIDs.ImmutableTimingConstraint, (int)ContextIDs.TimingConstraints, (int)ContextIDs.VirtualTimingConstraint)]
+    [ContextID(101, 300, 153)]
     [DataContract(IsReference=true)]
     public abstract class TimingConstraint : Traceable, ITimingConstraint
     {
@@ -217,6 +217,19 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
         [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
         [DataMember(EmitDefaultValue = false, IsRequired = false, Order = int.MaxValue - 5)]
         private ORPropertyDescriptor<IAutosarProjectFile> activeSplitCarrierRefDescriptor;
+        public IORPropertyDescriptor<IAutosarProjectFile> ActiveSplitCarrierRef
+        {
+            get
+            {
+                activeSplitCarrierRefDescriptor = activeSplitCarrierRefDescriptor ?? new ORPropertyDescriptor<IAutosarProjectFile>();
+                if (!activeSplitCarrierRefDescriptor.IsInitialized)
+                {
+                    activeSplitCarrierRefDescriptor.Initialize(this, ActiveSplitCarrierRefStatic, false, false, null, CheckSetActiveSplitCarrierRef);
+                }
+                return activeSplitCarrierRefDescriptor;
+            }
+        }
+
 
         [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
         public static IPropertyDescriptorStatic ActiveSplitCarrierRefStatic
@@ -259,6 +272,19 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
         [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
         [TransientField]
         private ReadOnlyPropertyDescriptor<string> readableSplitKeyDescriptor;
+        public IReadOnlyPropertyDescriptor<string> ReadableSplitKey
+        {
+            get
+            {
+                readableSplitKeyDescriptor = readableSplitKeyDescriptor ?? new ReadOnlyPropertyDescriptor<string>();
+                if (!readableSplitKeyDescriptor.IsInitialized)
+                {
+                    readableSplitKeyDescriptor.Initialize(this, ReadableSplitKeyStatic, InternalReadableSplitKey, false, InternalReadableSplitKeyNotificationDescriptors);
+                }
+                return readableSplitKeyDescriptor;
+            }
+        }
+
 
         /// <summary> Provides static access to the Readable Split Key</summary>   
         [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]

@@ -8,27 +8,20 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
   using System.Xml;
   using System.Runtime.Serialization;
 
-  using torneTec.SystemDesk.DomainModel.AUTOSAR.ClassicPlatform.SwComponent;
   using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
-  using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.AbstractStructure;
   using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-  using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Documentation.Describe;
   using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingDescription;
   using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet;
   using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General;
-  using torneTec.SystemDesk.DomainModel.AUTOSAR.ClassicPlatform.Timing;
-  using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.Constraints.TranslationConstraints;
   using System.Xml.Serialization;
-  using torneTec.SystemDesk.DomainModel.AUTOSAR.ClassicPlatform.EcuResources;
-  using torneTec.SystemDesk.DomainModel.AUTOSAR.ClassicPlatform.Diagnostic;
   using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate;
-  using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Diagnostic;
   using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SoftwareCluster;
   using torneTec.SystemDesk.DomainModel.EntityFoundation;
   using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
   using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
   using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
   using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
+  using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.AbstractStructure;
   
   [ContextIDAttribute(101, 300,505)]
   [DataContract(IsReference = true)]
@@ -325,6 +318,19 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
     [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
     [DataMember(IsRequired = false, EmitDefaultValue = false, Order = Int32.MaxValue - 3)]
     private ORPropertyDescriptor<IAutosarProjectFile> activeSplitCarrierRefDescriptor;
+    public IORPropertyDescriptor<IAutosarProjectFile> ActiveSplitCarrierRef
+    {
+        get
+        {
+            activeSplitCarrierRefDescriptor = activeSplitCarrierRefDescriptor ?? new ORPropertyDescriptor<IAutosarProjectFile>();
+            if (!activeSplitCarrierRefDescriptor.IsInitialized)
+            {
+                activeSplitCarrierRefDescriptor.Initialize(this, ActiveSplitCarrierRefStatic, false, false, null, CheckSetActiveSplitCarrierRef);
+            }
+            return activeSplitCarrierRefDescriptor;
+        }
+    }
+
     
     [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
     [DataMember(IsRequired = false, EmitDefaultValue = false, Order = Int32.MaxValue - 3)]
@@ -333,6 +339,19 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
     [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
     [TransientField]
     private ReadOnlyPropertyDescriptor<String> readableSplitKeyDescriptor;
+    public IReadOnlyPropertyDescriptor<string> ReadableSplitKey
+    {
+        get
+        {
+            readableSplitKeyDescriptor = readableSplitKeyDescriptor ?? new ReadOnlyPropertyDescriptor<string>();
+            if (!readableSplitKeyDescriptor.IsInitialized)
+            {
+                readableSplitKeyDescriptor.Initialize(this, ReadableSplitKeyStatic, InternalReadableSplitKey, false, InternalReadableSplitKeyNotificationDescriptors);
+            }
+            return readableSplitKeyDescriptor;
+        }
+    }
+
     
     [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
     [TransientField]

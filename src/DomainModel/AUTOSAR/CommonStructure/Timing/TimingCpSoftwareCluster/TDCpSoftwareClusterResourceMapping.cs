@@ -14,7 +14,6 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Serializer;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 using System;
 using System.Collections.Generic;
@@ -306,6 +305,19 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
         [DataMember(EmitDefaultValue = false, IsRequired = false, Order = int.MaxValue - 3)]
         private ORPropertyDescriptor<IAutosarProjectFile> activeSplitCarrierRefDescriptor;
+        public IORPropertyDescriptor<IAutosarProjectFile> ActiveSplitCarrierRef
+        {
+            get
+            {
+                activeSplitCarrierRefDescriptor = activeSplitCarrierRefDescriptor ?? new ORPropertyDescriptor<IAutosarProjectFile>();
+                if (!activeSplitCarrierRefDescriptor.IsInitialized)
+                {
+                    activeSplitCarrierRefDescriptor.Initialize(this, ActiveSplitCarrierRefStatic, false, false, null, CheckSetActiveSplitCarrierRef);
+                }
+                return activeSplitCarrierRefDescriptor;
+            }
+        }
+
 
         /// <summary>Gets the read-only association property ActiveSplitCarrierRef.</summary>
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
@@ -362,6 +374,19 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
         [TransientFieldAttribute]
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
         private ReadOnlyPropertyDescriptor<string> readableSplitKeyDescriptor;
+        public IReadOnlyPropertyDescriptor<string> ReadableSplitKey
+        {
+            get
+            {
+                readableSplitKeyDescriptor = readableSplitKeyDescriptor ?? new ReadOnlyPropertyDescriptor<string>();
+                if (!readableSplitKeyDescriptor.IsInitialized)
+                {
+                    readableSplitKeyDescriptor.Initialize(this, ReadableSplitKeyStatic, InternalReadableSplitKey, false, InternalReadableSplitKeyNotificationDescriptors);
+                }
+                return readableSplitKeyDescriptor;
+            }
+        }
+
         
         /// <summary>Gets the value holder for the static property ReadableSplitKey.</summary>
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]

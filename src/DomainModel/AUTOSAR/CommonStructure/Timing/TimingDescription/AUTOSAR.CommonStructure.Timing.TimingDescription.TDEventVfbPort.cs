@@ -15,10 +15,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingD
 #region NamespaceRegistration
 
     using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.History;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.InterfaceLayer;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
-    using ElementCheckResult = torneTec.SystemDesk.DomainModel.EntityFoundation.Core.ElementCheckResult;
 
     [ContextID(101, 300, 199)]
 #endregion

@@ -70,6 +70,19 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingD
 		[GeneratedCodeAttribute("AutosarEntityGenerator", "1.0.0.0")]
 		[DataMemberAttribute(EmitDefaultValue=false, IsRequired=false, Order=int.MaxValue - 3)]
 		private ORPropertyDescriptor<IAutosarProjectFile> activeSplitCarrierRefDescriptor;
+		public IORPropertyDescriptor<IAutosarProjectFile> ActiveSplitCarrierRef
+		{
+		    get
+		    {
+		        activeSplitCarrierRefDescriptor = activeSplitCarrierRefDescriptor ?? new ORPropertyDescriptor<IAutosarProjectFile>();
+		        if (!activeSplitCarrierRefDescriptor.IsInitialized)
+		        {
+		            activeSplitCarrierRefDescriptor.Initialize(this, ActiveSplitCarrierRefStatic, false, false, null, CheckSetActiveSplitCarrierRef);
+		        }
+		        return activeSplitCarrierRefDescriptor;
+		    }
+		}
+
 		
 		/// <summary>
 		/// Field containing the descriptor <see cref="MainSplitCarrierRef"/>.
@@ -84,6 +97,19 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingD
 		[TransientFieldAttribute]
 		[GeneratedCodeAttribute("AutosarEntityGenerator", "1.0.0.0")]
 		private ReadOnlyPropertyDescriptor<string> readableSplitKeyDescriptor;
+		public IReadOnlyPropertyDescriptor<string> ReadableSplitKey
+		{
+		    get
+		    {
+		        readableSplitKeyDescriptor = readableSplitKeyDescriptor ?? new ReadOnlyPropertyDescriptor<string>();
+		        if (!readableSplitKeyDescriptor.IsInitialized)
+		        {
+		            readableSplitKeyDescriptor.Initialize(this, ReadableSplitKeyStatic, InternalReadableSplitKey, false, InternalReadableSplitKeyNotificationDescriptors);
+		        }
+		        return readableSplitKeyDescriptor;
+		    }
+		}
+
 		
 		/// <summary>
 		/// Field containing the descriptor <see cref="UniqueAutosarProjectFileAssignment"/>.

@@ -11,9 +11,6 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Documentation;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Documentation.TypeConverters;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Validation;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingDescription
 {
     /// <summary>

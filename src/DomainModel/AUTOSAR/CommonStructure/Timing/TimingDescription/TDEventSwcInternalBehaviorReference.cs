@@ -11,7 +11,6 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AdminData;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;

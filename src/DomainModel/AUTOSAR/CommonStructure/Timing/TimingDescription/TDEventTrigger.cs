@@ -13,13 +13,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingD
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Elements;
-    using ImplementationTypes = torneTec.SystemDesk.DomainModel.EntityFoundation.Implementation.Types;
-    using ResultTypes = torneTec.SystemDesk.DomainModel.EntityFoundation.Result.Types;
-    using InterfaceTypes = torneTec.SystemDesk.DomainModel.EntityFoundation.Interface.Types;
-    using DataDefinitionTypes = torneTec.SystemDesk.DomainModel.EntityFoundation.DataDefinition.Types;
     using System;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Interface;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.CollectionSubtypes;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
@@ -42,7 +36,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingD
     using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingConstraint.EOCExecutableEntityRefGroupSubtypes;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingConstraint.SynchronizationTimingConstraintSubtypes;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingDescription.TimingDescriptionEventChainSubtypes;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingConditional.TDEventOccurrenceExpressionFormulaSubtypes;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingConditional.TimingConditionFormulaSubtypes;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingDescription.TDEventVfbReferenceSubtypes;
     /// <summary>

@@ -203,6 +203,19 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingD
         [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
         [DataMember(EmitDefaultValue = false, IsRequired = false, Order = int.MaxValue-3)]
         private ORPropertyDescriptor<IAutosarProjectFile> activeSplitCarrierRefDescriptor;
+        public IORPropertyDescriptor<IAutosarProjectFile> ActiveSplitCarrierRef
+        {
+            get
+            {
+                activeSplitCarrierRefDescriptor = activeSplitCarrierRefDescriptor ?? new ORPropertyDescriptor<IAutosarProjectFile>();
+                if (!activeSplitCarrierRefDescriptor.IsInitialized)
+                {
+                    activeSplitCarrierRefDescriptor.Initialize(this, ActiveSplitCarrierRefStatic, false, false, null, CheckSetActiveSplitCarrierRef);
+                }
+                return activeSplitCarrierRefDescriptor;
+            }
+        }
+
 
         /// <remarks>
         /// Note: This is the static descriptor to be used whenever working with collections like Command Pattern.
@@ -259,6 +272,19 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingD
         [TransientField]
         [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
         private ReadOnlyPropertyDescriptor<string> readableSplitKeyDescriptor;
+        public IReadOnlyPropertyDescriptor<string> ReadableSplitKey
+        {
+            get
+            {
+                readableSplitKeyDescriptor = readableSplitKeyDescriptor ?? new ReadOnlyPropertyDescriptor<string>();
+                if (!readableSplitKeyDescriptor.IsInitialized)
+                {
+                    readableSplitKeyDescriptor.Initialize(this, ReadableSplitKeyStatic, InternalReadableSplitKey, false, InternalReadableSplitKeyNotificationDescriptors);
+                }
+                return readableSplitKeyDescriptor;
+            }
+        }
+
 
         [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
         public static IReadOnlyPropertyDescriptorStatic ReadableSplitKeyStatic

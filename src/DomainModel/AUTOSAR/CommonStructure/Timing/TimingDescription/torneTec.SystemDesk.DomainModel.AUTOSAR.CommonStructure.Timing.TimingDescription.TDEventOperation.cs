@@ -10,19 +10,12 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingD
 	using System.Xml.Linq;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
-	using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SdgAndSd;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure;
-	using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.DataConstr;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap;
-	using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.PortInterface;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingConstraint;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingConditional;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingCpSoftwareCluster;
-	using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingDescriptionEventChain;
-	using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingExtensions;
-	using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.VariableAccess;
-	using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingTags;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate;
@@ -33,13 +26,20 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingD
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface;
-	using torneTec.SystemDesk.DomainModel.Core.ElementStyle;
 
     using torneTec.SystemDesk.DomainModel.EntityFoundation;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;	
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
+    using AgeConstraintSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingConstraint.AgeConstraintSubtypes;
+    using EOCExecutableEntityRefGroupSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingConstraint.EOCExecutableEntityRefGroupSubtypes;
+    using EventTriggeringConstraintSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingConstraint.EventTriggeringConstraintSubtypes;
+    using OffsetTimingConstraintSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingConstraint.OffsetTimingConstraintSubtypes;
+    using SynchronizationTimingConstraintSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingConstraint.SynchronizationTimingConstraintSubtypes;
+    using TDCpSoftwareClusterMappingSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingCpSoftwareCluster.TDCpSoftwareClusterMappingSubtypes;
+    using TDCpSoftwareClusterResourceMappingSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingCpSoftwareCluster.TDCpSoftwareClusterResourceMappingSubtypes;
+    using TimingConditionFormulaSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingConditional.TimingConditionFormulaSubtypes;
 
 	/// <summary>Timing event that stimulated or is risen by handling a client-server communication</summary>
     [DataContract(IsReference = true)]

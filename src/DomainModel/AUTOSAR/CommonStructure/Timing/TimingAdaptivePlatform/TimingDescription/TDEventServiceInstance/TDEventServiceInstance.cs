@@ -9,8 +9,6 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using EntityFoundation_EntityDescriptors = torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using EntityFoundation_Core = torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using EntityFoundation_FoundationAttributes = torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-using EntityFoundation_Templates = torneTec.SystemDesk.DomainModel.EntityFoundation.Templates;
-using EntityFoundation_Utilities = torneTec.SystemDesk.DomainModel.EntityFoundation.Utilities;
 using EntityFoundation_Xml = torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 
 

@@ -7,7 +7,6 @@ using System.Xml.Linq;
 using System.Xml;
 using System.Runtime.Serialization;
 
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonAutosarDatatypes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1;

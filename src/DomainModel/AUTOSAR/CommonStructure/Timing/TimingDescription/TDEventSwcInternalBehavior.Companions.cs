@@ -1,0 +1,47 @@
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingDescription
+{
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.CollectionSubtypes;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
+    using System;
+    using System.CodeDom.Compiler;
+    using System.Collections.Generic;
+    using System.Linq;
+    using System.Runtime.Serialization;
+    using System.Xml;
+    using System.Xml.Linq;
+    using CollectionSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.CollectionSubtypes;
+    using ReferrableRefConditionalSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes;
+
+    /// <summary>The AUTOSAR element TDEventSwcInternalBehavior.</summary>
+    public partial interface ITDEventSwcInternalBehavior : ITDEventSwc
+    {
+        IARPropertyDescriptor<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.IRunnableEntity> RunnableRef { get; }
+
+        IPrimitiveDescriptor<TDEventSwcInternalBehaviorTypeEnum> TdEventSwcInternalBehaviorType { get; }
+
+        IARPropertyDescriptor<torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior.IVariableAccess> VariableAccessRef { get; }
+    }
+
+    /// <summary>The static descriptors of <see cref="TDEventSwcInternalBehavior"/>.</summary>
+    internal static partial class TDEventSwcInternalBehaviorStatic
+    {
+        internal static IPropertyDescriptorStatic RunnableRef;
+        internal static IPrimitiveDescriptorStatic TdEventSwcInternalBehaviorType;
+        internal static IPropertyDescriptorStatic VariableAccessRef;
+    }
+
+    /// <summary>The values of TDEventSwcInternalBehaviorTypeEnum.</summary>
+    public enum TDEventSwcInternalBehaviorTypeEnum
+    {
+        NONE,
+        RUNNABLEENTITYACTIVATED,
+        RUNNABLEENTITYSTARTED,
+        RUNNABLEENTITYTERMINATED,
+        RUNNABLEENTITYVARIABLEACCESS,
+    }
+}

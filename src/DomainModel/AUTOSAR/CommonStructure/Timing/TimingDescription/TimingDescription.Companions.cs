@@ -1,0 +1,32 @@
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingDescription
+{
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
+    using System;
+    using System.CodeDom.Compiler;
+    using System.Collections.Generic;
+    using System.Linq;
+    using System.Runtime.Serialization;
+    using System.Xml;
+    using System.Xml.Linq;
+
+    /// <summary>The AUTOSAR element TimingDescription.</summary>
+    public partial interface ITimingDescription : AUTOSAR.GenericStructure.GeneralTemplateClasses.IIdentifiable, ISplitCarrier
+    {
+    }
+
+    /// <summary>The static descriptors of <see cref="TimingDescription"/>.</summary>
+    internal static partial class TimingDescriptionStatic
+    {
+        internal static IPropertyDescriptorStatic VariationPoint;
+        internal static IListDescriptorStatic AutosarProjectFileRefs;
+        internal static IPropertyDescriptorStatic ActiveSplitCarrierRef;
+        internal static IPropertyDescriptorStatic MainSplitCarrierRef;
+        internal static IReadOnlyPropertyDescriptorStatic ReadableSplitKey;
+    }
+}

@@ -1,0 +1,9 @@
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior
+{
+    /// <summary>The internal behavior of a software component.</summary>
+    public interface ISwcInternalBehavior : IIdentifiable
+    {
+    }
+}
