@@ -95,7 +95,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing
         /// <param name="clearNonSplits">Indicates if this method clears all non splitable data.</param>
         public override void ReadFromXml(XElement node, ref uint atElement, XmlReadProtocol protocol, bool clearNonSplits = true)
         {
-            clearNonSplits = protocol.HandleMainSplitCarrier(node, (ISplitCarrier) this);
+            clearNonSplits = protocol.HandleMainSplitCarrier(node, this);
             atElement++;
 
             base.ReadFromXml(node, ref atElement, protocol, clearNonSplits);

@@ -1212,7 +1212,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing
                 // ReportSinglePropertyMultiplicity then receives that earlier key next to the
                 // value just read. Taking the key after SetNew or after ReadFromXml would hand it
                 // the key of the current object instead.
-                string sk = ((IARObject)TimingResource.Value)?.SplitKey();
+                string sk = ((ARObject)TimingResource.Value)?.SplitKey();
                 // A resource is created only when none exists. An existing one is reused and read
                 // over.
                 if (TimingResource.Value == null)

@@ -12,7 +12,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling
 {
     /// <summary>The variation point of a variable element: its short label and its conditions.</summary>
-    public interface IVariationPoint : IARObject
+    public partial interface IVariationPoint : IARObject
     {
         IPrimitiveDescriptor<string> ShortLabel { get; }
 

@@ -174,12 +174,10 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
 				int index = 0;
 				foreach (XElement child in element.Elements(element.Name.Namespace + "GLOBAL-TIME-DOMAIN-REF-CONDITIONAL"))
 				{
-          int oldIndex;
+          int oldIndex = 0;
           GlobalTimeDomainRefConditional obj =
             readableSplitKeyDictionary.TryGetByKey(
-              GlobalTimeDomainRefConditional.ParseSplitKey(this, child),
-              out oldIndex
-            ) as GlobalTimeDomainRefConditional;
+              GlobalTimeDomainRefConditional.ParseSplitKey(this, child), ref oldIndex) as GlobalTimeDomainRefConditional;
           if (obj == null)
           {
             obj = (GlobalTimeDomainRefConditional)PlatformTimeBases.AddNew();

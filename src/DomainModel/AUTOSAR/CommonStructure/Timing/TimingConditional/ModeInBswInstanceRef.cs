@@ -96,24 +96,24 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
             XElement element1 = node.Element(node.Name.Namespace + "CONTEXT-BSW-IMPLEMENTATION-REF");
             if (element1 != null)
             {
-                EntityInPackageData data;
-                this.ContextBswImplementationRef.Set((Entity)XmlReaderHelper.ReadObjectReferenceContent(element1, out data), data);
+                object data = XmlReaderHelper.ReadObjectReferenceContent(element1, out string path, out string dest, out uint? index, out string baseName);
+                this.ContextBswImplementationRef.Set(data, path, dest, index, baseName);
             }
             else if (clearNonSplits && this.ContextBswImplementationRef.Value != null)
                 this.ContextBswImplementationRef.Clear();
             XElement element2 = node.Element(node.Name.Namespace + "CONTEXT-MODE-DECLARATION-GROUP-PROTOTYPE-REF");
             if (element2 != null)
             {
-                EntityInPackageData data;
-                this.ContextModeDeclarationGroupPrototypeRef.Set((Entity)XmlReaderHelper.ReadObjectReferenceContent(element2, out data), data);
+                object data = XmlReaderHelper.ReadObjectReferenceContent(element2, out string path, out string dest, out uint? index, out string baseName);
+                this.ContextModeDeclarationGroupPrototypeRef.Set(data, path, dest, index, baseName);
             }
             else if (clearNonSplits && this.ContextModeDeclarationGroupPrototypeRef.Value != null)
                 this.ContextModeDeclarationGroupPrototypeRef.Clear();
             XElement element3 = node.Element(node.Name.Namespace + "TARGET-MODE-DECLARATION-REF");
             if (element3 != null)
             {
-                EntityInPackageData data;
-                this.TargetModeDeclarationRef.Set((Entity)XmlReaderHelper.ReadObjectReferenceContent(element3, out data), data);
+                object data = XmlReaderHelper.ReadObjectReferenceContent(element3, out string path, out string dest, out uint? index, out string baseName);
+                this.TargetModeDeclarationRef.Set(data, path, dest, index, baseName);
             }
             else
             {

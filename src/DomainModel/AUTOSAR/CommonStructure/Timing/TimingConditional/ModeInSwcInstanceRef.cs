@@ -197,9 +197,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
          {
             // Each element adds a new entry, so document order is kept. Duplicate references in
             // the XML become duplicate entries.
-            var instance = ContextComponentRef.Add();
-            XmlReaderHelper.ReadObjectReferenceContent( element, out var dest, out var destType, out var id, out var spath ); 
-            instance.Set( dest, destType, id, spath );
+            var instance = XmlReaderHelper.ReadObjectReferenceContent( element, out var dest, out var destType, out var id, out var spath ); 
+            ContextComponentRef.Add( instance, dest, destType, id, spath );
          }
          // server references will be made for all entities
          XElement subNode_ContextPortRef;
@@ -208,8 +207,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
          if( null != (subNode_ContextPortRef = node.Element( node.Name.Namespace + "CONTEXT-PORT-REF" )) )
             {
                var propertyInstance = ContextPortRef.Value;
-               XmlReaderHelper.ReadObjectReferenceContent( subNode_ContextPortRef, out var dest, out var destType, out var id, out var spath ); 
-               ContextPortRef.Set( dest, destType, id, spath );
+               var content = XmlReaderHelper.ReadObjectReferenceContent( subNode_ContextPortRef, out var dest, out var destType, out var id, out var spath ); 
+               ContextPortRef.Set( content, dest, destType, id, spath );
             }
          else if(clearNonSplits && null != ContextPortRef.Value)
             {
@@ -220,8 +219,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
          if( null != (subNode_ContextModeDeclarationGroupPrototypeRef = node.Element( node.Name.Namespace + "CONTEXT-MODE-DECLARATION-GROUP-PROTOTYPE-REF" )) )
             {
                var propertyInstance = ContextModeDeclarationGroupPrototypeRef.Value;
-               XmlReaderHelper.ReadObjectReferenceContent( subNode_ContextModeDeclarationGroupPrototypeRef, out var dest, out var destType, out var id, out var spath ); 
-               ContextModeDeclarationGroupPrototypeRef.Set( dest, destType, id, spath );
+               var content = XmlReaderHelper.ReadObjectReferenceContent( subNode_ContextModeDeclarationGroupPrototypeRef, out var dest, out var destType, out var id, out var spath ); 
+               ContextModeDeclarationGroupPrototypeRef.Set( content, dest, destType, id, spath );
             }
          else if(clearNonSplits && null != ContextModeDeclarationGroupPrototypeRef.Value)
             {
@@ -232,8 +231,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
          if( null != (subNode_TargetModeDeclarationRef = node.Element( node.Name.Namespace + "TARGET-MODE-DECLARATION-REF" )) )
             {
                var propertyInstance = TargetModeDeclarationRef.Value;
-               XmlReaderHelper.ReadObjectReferenceContent( subNode_TargetModeDeclarationRef, out var dest, out var destType, out var id, out var spath ); 
-               TargetModeDeclarationRef.Set( dest, destType, id, spath );
+               var content = XmlReaderHelper.ReadObjectReferenceContent( subNode_TargetModeDeclarationRef, out var dest, out var destType, out var id, out var spath ); 
+               TargetModeDeclarationRef.Set( content, dest, destType, id, spath );
             }
          else if(clearNonSplits && null != TargetModeDeclarationRef.Value)
             {

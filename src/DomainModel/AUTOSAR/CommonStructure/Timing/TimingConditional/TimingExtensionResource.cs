@@ -236,14 +236,14 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
         var counter = 0;
         foreach (var childNode in containerElement.Elements(containerElement.Name.Namespace + "AUTOSAR-OPERATION-ARGUMENT-INSTANCE"))
         {
-          int position;
-          var obj = arguments.TryGetByKey(AutosarOperationArgumentInstance.ParseSplitKey(this, childNode), out position);
+          int position = 0;
+          var obj = arguments.TryGetByKey(AutosarOperationArgumentInstance.ParseSplitKey(this, childNode), ref position);
           ARObject splitOwner;
           if (obj == null)
           {
             splitOwner = (ARObject)this.TimingArguments.AddNew(false);
-            splitOwner.Uuid.Set(null);
-            arguments.AddSplittable(splitOwner);
+            ((IIdentifiable)splitOwner).Uuid.Set(null);
+            arguments.AddSplittable((ISplitCarrier)splitOwner);
           }
           else
           {
@@ -276,14 +276,14 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
           var counter_2 = 0;
           foreach (var childNode_3 in containerElement_1.Elements(containerElement_1.Name.Namespace + "TIMING-MODE-INSTANCE"))
           {
-            int position_5;
-            var obj_6 = timingModes.TryGetByKey(TimingModeInstance.ParseSplitKey(this, childNode_3), out position_5);
+            int position_5 = 0;
+            var obj_6 = timingModes.TryGetByKey(TimingModeInstance.ParseSplitKey(this, childNode_3), ref position_5);
             ARObject splitOwner_4;
             if (obj_6 == null)
             {
               splitOwner_4 = (ARObject)this.TimingModes.AddNew(false);
-              splitOwner_4.Uuid.Set(null);
-              timingModes.AddSplittable(splitOwner_4);
+              ((IIdentifiable)splitOwner_4).Uuid.Set(null);
+              timingModes.AddSplittable((ISplitCarrier)splitOwner_4);
             }
             else
             {
@@ -316,14 +316,14 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
             var counter_8 = 0;
             foreach (var childNode_9 in containerElement_7.Elements(containerElement_7.Name.Namespace + "AUTOSAR-VARIABLE-INSTANCE"))
             {
-              int position_11;
-              var obj_12 = variables.TryGetByKey(AutosarVariableInstance.ParseSplitKey(this, childNode_9), out position_11);
+              int position_11 = 0;
+              var obj_12 = variables.TryGetByKey(AutosarVariableInstance.ParseSplitKey(this, childNode_9), ref position_11);
               ARObject splitOwner_10;
               if (obj_12 == null)
               {
                 splitOwner_10 = (ARObject)this.TimingVariables.AddNew(false);
-                splitOwner_10.Uuid.Set(null);
-                variables.AddSplittable(splitOwner_10);
+                ((IIdentifiable)splitOwner_10).Uuid.Set(null);
+                variables.AddSplittable((ISplitCarrier)splitOwner_10);
               }
               else
               {

@@ -129,8 +129,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
                     this.maximumDescriptor.Initialize(
                         this, // owner
                         AgeConstraint.MaximumStatic, // static propertyDescriptor
-                        () => new MultidimensionalTime(this), // creator
-                        xmlRequired: true);
+                        () => new MultidimensionalTime(this)); // creator
                 }
                 return this.maximumDescriptor;
              }
@@ -169,8 +168,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
                     this.minimumDescriptor.Initialize(
                         this, // owner
                         AgeConstraint.MinimumStatic, // static propertyDescriptor
-                        () => new MultidimensionalTime(this), // creator
-                        xmlRequired: true);
+                        () => new MultidimensionalTime(this)); // creator
                 }
                 return this.minimumDescriptor;
              }
@@ -207,10 +205,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
                 {
                     this.scopeRefDescriptor.Initialize(
                         this, // owner
-                        AgeConstraint.ScopeRefStatic, // static propertyDescriptor
-                        xmlRequired: true, 
-                        allowsNull: false, 
-                        isSplitKeyRole: false);
+                        AgeConstraint.ScopeRefStatic); // static propertyDescriptor
                 }
                 return this.scopeRefDescriptor;
              }

@@ -38,8 +38,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
     /// <summary>The static descriptors of <see cref="ArbitraryEventTriggering"/>.</summary>
     internal static partial class ArbitraryEventTriggeringStatic
     {
-        internal static IBaseDescriptorStatic MinimumDistances;
-        internal static IBaseDescriptorStatic MaximumDistances;
-        internal static IBaseDescriptorStatic ConfidenceIntervals;
+        internal static IListDescriptorStatic MinimumDistances;
+        internal static IListDescriptorStatic MaximumDistances;
+        internal static IListDescriptorStatic ConfidenceIntervals;
     }
 }

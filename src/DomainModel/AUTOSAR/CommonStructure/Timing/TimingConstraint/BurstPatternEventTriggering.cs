@@ -52,7 +52,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
         [GeneratedCode("AR", "")]
 
         public BurstPatternEventTriggering(BaseElement owner)
-          : this(ElementNameHelper.CreateNewDefaultName((IBaseElement)owner, BurstPatternEventTriggering.DefaultName, (string)null), owner)
+          : this(ElementNameHelper.CreateNewDefaultName(owner, BurstPatternEventTriggering.DefaultName, null), owner)
         {
         }
 
@@ -111,7 +111,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
             {
                 this.minimumInterArrivalTimeDescriptor = this.minimumInterArrivalTimeDescriptor ?? new CreateablePropertyDescriptor<IMultidimensionalTime, MultidimensionalTime>();
                 if (!((BaseDescriptor)this.minimumInterArrivalTimeDescriptor).IsInitialized)
-                    this.minimumInterArrivalTimeDescriptor.Initialize((BaseElement)this, BurstPatternEventTriggering.MinimumInterArrivalTimeStatic, (Func<MultidimensionalTime>)(() => new MultidimensionalTime((BaseElement)this)), true, false, (Func<ElementCheckResult>)null, (Func<ElementCheckResult>)null);
+                    this.minimumInterArrivalTimeDescriptor.Initialize((BaseElement)this, BurstPatternEventTriggering.MinimumInterArrivalTimeStatic, (Func<MultidimensionalTime>)(() => new MultidimensionalTime((BaseElement)this)), true, false, (Func<ElementCheckResult>)null, null);
                 return (ICreateablePropertyDescriptor<IMultidimensionalTime>)this.minimumInterArrivalTimeDescriptor;
             }
         }
@@ -138,7 +138,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
             {
                 this.patternJitterDescriptor = this.patternJitterDescriptor ?? new CreateablePropertyDescriptor<IMultidimensionalTime, MultidimensionalTime>();
                 if (!((BaseDescriptor)this.patternJitterDescriptor).IsInitialized)
-                    this.patternJitterDescriptor.Initialize((BaseElement)this, BurstPatternEventTriggering.PatternJitterStatic, (Func<MultidimensionalTime>)(() => new MultidimensionalTime((BaseElement)this)), true, false, (Func<ElementCheckResult>)null, (Func<ElementCheckResult>)null);
+                    this.patternJitterDescriptor.Initialize((BaseElement)this, BurstPatternEventTriggering.PatternJitterStatic, (Func<MultidimensionalTime>)(() => new MultidimensionalTime((BaseElement)this)), true, false, (Func<ElementCheckResult>)null, null);
                 return (ICreateablePropertyDescriptor<IMultidimensionalTime>)this.patternJitterDescriptor;
             }
         }
@@ -165,7 +165,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
             {
                 this.patternLengthDescriptor = this.patternLengthDescriptor ?? new CreateablePropertyDescriptor<IMultidimensionalTime, MultidimensionalTime>();
                 if (!((BaseDescriptor)this.patternLengthDescriptor).IsInitialized)
-                    this.patternLengthDescriptor.Initialize((BaseElement)this, BurstPatternEventTriggering.PatternLengthStatic, (Func<MultidimensionalTime>)(() => new MultidimensionalTime((BaseElement)this)), true, false, (Func<ElementCheckResult>)null, (Func<ElementCheckResult>)null);
+                    this.patternLengthDescriptor.Initialize((BaseElement)this, BurstPatternEventTriggering.PatternLengthStatic, (Func<MultidimensionalTime>)(() => new MultidimensionalTime((BaseElement)this)), true, false, (Func<ElementCheckResult>)null, null);
                 return (ICreateablePropertyDescriptor<IMultidimensionalTime>)this.patternLengthDescriptor;
             }
         }
@@ -192,7 +192,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
             {
                 this.patternPeriodDescriptor = this.patternPeriodDescriptor ?? new CreateablePropertyDescriptor<IMultidimensionalTime, MultidimensionalTime>();
                 if (!((BaseDescriptor)this.patternPeriodDescriptor).IsInitialized)
-                    this.patternPeriodDescriptor.Initialize((BaseElement)this, BurstPatternEventTriggering.PatternPeriodStatic, (Func<MultidimensionalTime>)(() => new MultidimensionalTime((BaseElement)this)), true, false, (Func<ElementCheckResult>)null, (Func<ElementCheckResult>)null);
+                    this.patternPeriodDescriptor.Initialize((BaseElement)this, BurstPatternEventTriggering.PatternPeriodStatic, (Func<MultidimensionalTime>)(() => new MultidimensionalTime((BaseElement)this)), true, false, (Func<ElementCheckResult>)null, null);
                 return (ICreateablePropertyDescriptor<IMultidimensionalTime>)this.patternPeriodDescriptor;
             }
         }
@@ -247,7 +247,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
 
         public override void ReadFromXml(XElement node, ref uint atElement, XmlReadProtocol protocol, bool clearNonSplits = true)
         {
-            clearNonSplits = protocol.HandleMainSplitCarrier(node, (ISplitCarrier)this);
+            clearNonSplits = protocol.HandleMainSplitCarrier(node, this);
             base.ReadFromXml(node, ref atElement, protocol, clearNonSplits);
             XElement xelement;
             if ((xelement = node.Element(node.Name.Namespace + "MAX-NUMBER-OF-OCCURRENCES")) != null)

@@ -217,8 +217,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
                 string documentation;
                 uint? lineNumber;
                 string filePath;
-                XmlReaderHelper.ReadObjectReferenceContent(xEl, out aUTOSARReference, out documentation, out lineNumber, out filePath);
-                this.BswModuleInstanceRef.Set(aUTOSARReference, documentation, lineNumber, filePath);
+                object content_xEl = XmlReaderHelper.ReadObjectReferenceContent(xEl, out aUTOSARReference, out documentation, out lineNumber, out filePath);
+                this.BswModuleInstanceRef.Set(content_xEl, aUTOSARReference, documentation, lineNumber, filePath);
             }
             else if (clearNonSplits && this.BswModuleInstanceRef.Value != null)
             {
@@ -245,8 +245,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
                 string documentation;
                 uint? lineNumber;
                 string filePath;
-                XmlReaderHelper.ReadObjectReferenceContent(xEl, out aUTOSARReference, out documentation, out lineNumber, out filePath);
-                this.EventRef.Set(aUTOSARReference, documentation, lineNumber, filePath);
+                object content_xEl = XmlReaderHelper.ReadObjectReferenceContent(xEl, out aUTOSARReference, out documentation, out lineNumber, out filePath);
+                this.EventRef.Set(content_xEl, aUTOSARReference, documentation, lineNumber, filePath);
             }
             else if (clearNonSplits && this.EventRef.Value != null)
             {
@@ -265,8 +265,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
                     string documentation;
                     uint? lineNumber;
                     string filePath;
-                    XmlReaderHelper.ReadObjectReferenceContent(item, out aUTOSARReference, out documentation, out lineNumber, out filePath);
-                    this.SuccessorRefs.Add(aUTOSARReference, documentation, lineNumber, filePath);
+                    object content_item = XmlReaderHelper.ReadObjectReferenceContent(item, out aUTOSARReference, out documentation, out lineNumber, out filePath);
+                    this.SuccessorRefs.Add(content_item, aUTOSARReference, documentation, lineNumber, filePath);
                 }
             }
         }

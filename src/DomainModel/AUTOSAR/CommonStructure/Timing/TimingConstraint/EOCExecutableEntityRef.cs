@@ -251,8 +251,8 @@ public class EOCExecutableEntityRef : EOCExecutableEntityRefAbstract, IEOCExecut
                 String mySimpleName;
                 uint? myIndex;
                 String myTypeTag;
-                XmlReaderHelper.ReadObjectReferenceContent(nodeElement, out myPackagePath, out mySimpleName, out myIndex, out myTypeTag);
-                BswModuleInstanceRef.Set(myPackagePath, mySimpleName, myIndex, myTypeTag);
+                object content = XmlReaderHelper.ReadObjectReferenceContent(nodeElement, out myPackagePath, out mySimpleName, out myIndex, out myTypeTag);
+                BswModuleInstanceRef.Set(content, myPackagePath, mySimpleName, myIndex, myTypeTag);
             }
             else if (clearNonSplits && BswModuleInstanceRef.Value != null)
             {
@@ -280,8 +280,8 @@ public class EOCExecutableEntityRef : EOCExecutableEntityRefAbstract, IEOCExecut
                 String mySimpleName;
                 uint? myIndex;
                 String myTypeTag;
-                XmlReaderHelper.ReadObjectReferenceContent(nodeElement, out myPackagePath, out mySimpleName, out myIndex, out myTypeTag);
-                ExecutableRef.Set(myPackagePath, mySimpleName, myIndex, myTypeTag);
+                object content = XmlReaderHelper.ReadObjectReferenceContent(nodeElement, out myPackagePath, out mySimpleName, out myIndex, out myTypeTag);
+                ExecutableRef.Set(content, myPackagePath, mySimpleName, myIndex, myTypeTag);
             }
             else if (clearNonSplits && ExecutableRef.Value != null)
             {
@@ -300,8 +300,8 @@ public class EOCExecutableEntityRef : EOCExecutableEntityRefAbstract, IEOCExecut
                     String mySimpleName;
                     uint? myIndex;
                     String myTypeTag;
-                    XmlReaderHelper.ReadObjectReferenceContent(myNode, out myPackagePath, out mySimpleName, out myIndex, out myTypeTag);
-                    SuccessorRefs.Add(myPackagePath, mySimpleName, myIndex, myTypeTag);
+                    object content = XmlReaderHelper.ReadObjectReferenceContent(myNode, out myPackagePath, out mySimpleName, out myIndex, out myTypeTag);
+                    SuccessorRefs.Add(content, myPackagePath, mySimpleName, myIndex, myTypeTag);
                 }
 	        }
         }

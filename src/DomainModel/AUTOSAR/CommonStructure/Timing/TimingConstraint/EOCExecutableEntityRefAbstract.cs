@@ -128,7 +128,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
 					string sourceFile;
 					uint? element;
 					string revisionLabel;
-					string path = XmlReaderHelper.ReadObjectReferenceContent(childNode, out type, out sourceFile, out element, out revisionLabel);
+					object path = XmlReaderHelper.ReadObjectReferenceContent(childNode, out type, out sourceFile, out element, out revisionLabel);
 					this.DirectSuccessorRefs.Add(path, type, sourceFile, element, revisionLabel);
 				}
 			}

@@ -92,7 +92,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
             this.sourceRefDescriptor = this.sourceRefDescriptor ?? new ARPropertyDescriptor<OffsetTimingConstraintSubtypes.ISourceRef>();
             if (!this.sourceRefDescriptor.IsInitialized)
             {
-               this.sourceRefDescriptor.Initialize(this, OffsetTimingConstraint.SourceRefStatic, isAttribute: true, isAggregationShortcut: false, isNonShortcutAggregationTarget: false, isBackReferenceToOwningAggregationTarget: false);
+               this.sourceRefDescriptor.Initialize(this, OffsetTimingConstraint.SourceRefStatic);
             }
             return this.sourceRefDescriptor;
          }
@@ -115,7 +115,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
             this.targetRefDescriptor = this.targetRefDescriptor ?? new ARPropertyDescriptor<OffsetTimingConstraintSubtypes.ITargetRef>();
             if (!this.targetRefDescriptor.IsInitialized)
             {
-               this.targetRefDescriptor.Initialize(this, OffsetTimingConstraint.TargetRefStatic, isAttribute: true, isAggregationShortcut: false, isNonShortcutAggregationTarget: false, isBackReferenceToOwningAggregationTarget: false);
+               this.targetRefDescriptor.Initialize(this, OffsetTimingConstraint.TargetRefStatic);
             }
             return this.targetRefDescriptor;
          }
@@ -138,7 +138,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
             this.minimumDescriptor = this.minimumDescriptor ?? new CreateablePropertyDescriptor<IMultidimensionalTime, MultidimensionalTime>();
             if (!this.minimumDescriptor.IsInitialized)
             {
-               this.minimumDescriptor.Initialize(this, OffsetTimingConstraint.MinimumStatic, newMethod: () => new MultidimensionalTime(this), isAggregation: true);
+               this.minimumDescriptor.Initialize(this, OffsetTimingConstraint.MinimumStatic, () => new MultidimensionalTime(this));
             }
             return this.minimumDescriptor;
          }
@@ -161,7 +161,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
             this.maximumDescriptor = this.maximumDescriptor ?? new CreateablePropertyDescriptor<IMultidimensionalTime, MultidimensionalTime>();
             if (!this.maximumDescriptor.IsInitialized)
             {
-               this.maximumDescriptor.Initialize(this, OffsetTimingConstraint.MaximumStatic, newMethod: () => new MultidimensionalTime(this), isAggregation: true);
+               this.maximumDescriptor.Initialize(this, OffsetTimingConstraint.MaximumStatic, () => new MultidimensionalTime(this));
             }
             return this.maximumDescriptor;
          }
@@ -194,8 +194,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
          XElement element;
          if ((element = node.Element(node.Name.Namespace + "SOURCE-REF")) != null)
          {
-            (string basePackagePath, string targetPath, uint? offsetPosition, string xmlPath) = XmlReaderHelper.ReadObjectReferenceContent(element);
-            this.SourceRef.Set(basePackagePath, targetPath, offsetPosition, xmlPath);
+            object content = XmlReaderHelper.ReadObjectReferenceContent(element, out string basePackagePath, out string targetPath, out uint? offsetPosition, out string xmlPath);
+            this.SourceRef.Set(content, basePackagePath, targetPath, offsetPosition, xmlPath);
     	 }
          else if (clearNonSplits && this.SourceRef.Value != null)
          {
@@ -205,8 +205,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
          // TARGET-REF
          if ((element = node.Element(node.Name.Namespace + "TARGET-REF")) != null)
          {
-            (string basePackagePath, string targetPath, uint? offsetPosition, string xmlPath) = XmlReaderHelper.ReadObjectReferenceContent(element);
-            this.TargetRef.Set(basePackagePath, targetPath, offsetPosition, xmlPath);
+            object content = XmlReaderHelper.ReadObjectReferenceContent(element, out string basePackagePath, out string targetPath, out uint? offsetPosition, out string xmlPath);
+            this.TargetRef.Set(content, basePackagePath, targetPath, offsetPosition, xmlPath);
     	 }
          else if (clearNonSplits && this.TargetRef.Value != null)
          {

@@ -87,7 +87,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
                 minimumInterArrivalTimeDescriptor ??= new CreateablePropertyDescriptor<IMultidimensionalTime, MultidimensionalTime>();
                 if (!minimumInterArrivalTimeDescriptor.IsInitialized)
                 {
-                    minimumInterArrivalTimeDescriptor.Initialize(this, MinimumInterArrivalTimeStatic, () => new MultidimensionalTime(this), canBeCreatedComposite: true, allowReferences: false);
+                    minimumInterArrivalTimeDescriptor.Initialize(this, MinimumInterArrivalTimeStatic, () => new MultidimensionalTime(this));
                 }
                 return minimumInterArrivalTimeDescriptor;
             }
@@ -143,7 +143,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
                 jitterDescriptor ??= new CreateablePropertyDescriptor<IMultidimensionalTime, MultidimensionalTime>();
                 if (!jitterDescriptor.IsInitialized)
                 {
-                    jitterDescriptor.Initialize(this, JitterStatic, () => new MultidimensionalTime(this), canBeCreatedComposite: true, allowReferences: false);
+                    jitterDescriptor.Initialize(this, JitterStatic, () => new MultidimensionalTime(this));
                 }
                 return jitterDescriptor;
             }
@@ -185,7 +185,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
                 periodDescriptor ??= new CreateablePropertyDescriptor<IMultidimensionalTime, MultidimensionalTime>();
                 if (!periodDescriptor.IsInitialized)
                 {
-                    periodDescriptor.Initialize(this, PeriodStatic, () => new MultidimensionalTime(this), canBeCreatedComposite: true, allowReferences: false);
+                    periodDescriptor.Initialize(this, PeriodStatic, () => new MultidimensionalTime(this));
                 }
                 return periodDescriptor;
             }
@@ -261,7 +261,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
             writeNonSplits = autosarProjectFile == null || MainSplitCarrierRef.Value == autosarProjectFile || !((BaseElement)this).IsSplitable;
 
             // create the split key list
-            ((ARObject)this).FillSplitKeyList(splitKeyList = new HashSet<IBaseDescriptor>());
+            this.FillSplitKeyList(splitKeyList = new HashSet<IBaseDescriptor>());
             base.WriteToXml(writer, autosarProjectFile, writeNonSplits, splitKeyList);
             if (MinimumInterArrivalTime.Value != null)
             {

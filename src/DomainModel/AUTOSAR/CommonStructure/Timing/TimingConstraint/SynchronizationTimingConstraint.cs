@@ -214,7 +214,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
         this.eventOccurrenceKindDescriptor = this.eventOccurrenceKindDescriptor ?? new PrimitiveDescriptor<EventOccurrenceKindEnum>();
         if (!this.eventOccurrenceKindDescriptor.IsInitialized)
         {
-          this.eventOccurrenceKindDescriptor.Initialize(this, EventOccurrenceKindStatic, isSplittingRelevant: true);
+          this.eventOccurrenceKindDescriptor.Initialize(this, EventOccurrenceKindStatic);
         }
 
         return this.eventOccurrenceKindDescriptor;
@@ -241,7 +241,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
         this.scopeEventRefsDescriptor = this.scopeEventRefsDescriptor ?? new ARListDescriptor<SynchronizationTimingConstraintSubtypes.IScopeEventRefs>();
         if (!this.scopeEventRefsDescriptor.IsInitialized)
         {
-          this.scopeEventRefsDescriptor.Initialize(this, ScopeEventRefsStatic, isSplittingRelevant: true);
+          this.scopeEventRefsDescriptor.Initialize(this, ScopeEventRefsStatic);
         }
 
         return this.scopeEventRefsDescriptor;
@@ -268,7 +268,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
         this.scopeRefsDescriptor = this.scopeRefsDescriptor ?? new ARListDescriptor<TimingDescription.ITimingDescriptionEventChain>();
         if (!this.scopeRefsDescriptor.IsInitialized)
         {
-          this.scopeRefsDescriptor.Initialize(this, ScopeRefsStatic, isSplittingRelevant: true);
+          this.scopeRefsDescriptor.Initialize(this, ScopeRefsStatic);
         }
 
         return this.scopeRefsDescriptor;
@@ -295,7 +295,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
         this.synchronizationConstraintTypeDescriptor = this.synchronizationConstraintTypeDescriptor ?? new PrimitiveDescriptor<SynchronizationTypeEnum>();
         if (!this.synchronizationConstraintTypeDescriptor.IsInitialized)
         {
-          this.synchronizationConstraintTypeDescriptor.Initialize(this, SynchronizationConstraintTypeStatic, isSplittingRelevant: true);
+          this.synchronizationConstraintTypeDescriptor.Initialize(this, SynchronizationConstraintTypeStatic);
         }
 
         return this.synchronizationConstraintTypeDescriptor;
@@ -322,7 +322,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
         this.toleranceDescriptor = this.toleranceDescriptor ?? new CreateablePropertyDescriptor<IMultidimensionalTime, MultidimensionalTime>();
         if (!this.toleranceDescriptor.IsInitialized)
         {
-          this.toleranceDescriptor.Initialize(this, ToleranceStatic, () => new MultidimensionalTime(this), isSplittingRelevant: true);
+          this.toleranceDescriptor.Initialize(this, ToleranceStatic, () => new MultidimensionalTime(this));
         }
 
         return this.toleranceDescriptor;
@@ -387,7 +387,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
             string tempValue2;
             uint? tempValue3;
             string tempValue4;
-            string packageReferenceBasePath = torneTec.SystemDesk.DomainModel.EntityFoundation.Xml.XmlReaderHelper.ReadObjectReferenceContent(tempValue, out tempValue1, out tempValue2, out tempValue3, out tempValue4);
+            object packageReferenceBasePath = torneTec.SystemDesk.DomainModel.EntityFoundation.Xml.XmlReaderHelper.ReadObjectReferenceContent(tempValue, out tempValue1, out tempValue2, out tempValue3, out tempValue4);
             this.ScopeEventRefs.Add(packageReferenceBasePath, tempValue1, tempValue2, tempValue3, tempValue4);
           }
         }
@@ -404,7 +404,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
             string tempValue2;
             uint? tempValue3;
             string tempValue4;
-            string packageReferenceBasePath = torneTec.SystemDesk.DomainModel.EntityFoundation.Xml.XmlReaderHelper.ReadObjectReferenceContent(tempValue, out tempValue1, out tempValue2, out tempValue3, out tempValue4);
+            object packageReferenceBasePath = torneTec.SystemDesk.DomainModel.EntityFoundation.Xml.XmlReaderHelper.ReadObjectReferenceContent(tempValue, out tempValue1, out tempValue2, out tempValue3, out tempValue4);
             this.ScopeRefs.Add(packageReferenceBasePath, tempValue1, tempValue2, tempValue3, tempValue4);
           }
         }

@@ -65,7 +65,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
                 {
                     this.timingConditionRefDescriptor.Initialize(
                         this, TimingConditionRefStatic,
-                        isSplit: true
+                        isSplitable: true
                         );
                 }
 
@@ -89,9 +89,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
                 if (!this.variationPointDescriptor.IsInitialized)
                 {
                     this.variationPointDescriptor.Initialize(
-                        this, VariationPointStatic, () => new VariationPoint(this),
-                        isSplit: true
-                        );
+                        this, VariationPointStatic, () => new VariationPoint(this));
                 }
 
                 return this.variationPointDescriptor;
@@ -252,7 +250,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
                 this.mainSplitCarrierRefDescriptor = this.mainSplitCarrierRefDescriptor ?? new ORPropertyDescriptor<IAutosarProjectFile>();
                 if (!this.mainSplitCarrierRefDescriptor.IsInitialized)
                 {
-                    this.mainSplitCarrierRefDescriptor.Initialize(this, MainSplitCarrierRefStatic, isFileReference: true, checkSet: this.CheckSetMainSplitCarrierRef);
+                    this.mainSplitCarrierRefDescriptor.Initialize(this, MainSplitCarrierRefStatic, checkSet: this.CheckSetMainSplitCarrierRef);
                 }
 
                 return this.mainSplitCarrierRefDescriptor;

@@ -654,7 +654,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
     {
       foreach(IAutosarProjectFile autosarProjectFile in GetAutosarProjectFileRefs())
       {
-        autosarProjectFile.InternalFireSplitAssignmentChanged(System.Collections.Specialized.NotifyCollectionChangedAction.Remove, this);
+        autosarProjectFile.InternalFireSplitAssignmentChanged(global::System.Collections.Specialized.NotifyCollectionChangedAction.Remove, this);
       }
       base.DeleteElement();
     }

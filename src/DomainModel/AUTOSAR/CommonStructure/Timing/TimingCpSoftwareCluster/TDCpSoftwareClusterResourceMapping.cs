@@ -79,7 +79,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
                 resourceRefDescriptor = resourceRefDescriptor ?? new ARPropertyDescriptor<TDCpSoftwareClusterResourceMappingSubtypes.IResourceRef>();
                 if (!resourceRefDescriptor.IsInitialized)
                 {
-                    resourceRefDescriptor.Initialize(this, ResourceRefStatic, isAttribute: false, isChangeable: true, isRedefinable: false, isRedefined: false);
+                    resourceRefDescriptor.Initialize(this, ResourceRefStatic);
                 }
                 return resourceRefDescriptor;
             }
@@ -115,7 +115,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
                 timingDescriptionRefDescriptor = timingDescriptionRefDescriptor ?? new ARPropertyDescriptor<TDCpSoftwareClusterResourceMappingSubtypes.ITimingDescriptionRef>();
                 if (!timingDescriptionRefDescriptor.IsInitialized)
                 {
-                    timingDescriptionRefDescriptor.Initialize(this, TimingDescriptionRefStatic, isAttribute: false, isChangeable: true, isRedefinable: false, isRedefined: false);
+                    timingDescriptionRefDescriptor.Initialize(this, TimingDescriptionRefStatic);
                 }
                 return timingDescriptionRefDescriptor;
             }
@@ -152,7 +152,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
                 variationPointDescriptor = variationPointDescriptor ?? new CreateablePropertyDescriptor<IVariationPoint, VariationPoint>();
                 if (!variationPointDescriptor.IsInitialized)
                 {
-                    variationPointDescriptor.Initialize(this, VariationPointStatic, () => new VariationPoint(this), isAttribute: false, isChangeable: true, isRedefinable: false);
+                    variationPointDescriptor.Initialize(this, VariationPointStatic, () => new VariationPoint(this));
                 }
                 return variationPointDescriptor;
             }
@@ -279,7 +279,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
                 autosarProjectFileRefsDescriptor = autosarProjectFileRefsDescriptor ?? new ORListDescriptor<IAutosarProjectFile>();
                 if (!autosarProjectFileRefsDescriptor.IsInitialized)
                 {
-                    autosarProjectFileRefsDescriptor.Initialize(this, AutosarProjectFileRefsStatic, isChangeable: true);
+                    autosarProjectFileRefsDescriptor.Initialize(this, AutosarProjectFileRefsStatic);
                 }
                 return autosarProjectFileRefsDescriptor;
             }
@@ -349,7 +349,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
                 mainSplitCarrierRefDescriptor = mainSplitCarrierRefDescriptor ?? new ORPropertyDescriptor<IAutosarProjectFile>();
                 if (!mainSplitCarrierRefDescriptor.IsInitialized)
                 {
-                    mainSplitCarrierRefDescriptor.Initialize(this, MainSplitCarrierRefStatic, isAttribute: false, isChangeable: false, checkEvent: CheckSetMainSplitCarrierRef);
+                    mainSplitCarrierRefDescriptor.Initialize(this, MainSplitCarrierRefStatic);
                 }
                 return mainSplitCarrierRefDescriptor;
             }
@@ -457,7 +457,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
         public bool HasUniqueAutosarProjectFile()
         {
-            return AutosarProjectFileRefs.HasUniqueAutosarProjectFile();
+            return Splittables.HasUniqueAutosarProjectFile(AutosarProjectFileRefs);
         }
 
         /// <summary>Checks if the current <see cref="ISplittable"/> belongs to the given AUTOSAR project file (<see cref="IAutosarProjectFile"/>).</summary>
@@ -581,7 +581,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
         {
             if (IsSplitable)
             {
-                this.InitSplitAutosarProjectFile(suppressEvent);
+                Splittables.InitSplitAutosarProjectFile(this, suppressEvent);
             }
         }
 
@@ -613,7 +613,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
         {
             if (Owner != null && IsSplitable)
             {
-                this.StoreForMove();
+                Splittables.StoreForMove(this);
             }
             return base.TrySetOwner(value);
         }
@@ -624,7 +624,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
         {
             if (IsSplitable)
             {
-                this.FireStructureChangedToAutosarProjectFiles();
+                Splittables.FireStructureChangedToAutosarProjectFiles(this);
             }
         }
 

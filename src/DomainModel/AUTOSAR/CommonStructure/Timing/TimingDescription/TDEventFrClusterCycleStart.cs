@@ -73,7 +73,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingD
 
         [System.CodeDom.Compiler.GeneratedCode("AR", "1.0.0.11886")]
         public TDEventFrClusterCycleStart(BaseElement owner)
-            : this(owner.CreateNewDefaultName(DefaultName), owner)
+            : this(ElementNameHelper.CreateNewDefaultName(owner, DefaultName), owner)
         {
         }
 

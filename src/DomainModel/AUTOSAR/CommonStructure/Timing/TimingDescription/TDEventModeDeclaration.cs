@@ -279,7 +279,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingD
         {
             writeNonSplits = autosarProjectFile == null || this.MainSplitCarrierRef.Value == autosarProjectFile || !IsSplitable;
             ARObject @this = this;
-            @this.FillSplitKeyList(splitKeyList = new HashSet<IBaseDescriptor>());
+            this.FillSplitKeyList(splitKeyList = new HashSet<IBaseDescriptor>());
             base.WriteToXml(writer, autosarProjectFile, writeNonSplits, splitKeyList);
             
             if ( ! string.IsNullOrEmpty(EntryModeDeclarationRef.AUTOSARReference.ExportInformation.Path) )

@@ -53,7 +53,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingD
         if (!this.argumentsDescriptor.IsInitialized)
           this.argumentsDescriptor.Initialize(this, ArgumentsStatic, 
             () => new AutosarOperationArgumentInstance(ElementNameHelper.CreateNewDefaultName(this, "Argument", null),
-              this), isSplitContainer: true, elementCountRangeMin: 0, elementCountRangeMax: 255);
+              this), lowerMultiplicity: 0, upperMultiplicity: 255);
         return this.argumentsDescriptor;
       }
     }
@@ -92,8 +92,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingD
         this.formulaDescriptor = this.formulaDescriptor ?? new CreateablePropertyDescriptor<ITDEventOccurrenceExpressionFormula, TDEventOccurrenceExpressionFormula>();
         if (!this.formulaDescriptor.IsInitialized)
           this.formulaDescriptor.Initialize(this, FormulaStatic, 
-            () => new TDEventOccurrenceExpressionFormula(this),
-              isSplitContainer: true, manageMixedContent: false);
+            () => new TDEventOccurrenceExpressionFormula(this));
         return this.formulaDescriptor;
       }
     }
@@ -128,7 +127,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingD
         if (!this.modesDescriptor.IsInitialized)
           this.modesDescriptor.Initialize(this, ModesStatic, 
             () => new TimingModeInstance(ElementNameHelper.CreateNewDefaultName(this, "Mode", null),
-              this), isSplitContainer: true, elementCountRangeMin: 0, elementCountRangeMax: 255);
+              this), lowerMultiplicity: 0, upperMultiplicity: 255);
         return this.modesDescriptor;
       }
     }
@@ -163,7 +162,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingD
         if (!this.variablesDescriptor.IsInitialized)
           this.variablesDescriptor.Initialize(this, VariablesStatic, 
             () => new AutosarVariableInstance(ElementNameHelper.CreateNewDefaultName(this, "Variable", null),
-              this), isSplitContainer: true, elementCountRangeMin: 0, elementCountRangeMax: 255);
+              this), lowerMultiplicity: 0, upperMultiplicity: 255);
         return this.variablesDescriptor;
       }
     }

@@ -140,7 +140,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingD
       XElement currentNode;
       if ((currentNode = node.Element(node.Name.Namespace + "TT-CAN-CLUSTER-REF")) != null)
       {
-        string value;
+        object value;
         string accessMode, baseReference;
         uint? context;
         string idRef;

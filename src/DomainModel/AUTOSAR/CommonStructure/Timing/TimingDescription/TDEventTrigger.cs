@@ -207,7 +207,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingD
                 string path;
                 uint? index;
                 string host;
-                string xRef;
+                object xRef;
 
                 xRef = xValueContainer.ReadObjectReferenceContent(out path, out packageRef, out index, out host);
                 this.TriggerRef.Set(xRef, path, packageRef, index, host);

@@ -82,7 +82,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingD
 				referencedTdEventVfbRefDescriptor ??= new ARPropertyDescriptor<TDEventVfbReferenceSubtypes.IReferencedTdEventVfbRef>();
 				if (!referencedTdEventVfbRefDescriptor.IsInitialized)
 				{
-					referencedTdEventVfbRefDescriptor.Initialize(this, ReferencedTdEventVfbRefStatic, isSplit: true);
+					referencedTdEventVfbRefDescriptor.Initialize(this, ReferencedTdEventVfbRefStatic, isSplitable: true);
 				}
 
 				return referencedTdEventVfbRefDescriptor;

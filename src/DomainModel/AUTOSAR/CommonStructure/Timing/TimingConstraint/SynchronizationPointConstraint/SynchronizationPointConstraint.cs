@@ -171,7 +171,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
             {
                 foreach (XElement arLeaf in firstLevelElement.Elements(firstLevelElement.Name.Namespace + "SOURCE-EEC-REF"))
                 {
-                    string assignedValue;
+                    object assignedValue;
                     string arPackageRef;
                     string referenceBase;
                     uint? scopesContextId;
@@ -192,7 +192,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
             {
                 foreach (XElement arLeaf in firstLevelElement.Elements(firstLevelElement.Name.Namespace + "SOURCE-EVENT-REF"))
                 {
-                    string assignedValue;
+                    object assignedValue;
                     string arPackageRef;
                     string referenceBase;
                     uint? scopesContextId;
@@ -213,7 +213,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
             {
                 foreach (XElement arLeaf in firstLevelElement.Elements(firstLevelElement.Name.Namespace + "TARGET-EEC-REF"))
                 {
-                    string assignedValue;
+                    object assignedValue;
                     string arPackageRef;
                     string referenceBase;
                     uint? scopesContextId;
@@ -234,7 +234,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
             {
                 foreach (XElement arLeaf in firstLevelElement.Elements(firstLevelElement.Name.Namespace + "TARGET-EVENT-REF"))
                 {
-                    string assignedValue;
+                    object assignedValue;
                     string arPackageRef;
                     string referenceBase;
                     uint? scopesContextId;

@@ -170,7 +170,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingD
                 string matchedHeadKey;
                 uint? matchedHeadPosition;
                 string autosarReferenceAttributes;
-                string autosarReference = XmlReaderHelper.ReadObjectReferenceContent(staticSocketConnectionRefNode, out matchedHeadElementName, out matchedHeadKey, out matchedHeadPosition, out autosarReferenceAttributes);
+                object autosarReference = XmlReaderHelper.ReadObjectReferenceContent(staticSocketConnectionRefNode, out matchedHeadElementName, out matchedHeadKey, out matchedHeadPosition, out autosarReferenceAttributes);
                 StaticSocketConnectionRef.Set(autosarReference, matchedHeadElementName, matchedHeadKey, matchedHeadPosition, autosarReferenceAttributes );
 
             } else if (clearNonSplits &&  StaticSocketConnectionRef.Value != null)
@@ -244,7 +244,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingD
                     string matchedHeadKey;
                     uint? matchedHeadPosition;
                     string autosarReferenceAttributes;
-                    string autosarReference = XmlReaderHelper.ReadObjectReferenceContent(currentNode, out matchedHeadElementName, out matchedHeadKey, out matchedHeadPosition, out autosarReferenceAttributes);
+                    object autosarReference = XmlReaderHelper.ReadObjectReferenceContent(currentNode, out matchedHeadElementName, out matchedHeadKey, out matchedHeadPosition, out autosarReferenceAttributes);
                     TdPduTriggeringFilterRefs.Add(autosarReference, matchedHeadElementName, matchedHeadKey, matchedHeadPosition, autosarReferenceAttributes);
                   }
             }

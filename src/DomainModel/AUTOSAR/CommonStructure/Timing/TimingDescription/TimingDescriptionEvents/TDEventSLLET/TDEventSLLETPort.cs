@@ -165,7 +165,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingD
          var childNode1 = node.Element(node.Name.Namespace + "PORT-REF");
          if (childNode1 != null)
          {
-            string destIRef;
+            object destIRef;
             string destType;
             uint? destIndex;
             string destPackagePath;
