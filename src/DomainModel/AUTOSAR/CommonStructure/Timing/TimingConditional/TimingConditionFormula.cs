@@ -381,6 +381,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
       TimingEventRef.Clear();
       TimingModeRef.Clear();
       TimingVariableRef.Clear();
+      MixedContent.Clear();
       MixedContent.AddStringContent(value);
     }
 

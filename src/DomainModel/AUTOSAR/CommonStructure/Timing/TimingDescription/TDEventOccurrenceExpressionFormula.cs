@@ -65,6 +65,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingD
             this.ArgumentRef.Clear();
             this.EventRef.Clear();
             this.VariableRef.Clear();
+            this.ModeRef.Clear();
             this.MixedContent.Clear();
             this.MixedContent.AddStringContent(value);
         }
