@@ -1,0 +1,68 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+using System.Xml;
+using System.Xml.Linq;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AutosarTopLevelStructure;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingConstraint;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingDescription;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
+using Xunit;
+using ChainSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingDescription.TimingDescriptionEventChainSubtypes;
+using TimingConditionFormulaSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingConditional.TimingConditionFormulaSubtypes;
+
+namespace torneTec.SystemDesk.DomainModel.Tests.Timing
+{
+    public class TimingArxmlTest
+    {
+        private static string Write(IARObject element)
+        {
+            StringBuilder text = new StringBuilder();
+            using (XmlWriter writer = XmlWriter.Create(text, new XmlWriterSettings { Indent = true, OmitXmlDeclaration = true }))
+            {
+                writer.WriteStartElement("VFB-TIMING", RawContent.AutosarNamespace);
+                element.WriteToXml(writer, null, true, new HashSet<IBaseDescriptor>());
+                writer.WriteEndElement();
+            }
+
+            return text.ToString();
+        }
+
+        private static IVfbTiming NewTiming(string path)
+        {
+            return TimingExtensionTest.Create<VfbTiming, IVfbTiming>(new Autosar(null).GetOrCreateArPackage(path), o => new VfbTiming(o));
+        }
+
+        [Fact]
+        public void ExtensionIsWrittenAndReadBackWithResolvedReferences()
+        {
+            IVfbTiming timing = NewTiming("/A");
+            ITDEventOperation stimulus = timing.TimingDescriptions.AddNewTDEventOperation();
+            ITDEventOperation response = timing.TimingDescriptions.AddNewTDEventOperation();
+            ITimingDescriptionEventChain chain = timing.TimingDescriptions.AddNewTimingDescriptionEventChain();
+            chain.StimulusRef.Set((ChainSubtypes.IStimulusRef)stimulus);
+            chain.ResponseRef.Set((ChainSubtypes.IResponseRef)response);
+            ILatencyTimingConstraint latency = timing.TimingRequirements.AddNewLatencyTimingConstraint();
+            latency.ScopeRef.Set(chain);
+            timing.TimingClocks.AddNew();
+            timing.TimingConditions.AddNew().TimingConditionFormula.SetNew().TimingEventRef.Add((TimingConditionFormulaSubtypes.ITimingEventRef)stimulus);
+
+            string xml = Write(timing);
+            IVfbTiming read = NewTiming("/A");
+            uint at = 0;
+            read.ReadFromXml(XElement.Parse(xml), ref at, new XmlReadProtocol(null, null));
+
+            Assert.Equal(timing.TimingDescriptions.Select(d => d.ShortName.Value), read.TimingDescriptions.Select(d => d.ShortName.Value));
+            ITimingDescriptionEventChain readChain = read.TimingDescriptions.OfType<ITimingDescriptionEventChain>().Single();
+            Assert.Same(read.TimingDescriptions[0], readChain.StimulusRef.Value);
+            Assert.Same(read.TimingDescriptions[1], readChain.ResponseRef.Value);
+            Assert.Same(readChain, read.TimingRequirements.OfType<ILatencyTimingConstraint>().Single().ScopeRef.Value);
+            Assert.Single(read.TimingClocks);
+            Assert.Same(read.TimingDescriptions[0], read.TimingConditions.Single().TimingConditionFormula.Value.TimingEventRef.Single());
+            Assert.Equal(xml, Write(read));
+        }
+    }
+}
