@@ -64,5 +64,32 @@ namespace torneTec.SystemDesk.DomainModel.Tests.Timing
             Assert.Same(read.TimingDescriptions[0], read.TimingConditions.Single().TimingConditionFormula.Value.TimingEventRef.Single());
             Assert.Equal(xml, Write(read));
         }
+
+        [Fact]
+        public void ReadOverAnExistingModelMatchesBySplitKeyAndTakesTheFileOrder()
+        {
+            IVfbTiming source = NewTiming("/A");
+            ITDEventOperation b = source.TimingDescriptions.AddNewTDEventOperation();
+            b.ShortName.Set("B");
+            ITDEventOperation c = source.TimingDescriptions.AddNewTDEventOperation();
+            c.ShortName.Set("C");
+            ((TDEventOperation)c).VariationPoint.SetNew().ShortLabel.Set("V");
+            ITDEventOperation a = source.TimingDescriptions.AddNewTDEventOperation();
+            a.ShortName.Set("A");
+            string xml = Write(source);
+
+            IVfbTiming target = NewTiming("/A");
+            ITDEventOperation existingA = target.TimingDescriptions.AddNewTDEventOperation();
+            existingA.ShortName.Set("A");
+            ITDEventOperation plainC = target.TimingDescriptions.AddNewTDEventOperation();
+            plainC.ShortName.Set("C");
+            uint at = 0;
+            target.ReadFromXml(XElement.Parse(xml), ref at, new XmlReadProtocol(null, null));
+
+            Assert.Equal(new[] { "B", "C", "A" }, target.TimingDescriptions.Select(d => d.ShortName.Value));
+            Assert.Same(existingA, target.TimingDescriptions[2]);
+            Assert.True(plainC.IsDeleted);
+            Assert.Equal("V", ((TDEventOperation)target.TimingDescriptions[1]).VariationPoint.Value.ShortLabel.Value);
+        }
     }
 }
