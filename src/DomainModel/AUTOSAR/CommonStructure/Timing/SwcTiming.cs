@@ -1,6 +1,5 @@
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing
 {
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior;
     using torneTec.SystemDesk.DomainModel.EntityFoundation;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
@@ -12,6 +11,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing
     using System.Runtime.Serialization;
     using System.Xml;
     using System.Xml.Linq;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior;
     
     
     /// <summary>
@@ -95,7 +95,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing
         /// <param name="clearNonSplits">Indicates if this method clears all non splitable data.</param>
         public override void ReadFromXml(XElement node, ref uint atElement, XmlReadProtocol protocol, bool clearNonSplits = true)
         {
-            clearNonSplits = protocol.HandleMainSplitCarrier(node, (ISplitCarrier) this);
+            clearNonSplits = protocol.HandleMainSplitCarrier(node, this);
             atElement++;
 
             base.ReadFromXml(node, ref atElement, protocol, clearNonSplits);

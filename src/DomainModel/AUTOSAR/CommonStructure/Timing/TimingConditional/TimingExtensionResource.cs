@@ -15,7 +15,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
   using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingDescription;
   using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
   using torneTec.SystemDesk.DomainModel.EntityFoundation;
-  using torneTec.SystemDesk.DomainModel.EntityFoundation.CollectionIndexers;
   using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
   using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
   using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
@@ -24,8 +23,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
   #endregion
 
   [DataContract(IsReference = true)]
-  [ContextID(OperationContextID.DomainModel_AUTOSAR, OperationContextID.GlobalSubSystemCrossReferenceContextID,
-             OperationContextID.VfbiCrossReferenceContextID)]
+  [ContextID(101, 300, 152)]
   public class TimingExtensionResource : Identifiable, ITimingExtensionResource
   {
     /// <summary>Creates a new element with a default name ...</summary>
@@ -238,14 +236,14 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
         var counter = 0;
         foreach (var childNode in containerElement.Elements(containerElement.Name.Namespace + "AUTOSAR-OPERATION-ARGUMENT-INSTANCE"))
         {
-          int position;
-          var obj = arguments.TryGetByKey(AutosarOperationArgumentInstance.ParseSplitKey(this, childNode), out position);
+          int position = 0;
+          var obj = arguments.TryGetByKey(AutosarOperationArgumentInstance.ParseSplitKey(this, childNode), ref position);
           ARObject splitOwner;
           if (obj == null)
           {
             splitOwner = (ARObject)this.TimingArguments.AddNew(false);
-            splitOwner.Uuid.Set(null);
-            arguments.AddSplittable(splitOwner);
+            ((IIdentifiable)splitOwner).Uuid.Set(null);
+            arguments.AddSplittable((ISplitCarrier)splitOwner);
           }
           else
           {
@@ -278,14 +276,14 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
           var counter_2 = 0;
           foreach (var childNode_3 in containerElement_1.Elements(containerElement_1.Name.Namespace + "TIMING-MODE-INSTANCE"))
           {
-            int position_5;
-            var obj_6 = timingModes.TryGetByKey(TimingModeInstance.ParseSplitKey(this, childNode_3), out position_5);
+            int position_5 = 0;
+            var obj_6 = timingModes.TryGetByKey(TimingModeInstance.ParseSplitKey(this, childNode_3), ref position_5);
             ARObject splitOwner_4;
             if (obj_6 == null)
             {
               splitOwner_4 = (ARObject)this.TimingModes.AddNew(false);
-              splitOwner_4.Uuid.Set(null);
-              timingModes.AddSplittable(splitOwner_4);
+              ((IIdentifiable)splitOwner_4).Uuid.Set(null);
+              timingModes.AddSplittable((ISplitCarrier)splitOwner_4);
             }
             else
             {
@@ -318,14 +316,14 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
             var counter_8 = 0;
             foreach (var childNode_9 in containerElement_7.Elements(containerElement_7.Name.Namespace + "AUTOSAR-VARIABLE-INSTANCE"))
             {
-              int position_11;
-              var obj_12 = variables.TryGetByKey(AutosarVariableInstance.ParseSplitKey(this, childNode_9), out position_11);
+              int position_11 = 0;
+              var obj_12 = variables.TryGetByKey(AutosarVariableInstance.ParseSplitKey(this, childNode_9), ref position_11);
               ARObject splitOwner_10;
               if (obj_12 == null)
               {
                 splitOwner_10 = (ARObject)this.TimingVariables.AddNew(false);
-                splitOwner_10.Uuid.Set(null);
-                variables.AddSplittable(splitOwner_10);
+                ((IIdentifiable)splitOwner_10).Uuid.Set(null);
+                variables.AddSplittable((ISplitCarrier)splitOwner_10);
               }
               else
               {
@@ -481,6 +479,19 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
     [DataMember(EmitDefaultValue = false, IsRequired = false, Order = 2147483644)]
     [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
     private ORPropertyDescriptor<IAutosarProjectFile> activeSplitCarrierRefDescriptor;
+    public IORPropertyDescriptor<IAutosarProjectFile> ActiveSplitCarrierRef
+    {
+        get
+        {
+            activeSplitCarrierRefDescriptor = activeSplitCarrierRefDescriptor ?? new ORPropertyDescriptor<IAutosarProjectFile>();
+            if (!activeSplitCarrierRefDescriptor.IsInitialized)
+            {
+                activeSplitCarrierRefDescriptor.Initialize(this, ActiveSplitCarrierRefStatic, false, false, null, CheckSetActiveSplitCarrierRef);
+            }
+            return activeSplitCarrierRefDescriptor;
+        }
+    }
+
 
     /// <summary>
     /// The static descriptor object for ActiveSplitCarrierRef which holds the
@@ -536,6 +547,19 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
     [TransientField]
     [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
     private ReadOnlyPropertyDescriptor<string> readableSplitKeyDescriptor;
+    public IReadOnlyPropertyDescriptor<string> ReadableSplitKey
+    {
+        get
+        {
+            readableSplitKeyDescriptor = readableSplitKeyDescriptor ?? new ReadOnlyPropertyDescriptor<string>();
+            if (!readableSplitKeyDescriptor.IsInitialized)
+            {
+                readableSplitKeyDescriptor.Initialize(this, ReadableSplitKeyStatic, InternalReadableSplitKey, false, InternalReadableSplitKeyNotificationDescriptors);
+            }
+            return readableSplitKeyDescriptor;
+        }
+    }
+
 
     #region ReadableSplitKeyDescriptor
     /// <summary>

@@ -5,12 +5,8 @@ using System.CodeDom.Compiler;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Collections;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.DynamicPropertyManagement;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationServices.Notifying;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
-using torneTec.SystemDesk.DomainModel.InterfaceLayer.DynamicPropertyManagement;
 using System.Linq;
 using System.Runtime.Serialization;
 using System.Xml;
@@ -36,7 +32,6 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucReferenceValueSubtypes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling ;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General.ArtifactLocatorSubtypes;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate.EcucDefinitionElementSubtypes;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingConstraint
 {
@@ -134,8 +129,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
                     this.maximumDescriptor.Initialize(
                         this, // owner
                         AgeConstraint.MaximumStatic, // static propertyDescriptor
-                        () => new MultidimensionalTime(this), // creator
-                        xmlRequired: true);
+                        () => new MultidimensionalTime(this)); // creator
                 }
                 return this.maximumDescriptor;
              }
@@ -174,8 +168,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
                     this.minimumDescriptor.Initialize(
                         this, // owner
                         AgeConstraint.MinimumStatic, // static propertyDescriptor
-                        () => new MultidimensionalTime(this), // creator
-                        xmlRequired: true);
+                        () => new MultidimensionalTime(this)); // creator
                 }
                 return this.minimumDescriptor;
              }
@@ -212,10 +205,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
                 {
                     this.scopeRefDescriptor.Initialize(
                         this, // owner
-                        AgeConstraint.ScopeRefStatic, // static propertyDescriptor
-                        xmlRequired: true, 
-                        allowsNull: false, 
-                        isSplitKeyRole: false);
+                        AgeConstraint.ScopeRefStatic); // static propertyDescriptor
                 }
                 return this.scopeRefDescriptor;
              }

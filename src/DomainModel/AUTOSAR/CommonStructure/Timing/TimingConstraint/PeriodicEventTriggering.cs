@@ -9,31 +9,19 @@ using System.Runtime.Serialization;
 using System.Xml;
 using System.Xml.Linq;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.DiagnosticExtract;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Identification;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.NetworkEndpoint;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.SystemSignals;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingConstraint;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.TriggeringStatement;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.VariantHandling.ArtifactDependencies;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.VariantHandling.BooleanSyntax;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.VariantHandling.Commonalities;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.VariantHandling.NumericalRulesForVariability;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.BlockElements;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.MsrQueryData;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ImpositionTimes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataExchangePoint.SpecificationScope;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Basics.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
-using Enumerable = System.Linq.Enumerable;
 using IBaseElement = torneTec.SystemDesk.DomainModel.EntityFoundation.Core.IBaseElement;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingConstraint
@@ -99,7 +87,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
                 minimumInterArrivalTimeDescriptor ??= new CreateablePropertyDescriptor<IMultidimensionalTime, MultidimensionalTime>();
                 if (!minimumInterArrivalTimeDescriptor.IsInitialized)
                 {
-                    minimumInterArrivalTimeDescriptor.Initialize(this, MinimumInterArrivalTimeStatic, () => new MultidimensionalTime(this), canBeCreatedComposite: true, allowReferences: false);
+                    minimumInterArrivalTimeDescriptor.Initialize(this, MinimumInterArrivalTimeStatic, () => new MultidimensionalTime(this));
                 }
                 return minimumInterArrivalTimeDescriptor;
             }
@@ -155,7 +143,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
                 jitterDescriptor ??= new CreateablePropertyDescriptor<IMultidimensionalTime, MultidimensionalTime>();
                 if (!jitterDescriptor.IsInitialized)
                 {
-                    jitterDescriptor.Initialize(this, JitterStatic, () => new MultidimensionalTime(this), canBeCreatedComposite: true, allowReferences: false);
+                    jitterDescriptor.Initialize(this, JitterStatic, () => new MultidimensionalTime(this));
                 }
                 return jitterDescriptor;
             }
@@ -197,7 +185,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
                 periodDescriptor ??= new CreateablePropertyDescriptor<IMultidimensionalTime, MultidimensionalTime>();
                 if (!periodDescriptor.IsInitialized)
                 {
-                    periodDescriptor.Initialize(this, PeriodStatic, () => new MultidimensionalTime(this), canBeCreatedComposite: true, allowReferences: false);
+                    periodDescriptor.Initialize(this, PeriodStatic, () => new MultidimensionalTime(this));
                 }
                 return periodDescriptor;
             }
@@ -273,7 +261,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
             writeNonSplits = autosarProjectFile == null || MainSplitCarrierRef.Value == autosarProjectFile || !((BaseElement)this).IsSplitable;
 
             // create the split key list
-            ((ARObject)this).FillSplitKeyList(splitKeyList = new HashSet<IBaseDescriptor>());
+            this.FillSplitKeyList(splitKeyList = new HashSet<IBaseDescriptor>());
             base.WriteToXml(writer, autosarProjectFile, writeNonSplits, splitKeyList);
             if (MinimumInterArrivalTime.Value != null)
             {

@@ -14,7 +14,6 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Serializer;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 using System;
 using System.Collections.Generic;
@@ -80,7 +79,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
                 resourceRefDescriptor = resourceRefDescriptor ?? new ARPropertyDescriptor<TDCpSoftwareClusterResourceMappingSubtypes.IResourceRef>();
                 if (!resourceRefDescriptor.IsInitialized)
                 {
-                    resourceRefDescriptor.Initialize(this, ResourceRefStatic, isAttribute: false, isChangeable: true, isRedefinable: false, isRedefined: false);
+                    resourceRefDescriptor.Initialize(this, ResourceRefStatic);
                 }
                 return resourceRefDescriptor;
             }
@@ -116,7 +115,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
                 timingDescriptionRefDescriptor = timingDescriptionRefDescriptor ?? new ARPropertyDescriptor<TDCpSoftwareClusterResourceMappingSubtypes.ITimingDescriptionRef>();
                 if (!timingDescriptionRefDescriptor.IsInitialized)
                 {
-                    timingDescriptionRefDescriptor.Initialize(this, TimingDescriptionRefStatic, isAttribute: false, isChangeable: true, isRedefinable: false, isRedefined: false);
+                    timingDescriptionRefDescriptor.Initialize(this, TimingDescriptionRefStatic);
                 }
                 return timingDescriptionRefDescriptor;
             }
@@ -153,7 +152,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
                 variationPointDescriptor = variationPointDescriptor ?? new CreateablePropertyDescriptor<IVariationPoint, VariationPoint>();
                 if (!variationPointDescriptor.IsInitialized)
                 {
-                    variationPointDescriptor.Initialize(this, VariationPointStatic, () => new VariationPoint(this), isAttribute: false, isChangeable: true, isRedefinable: false);
+                    variationPointDescriptor.Initialize(this, VariationPointStatic, () => new VariationPoint(this));
                 }
                 return variationPointDescriptor;
             }
@@ -280,7 +279,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
                 autosarProjectFileRefsDescriptor = autosarProjectFileRefsDescriptor ?? new ORListDescriptor<IAutosarProjectFile>();
                 if (!autosarProjectFileRefsDescriptor.IsInitialized)
                 {
-                    autosarProjectFileRefsDescriptor.Initialize(this, AutosarProjectFileRefsStatic, isChangeable: true);
+                    autosarProjectFileRefsDescriptor.Initialize(this, AutosarProjectFileRefsStatic);
                 }
                 return autosarProjectFileRefsDescriptor;
             }
@@ -306,6 +305,19 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
         [DataMember(EmitDefaultValue = false, IsRequired = false, Order = int.MaxValue - 3)]
         private ORPropertyDescriptor<IAutosarProjectFile> activeSplitCarrierRefDescriptor;
+        public IORPropertyDescriptor<IAutosarProjectFile> ActiveSplitCarrierRef
+        {
+            get
+            {
+                activeSplitCarrierRefDescriptor = activeSplitCarrierRefDescriptor ?? new ORPropertyDescriptor<IAutosarProjectFile>();
+                if (!activeSplitCarrierRefDescriptor.IsInitialized)
+                {
+                    activeSplitCarrierRefDescriptor.Initialize(this, ActiveSplitCarrierRefStatic, false, false, null, CheckSetActiveSplitCarrierRef);
+                }
+                return activeSplitCarrierRefDescriptor;
+            }
+        }
+
 
         /// <summary>Gets the read-only association property ActiveSplitCarrierRef.</summary>
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
@@ -337,7 +349,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
                 mainSplitCarrierRefDescriptor = mainSplitCarrierRefDescriptor ?? new ORPropertyDescriptor<IAutosarProjectFile>();
                 if (!mainSplitCarrierRefDescriptor.IsInitialized)
                 {
-                    mainSplitCarrierRefDescriptor.Initialize(this, MainSplitCarrierRefStatic, isAttribute: false, isChangeable: false, checkEvent: CheckSetMainSplitCarrierRef);
+                    mainSplitCarrierRefDescriptor.Initialize(this, MainSplitCarrierRefStatic);
                 }
                 return mainSplitCarrierRefDescriptor;
             }
@@ -362,6 +374,19 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
         [TransientFieldAttribute]
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
         private ReadOnlyPropertyDescriptor<string> readableSplitKeyDescriptor;
+        public IReadOnlyPropertyDescriptor<string> ReadableSplitKey
+        {
+            get
+            {
+                readableSplitKeyDescriptor = readableSplitKeyDescriptor ?? new ReadOnlyPropertyDescriptor<string>();
+                if (!readableSplitKeyDescriptor.IsInitialized)
+                {
+                    readableSplitKeyDescriptor.Initialize(this, ReadableSplitKeyStatic, InternalReadableSplitKey, false, InternalReadableSplitKeyNotificationDescriptors);
+                }
+                return readableSplitKeyDescriptor;
+            }
+        }
+
         
         /// <summary>Gets the value holder for the static property ReadableSplitKey.</summary>
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
@@ -432,7 +457,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
         public bool HasUniqueAutosarProjectFile()
         {
-            return AutosarProjectFileRefs.HasUniqueAutosarProjectFile();
+            return Splittables.HasUniqueAutosarProjectFile(AutosarProjectFileRefs);
         }
 
         /// <summary>Checks if the current <see cref="ISplittable"/> belongs to the given AUTOSAR project file (<see cref="IAutosarProjectFile"/>).</summary>
@@ -556,7 +581,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
         {
             if (IsSplitable)
             {
-                this.InitSplitAutosarProjectFile(suppressEvent);
+                Splittables.InitSplitAutosarProjectFile(this, suppressEvent);
             }
         }
 
@@ -588,7 +613,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
         {
             if (Owner != null && IsSplitable)
             {
-                this.StoreForMove();
+                Splittables.StoreForMove(this);
             }
             return base.TrySetOwner(value);
         }
@@ -599,7 +624,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
         {
             if (IsSplitable)
             {
-                this.FireStructureChangedToAutosarProjectFiles();
+                Splittables.FireStructureChangedToAutosarProjectFiles(this);
             }
         }
 

@@ -1,10 +1,8 @@
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.SoftwareMemory.SwartsSubtypes;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Infrastructure;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 using System;
 using System.CodeDom.Compiler;
@@ -84,7 +82,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingD
 				referencedTdEventVfbRefDescriptor ??= new ARPropertyDescriptor<TDEventVfbReferenceSubtypes.IReferencedTdEventVfbRef>();
 				if (!referencedTdEventVfbRefDescriptor.IsInitialized)
 				{
-					referencedTdEventVfbRefDescriptor.Initialize(this, ReferencedTdEventVfbRefStatic, isSplit: true);
+					referencedTdEventVfbRefDescriptor.Initialize(this, ReferencedTdEventVfbRefStatic, isSplitable: true);
 				}
 
 				return referencedTdEventVfbRefDescriptor;

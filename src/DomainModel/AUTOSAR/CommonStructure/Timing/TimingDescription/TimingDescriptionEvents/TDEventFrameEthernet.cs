@@ -8,25 +8,10 @@ using System.Xml;
 using System.Xml.Linq;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.Units;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Communication;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Indiv.IndividualDescrStructure;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingExtension;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AccessControlSubtypes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.CanTpModule;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.ChannelStructure;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.EthernetSecOc;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.ServiceInstances;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.CoreCommunication;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.CoreTopology;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexProtocol;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexProtocolToPlatformProtocol;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexTiming;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.FunctionalCluster.SomeIpTransformation;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.System;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Timing;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
@@ -185,7 +170,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingD
                 string matchedHeadKey;
                 uint? matchedHeadPosition;
                 string autosarReferenceAttributes;
-                string autosarReference = XmlReaderHelper.ReadObjectReferenceContent(staticSocketConnectionRefNode, out matchedHeadElementName, out matchedHeadKey, out matchedHeadPosition, out autosarReferenceAttributes);
+                object autosarReference = XmlReaderHelper.ReadObjectReferenceContent(staticSocketConnectionRefNode, out matchedHeadElementName, out matchedHeadKey, out matchedHeadPosition, out autosarReferenceAttributes);
                 StaticSocketConnectionRef.Set(autosarReference, matchedHeadElementName, matchedHeadKey, matchedHeadPosition, autosarReferenceAttributes );
 
             } else if (clearNonSplits &&  StaticSocketConnectionRef.Value != null)
@@ -259,7 +244,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingD
                     string matchedHeadKey;
                     uint? matchedHeadPosition;
                     string autosarReferenceAttributes;
-                    string autosarReference = XmlReaderHelper.ReadObjectReferenceContent(currentNode, out matchedHeadElementName, out matchedHeadKey, out matchedHeadPosition, out autosarReferenceAttributes);
+                    object autosarReference = XmlReaderHelper.ReadObjectReferenceContent(currentNode, out matchedHeadElementName, out matchedHeadKey, out matchedHeadPosition, out autosarReferenceAttributes);
                     TdPduTriggeringFilterRefs.Add(autosarReference, matchedHeadElementName, matchedHeadKey, matchedHeadPosition, autosarReferenceAttributes);
                   }
             }

@@ -7,7 +7,6 @@ using System.Xml.Linq;
 using System.Xml;
 using System.Runtime.Serialization;
 
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonAutosarDatatypes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1;
@@ -166,7 +165,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingD
          var childNode1 = node.Element(node.Name.Namespace + "PORT-REF");
          if (childNode1 != null)
          {
-            string destIRef;
+            object destIRef;
             string destType;
             uint? destIndex;
             string destPackagePath;
