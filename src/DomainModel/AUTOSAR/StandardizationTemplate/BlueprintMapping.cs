@@ -172,7 +172,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate
       }
 
       [GeneratedCode("ARXML", "")]
-      public override void WriteToXml(XmlWriter writer, IAutosarProjectFile autosarProjectFile, bool writeNonSplits, HashSet<IBaseDescriptor> splitKeyList)
+      public override void WriteToXml(XmlWriter writer, torneTec.SystemDesk.DomainModel.EntityFoundation.IAutosarProjectFile autosarProjectFile, bool writeNonSplits, HashSet<IBaseDescriptor> splitKeyList)
       {
          base.WriteToXml(writer, autosarProjectFile, writeNonSplits, splitKeyList);
          if (!string.IsNullOrEmpty(BlueprintRef.AUTOSARReference.ExportInformation.Path))

@@ -150,8 +150,8 @@ public class ConsistencyNeedsBlueprintSet: ARElement, IConsistencyNeedsBlueprint
                     int positionOffset = 0;
                     foreach (XElement containedElement in childElement.Elements(childElement.Name.Namespace + "CONSISTENCY-NEEDS"))
                     {
-                        int atIndex;
-                        ARObject arObject = splittableDictionary.TryGetByKey(ConsistencyNeeds.ParseSplitKey(this, containedElement), out atIndex);
+                        int atIndex = 0;
+                        ARObject arObject = splittableDictionary.TryGetByKey(ConsistencyNeeds.ParseSplitKey(this, containedElement), ref atIndex);
                         if (arObject == null)
                         {
                             arObject = (ARObject)ConsistencyNeedss.AddNew(false);

@@ -70,7 +70,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate
                 this.keywordsDescriptor = this.keywordsDescriptor ?? new CreateableListDescriptor
                         <IKeyword,global::torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.Keyword>();
                 if(!this.keywordsDescriptor.IsInitialized)
-                    this.keywordsDescriptor.Initialize(this, KeywordsStatic, () => new Keyword(ElementNameHelper.CreateNewDefaultName((IBaseElement)this, "Keyword", null), this));
+                    this.keywordsDescriptor.Initialize(this, KeywordsStatic, () => new Keyword(ElementNameHelper.CreateNewDefaultName(this, "Keyword", null), this));
                 return this.keywordsDescriptor;
             }
         }
@@ -287,7 +287,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate
         protected override void DeleteNonSplitPropertiesSpecialHandling()
         {
             base.DeleteNonSplitPropertiesSpecialHandling();
-            VariationPoint.Value?.DeleteNonSplitProperties();
+            ((ARObject)VariationPoint.Value)?.DeleteNonSplitProperties();
         }
 
         protected override IEnumerable<IBaseDescriptor> InternalReadableSplitKeyNotificationDescriptors()

@@ -31,7 +31,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet.ViewMapSubtypes;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Communication;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface.ModeTemplate;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
@@ -39,7 +38,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate
 
     [DataContract(IsReference = true)]
     [ContextIDAttribute(101, 300, 146)]
-    public class PortPrototypeBlueprint : ARElement, IPortPrototypeBlueprint, IARElement, IPackageableElement, ICollectableElement, IIdentifiable, IAmANamespace, IBaseElement, ICloneableEntity, IContainsIcons, IEntityId, IHasAdminData, IMultilanguageReferrable, IReferrable, System.IComparable<IReferrable>, IAmNamedUniquely, IARObject, IEntityInRootAutosar, GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes.IReferrableRef, IObjectRefs, ILcObjectRef, IUseInsteadRefs, IFirstElementRefs, ISecondElementRefs, ISdxRef, Documentation.TextModel.XrefSubtypes.IReferrableRef, IValueRef, ISplitCarrier, ISplittable, IElementRefs, ISourceElementRefs, GenericStructure.DocumentationOnM1.DocumentationContextSubtypes.IIdentifiableRef, CommonStructure.FlatMap.AliasNameAssignmentSubtypes.IIdentifiableRef, AdaptivePlatform.General.ArtifactLocatorSubtypes.IRepresentedModelElementRef, GenericStructure.VariantHandling.EvaluatedVariantSetSubtypes.IEvaluatedElementRefs, IAtpBlueprint, IDerivedFromBlueprintRefs, BlueprintMappingSubtypes.IBlueprintRef, IAtpClassifier, IAtpFeature, IContextElementRef, ITargetRef, IAtpStructureElement, IRequiredArElementRefs, IContainedArElementRefs
+    public class PortPrototypeBlueprint : ARElement, IPortPrototypeBlueprint, IARElement, IPackageableElement, ICollectableElement, IIdentifiable, IAmANamespace, IBaseElement, ICloneableEntity, IContainsIcons, IEntityId, IHasAdminData, IMultilanguageReferrable, IReferrable, System.IComparable<IReferrable>, IAmNamedUniquely, IARObject, IEntityInRootAutosar, GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes.IReferrableRef, IObjectRefs, ILcObjectRef, IUseInsteadRefs, IFirstElementRefs, ISecondElementRefs, ISdxRef, AUTOSAR.Documentation.TextModel.XrefSubtypes.IReferrableRef, IValueRef, ISplitCarrier, ISplittable, IElementRefs, ISourceElementRefs, GenericStructure.DocumentationOnM1.DocumentationContextSubtypes.IIdentifiableRef, CommonStructure.FlatMap.AliasNameAssignmentSubtypes.IIdentifiableRef, AdaptivePlatform.General.ArtifactLocatorSubtypes.IRepresentedModelElementRef, GenericStructure.VariantHandling.EvaluatedVariantSetSubtypes.IEvaluatedElementRefs, IAtpBlueprint, IDerivedFromBlueprintRefs, BlueprintMappingSubtypes.IBlueprintRef, IAtpClassifier, IAtpFeature, IContextElementRef, ITargetRef, IAtpStructureElement, IRequiredArElementRefs, IContainedArElementRefs
     {
         #region aggregated children descriptors
         [GeneratedCodeAttribute("AR", "")]
@@ -453,7 +452,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate
         
 
         [GeneratedCodeAttribute("ARXML", "")]
-        public override void WriteToXml(XmlWriter writer, IAutosarProjectFile autosarProjectFile, bool writeNonSplits, HashSet<IBaseDescriptor> splitKeyList)
+        public override void WriteToXml(XmlWriter writer, torneTec.SystemDesk.DomainModel.EntityFoundation.IAutosarProjectFile autosarProjectFile, bool writeNonSplits, HashSet<IBaseDescriptor> splitKeyList)
         {
             writeNonSplits = autosarProjectFile == null || MainSplitCarrierRef.Value == autosarProjectFile || !IsSplitable;
             FillSplitKeyList(splitKeyList = new HashSet<IBaseDescriptor>());

@@ -205,6 +205,12 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
 
         public TI Value => value;
 
+        /// <summary>The kinds of elements the property can create.</summary>
+        public virtual IEnumerable<ICreationDelegate> CreateableTypes
+        {
+            get { yield break; }
+        }
+
         internal override IEnumerable<BaseElement> OwnedElements
         {
             get

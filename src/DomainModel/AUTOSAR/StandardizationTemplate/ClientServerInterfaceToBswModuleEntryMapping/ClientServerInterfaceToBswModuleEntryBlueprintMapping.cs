@@ -27,12 +27,9 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling.E
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet.ViewMapSubtypes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.AtpBlueprintDescriptors;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.BlueprintMappingSubtypes;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.ComponentTypesDescriptors;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.DataTypeSemantics;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Datatype;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SoftwareComponentTemplate;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.WorkspaceItem.ArtifactProperties;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
@@ -131,7 +128,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.Client
                 clientServerInterfaceRefDescriptor = clientServerInterfaceRefDescriptor ?? new ARPropertyDescriptor<IClientServerInterface>();
                 if (!clientServerInterfaceRefDescriptor.IsInitialized)
                 {
-                    clientServerInterfaceRefDescriptor.Initialize(this, ClientServerInterfaceRefStatic, useSplitValue: true);
+                    clientServerInterfaceRefDescriptor.Initialize(this, ClientServerInterfaceRefStatic, true, true);
                 }
                 return clientServerInterfaceRefDescriptor;
             }
@@ -161,8 +158,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.Client
                         this,
                         OperationMappingsStatic,
                         () => new ClientServerOperationBlueprintMapping(this),
-                        isAggregation: true,
-                        minOccurs: 1);
+                        true,
+                        1);
                 }
                 return operationMappingsDescriptor;
             }
@@ -191,9 +188,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.Client
                     portDefinedArgumentBlueprintsDescriptor.Initialize(
                         this,
                         PortDefinedArgumentBlueprintsStatic,
-                        () => new PortDefinedArgumentBlueprint(this),
-                        isAggregation: true,
-                        isRoleForSplitCarrier: true);
+                        () => new PortDefinedArgumentBlueprint(this));
                 }
                 return portDefinedArgumentBlueprintsDescriptor;
             }
@@ -219,7 +214,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.Client
                 blueprintPolicysDescriptor = blueprintPolicysDescriptor ?? new BlueprintPolicysDescriptor();
                 if (!blueprintPolicysDescriptor.IsInitialized)
                 {
-                    blueprintPolicysDescriptor.Initialize(this, BlueprintPolicysStatic, isAggregation: true);
+                    blueprintPolicysDescriptor.Initialize(this, BlueprintPolicysStatic);
                 }
                 return blueprintPolicysDescriptor;
             }

@@ -9,10 +9,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralStructure;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.ExchangeTemplate.Abstraction;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.ExchangeTemplate.TopLevel;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.ClientServerInterfaceToBswModuleEntryMapping
 {
     public partial class ClientServerOperationBlueprintMapping : ISplittable, ISplitCarrier
@@ -67,7 +64,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.Client
                 activeSplitCarrierRefDescriptor = activeSplitCarrierRefDescriptor ?? new ORPropertyDescriptor<IAutosarProjectFile>();
                 if (!activeSplitCarrierRefDescriptor.IsInitialized)
                 {
-                    activeSplitCarrierRefDescriptor.Initialize(this, ActiveSplitCarrierRefStatic, false, false, null, this.CheckSetActiveSplitCarrierRef, null);
+                    activeSplitCarrierRefDescriptor.Initialize(this, ActiveSplitCarrierRefStatic, false, false, null, this.CheckSetActiveSplitCarrierRef);
                 }
                 return activeSplitCarrierRefDescriptor;
             }
@@ -94,7 +91,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.Client
                 mainSplitCarrierRefDescriptor = mainSplitCarrierRefDescriptor ?? new ORPropertyDescriptor<IAutosarProjectFile>();
                 if (!mainSplitCarrierRefDescriptor.IsInitialized)
                 {
-                    mainSplitCarrierRefDescriptor.Initialize(this, MainSplitCarrierRefStatic, false, false, null, CheckSetMainSplitCarrierRef, null);
+                    mainSplitCarrierRefDescriptor.Initialize(this, MainSplitCarrierRefStatic, false, false, null, CheckSetMainSplitCarrierRef);
                 }
                 return mainSplitCarrierRefDescriptor;
             }
@@ -209,7 +206,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.Client
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
         public void AddSplitToAutosarProjectFile(IAutosarProjectFile target)
         {
-            Splittables.AddSplitToAutosarProjectFile(this, target);
+            Splittables.AddSplitToAutosarProjectFile(this, target, null, new Guid());
         }
         [System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
         public ElementCheckResult CanAddSplitToAutosarProjectFile(IAutosarProjectFile target)
@@ -362,7 +359,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.Client
         protected override void DeleteNonSplitPropertiesSpecialHandling()
         {
             base.DeleteNonSplitPropertiesSpecialHandling();
-            VariationPoint.Value?.DeleteNonSplitProperties();
+            ((ARObject)VariationPoint.Value)?.DeleteNonSplitProperties();
         } // DeleteNonSplitPropertiesSpecialHandling
         protected override IEnumerable<IBaseDescriptor> InternalReadableSplitKeyNotificationDescriptors()
         {

@@ -202,7 +202,7 @@ public override BaseElement CreateElementForCopy (IBaseElement newOwner, ICopyPr
       XElement curNode;
       if( (curNode = node.Element(node.Name.Namespace + "BLUEPRINT-MAPPING-GUIDE")) != null)
         { if( this.BlueprintMappingGuide.Value == null)
-          { this.BlueprintMappingGuide.SetNew(createEmptySubElements: false);
+          { this.BlueprintMappingGuide.SetNew(false);
           }
           this.BlueprintMappingGuide.Value.ReadFromXml (curNode, ref atElement, protocol, true);
         }
@@ -220,7 +220,7 @@ public override BaseElement CreateElementForCopy (IBaseElement newOwner, ICopyPr
       
       if( (curNode = node.Element(node.Name.Namespace + "VARIATION-POINT")) != null)
         { if( this.VariationPoint.Value == null)
-          { this.VariationPoint.SetNew(createEmptySubElements: false);
+          { this.VariationPoint.SetNew(false);
           }
           this.VariationPoint.Value.ReadFromXml (curNode, ref atElement, protocol, true);
         }
@@ -393,8 +393,8 @@ public override BaseElement CreateElementForCopy (IBaseElement newOwner, ICopyPr
           { this.readableSplitKeyDescriptor.Initialize (this
               , ReadableSplitKeyStatic
               , this.InternalReadableSplitKey
-              , respectValueEquality: false //respectValueEquality
-              , modifyDecriptorsFunction: this.InternalReadableSplitKeyNotificationDescriptors //modifyDecriptorsFunction
+              , false //respectValueEquality
+              , this.InternalReadableSplitKeyNotificationDescriptors //modifyDecriptorsFunction
               );
           }
         return this.readableSplitKeyDescriptor;
@@ -427,7 +427,7 @@ public override BaseElement CreateElementForCopy (IBaseElement newOwner, ICopyPr
           { this.uniqueAutosarProjectFileAssignmentDescriptor.Initialize (this
               , CollectableElement.UniqueAutosarProjectFileAssignmentStatic
               , () => { return this.HasUniqueAutosarProjectFile(); }
-              , respectValueEquality: false //respectValueEquality
+              , false //respectValueEquality
               );
           }
         return this.uniqueAutosarProjectFileAssignmentDescriptor;
@@ -505,7 +505,7 @@ public override BaseElement CreateElementForCopy (IBaseElement newOwner, ICopyPr
     /// </summary>
     [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
     public void AddSplitToAutosarProjectFile (IAutosarProjectFile target)
-    { Splittables.AddSplitToAutosarProjectFile (this, target);
+    { Splittables.AddSplitToAutosarProjectFile (this, target, null, new System.Guid());
     }
 
     /// <summary>
@@ -688,7 +688,7 @@ public override BaseElement CreateElementForCopy (IBaseElement newOwner, ICopyPr
       /// </summary>
       protected override void DeleteNonSplitPropertiesSpecialHandling()
       { base.DeleteNonSplitPropertiesSpecialHandling();
-          this.VariationPoint.Value?.DeleteNonSplitProperties();
+          ((ARObject)this.VariationPoint.Value)?.DeleteNonSplitProperties();
       }
 
       /// <summary>

@@ -239,7 +239,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
 			if (clearNonSplits) { CustomSpecificationRefs.Clear(); }
 			if ((t = node.Element(node.Name.Namespace + "CUSTOM-SPECIFICATION-REFS")) != null) {
 				foreach (XElement m in t.Elements(t.Name.Namespace + "CUSTOM-SPECIFICATION-REF")) {
-					String dest;
+					object dest;
 					string itemPath, escapedPath;
 					uint? detect;
 					string names;
@@ -250,7 +250,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
 			if (clearNonSplits) { CustomSdgDefRefs.Clear(); }
 			if ((t = node.Element(node.Name.Namespace + "CUSTOM-SDG-DEF-REFS")) != null) {
 				foreach (XElement m in t.Elements(t.Name.Namespace + "CUSTOM-SDG-DEF-REF")) {
-					String dest;
+					object dest;
 					string itemPath, escapedPath;
 					uint? detect;
 					string names;

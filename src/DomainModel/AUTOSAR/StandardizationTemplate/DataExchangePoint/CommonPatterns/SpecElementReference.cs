@@ -3,7 +3,6 @@ using System.Xml.Linq;
 using System.Runtime.Serialization;
 using System.Collections.Generic;
 using System.Linq;
-using DomTableConstraints = System.Collections.Generic.IEnumerable<torneTec.SystemDesk.DomainModel.EntityFoundation.Core.TableConstraint>;
 using DomCheckResult = torneTec.SystemDesk.DomainModel.EntityFoundation.Core.ElementCheckResult;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;

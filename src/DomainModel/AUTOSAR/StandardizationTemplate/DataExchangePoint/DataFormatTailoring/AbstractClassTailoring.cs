@@ -9,22 +9,17 @@ using System;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
         using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
-        using torneTec.SystemDesk.DomainModel.EntityFoundation.Attributes;
-        using torneTec.SystemDesk.DomainModel.EntityFoundation.Collections;
         using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
         using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using _XmlReadProtocol = torneTec.SystemDesk.DomainModel.EntityFoundation.Xml.XmlReadProtocol;
 using _XmlReaderHelper = torneTec.SystemDesk.DomainModel.EntityFoundation.Xml.XmlReaderHelper;
 using _ReferrablesDictionary = torneTec.SystemDesk.DomainModel.EntityFoundation.Xml.ReferrablesDictionary;
-using _FMBasicTypes = torneTec.SystemDesk.DomainModel.EntityFoundation.FMBasicTypes;
-using _BinaryMemoRefinement = torneTec.SystemDesk.DomainModel.EntityFoundation.BinaryMemoRefinement;
-using _BinaryMemoSubtype = torneTec.SystemDesk.DomainModel.EntityFoundation.BinaryMemoSubtype;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataExchangePoint.DataFormatTailoring
 {
    [DataContract(IsReference = true)]
 	[ContextID(101, 300, 444)]
-	public class AbstractClassTailoring : DataExchangePoint.CommonPatterns.DataFormatElementReference, IAbstractClassTailoring
+	public class AbstractClassTailoring : CommonPatterns.DataFormatElementReference, IAbstractClassTailoring
 	{
       [GeneratedCode("AR", "")]
 		[DataMember(EmitDefaultValue = false, IsRequired = false)]
@@ -52,7 +47,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
       }
       
       [GeneratedCode("AR", "")]
-      protected AbstractClassTailoring(AbstractClassTailoring source, IBaseElement newOwner, ICopyProtocol copyProtocol) : base((DataExchangePoint.CommonPatterns.DataFormatElementReference)source, newOwner, copyProtocol)
+      protected AbstractClassTailoring(AbstractClassTailoring source, IBaseElement newOwner, ICopyProtocol copyProtocol) : base((CommonPatterns.DataFormatElementReference)source, newOwner, copyProtocol)
       {
       }
       

@@ -2,16 +2,11 @@ using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
 using System.Xml;
         using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
-        using torneTec.SystemDesk.DomainModel.EntityFoundation.Attributes;
-        using torneTec.SystemDesk.DomainModel.EntityFoundation.Collections;
         using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
         using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using _XmlReadProtocol = torneTec.SystemDesk.DomainModel.EntityFoundation.Xml.XmlReadProtocol;
 using _XmlReaderHelper = torneTec.SystemDesk.DomainModel.EntityFoundation.Xml.XmlReaderHelper;
 using _ReferrablesDictionary = torneTec.SystemDesk.DomainModel.EntityFoundation.Xml.ReferrablesDictionary;
-using _FMBasicTypes = torneTec.SystemDesk.DomainModel.EntityFoundation.FMBasicTypes;
-using _BinaryMemoRefinement = torneTec.SystemDesk.DomainModel.EntityFoundation.BinaryMemoRefinement;
-using _BinaryMemoSubtype = torneTec.SystemDesk.DomainModel.EntityFoundation.BinaryMemoSubtype;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataExchangePoint.DataFormatTailoring
 {

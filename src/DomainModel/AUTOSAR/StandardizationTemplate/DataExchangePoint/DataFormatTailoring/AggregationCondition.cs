@@ -14,9 +14,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ModelRestrictionTypes;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
-	using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityMetaModel;
-	using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityMetaModel.Meta;
-	using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.Values;
 	using System.CodeDom.Compiler;
 
     /// <summary>
@@ -58,7 +55,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
 				aggregationRefDescriptor = aggregationRefDescriptor ?? new ARPropertyDescriptor<IAggregationTailoring>();
 				if (!aggregationRefDescriptor.IsInitialized)
 				{
-					aggregationRefDescriptor.Initialize(this, AggregationRefStatic, isSplitable: true, allowAnyReference: true, isAggregation: false);
+					aggregationRefDescriptor.Initialize(this, AggregationRefStatic, true, true, false, false);
 				}
 				return aggregationRefDescriptor;
 			}
@@ -75,7 +72,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
 				lowerMultiplicityDescriptor = lowerMultiplicityDescriptor ?? new PrimitiveDescriptor<System.Nullable<uint>>();
 				if (!lowerMultiplicityDescriptor.IsInitialized)
 				{
-					lowerMultiplicityDescriptor.Initialize(this, LowerMultiplicityStatic, isSplitable: true);
+					lowerMultiplicityDescriptor.Initialize(this, LowerMultiplicityStatic, true);
 				}
 				return lowerMultiplicityDescriptor;
 			}
@@ -89,7 +86,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
 				upperMultiplicityDescriptor = upperMultiplicityDescriptor ?? new PrimitiveDescriptor<System.Nullable<uint>>();
 				if (!upperMultiplicityDescriptor.IsInitialized)
 				{
-					upperMultiplicityDescriptor.Initialize(this, UpperMultiplicityStatic, isSplitable: true);
+					upperMultiplicityDescriptor.Initialize(this, UpperMultiplicityStatic, true);
 				}
 				return upperMultiplicityDescriptor;
 			}
@@ -106,7 +103,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
 				upperMultiplicityInfiniteDescriptor = upperMultiplicityInfiniteDescriptor ?? new PrimitiveDescriptor<System.Nullable<bool>>();
 				if (!upperMultiplicityInfiniteDescriptor.IsInitialized)
 				{
-					upperMultiplicityInfiniteDescriptor.Initialize(this, UpperMultiplicityInfiniteStatic, isSplitable: true);
+					upperMultiplicityInfiniteDescriptor.Initialize(this, UpperMultiplicityInfiniteStatic, true);
 				}
 				return upperMultiplicityInfiniteDescriptor;
 			}

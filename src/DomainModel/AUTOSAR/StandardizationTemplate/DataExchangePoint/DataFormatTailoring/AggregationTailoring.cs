@@ -29,7 +29,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCode("AR", ""), System.Runtime.Serialization.DataContract(IsReference = true),
      ContextID(101, 300, 455)]
-    public class AggregationTailoring: DataFormatTailoring.AttributeTailoring, IAggregationTailoring {
+    public class AggregationTailoring: AttributeTailoring, IAggregationTailoring {
         [System.CodeDom.Compiler.GeneratedCode("AR", ""), System.Runtime.Serialization.DataMember(IsRequired = false, EmitDefaultValue = false)]
         private AggregationTailoring.TypeTailoringsDescriptor typeTailoringsDescriptor;
         

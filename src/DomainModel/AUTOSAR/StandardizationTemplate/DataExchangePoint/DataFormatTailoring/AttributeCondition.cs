@@ -7,7 +7,7 @@ using System.Runtime.Serialization;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataExchangePoint.DataFormatTailoring
 {
     [DataContract(IsReference = true)]
-    [ContextID(AUTOSAR_ECUC.ECUCDescriptionTemplate_8_3_2011, AUTOSAR_VERSION.v4_3_0, 453)]
+    [ContextID(101, 300, 453)]
     public abstract class AttributeCondition : AbstractCondition, IAttributeCondition
     {
         /// <summary>

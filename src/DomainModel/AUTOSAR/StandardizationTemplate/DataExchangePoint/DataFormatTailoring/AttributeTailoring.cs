@@ -13,7 +13,7 @@ using System.Xml.Linq;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataExchangePoint.DataFormatTailoring
 {
     [DataContract(IsReference = true)]
-    [ContextID(AUTOSAR_ECUC.ECUCDescriptionTemplate_8_3_2011, AUTOSAR_VERSION.v4_3_0, 456)]
+    [ContextID(101, 300, 456)]
     public abstract class AttributeTailoring : DataFormatElementScope, IAttributeTailoring
     {
         /// <summary>

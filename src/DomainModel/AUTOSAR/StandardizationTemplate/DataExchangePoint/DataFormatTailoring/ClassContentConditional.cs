@@ -12,7 +12,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
     using System.Xml.Linq;
     using torneTec.SystemDesk.DomainModel.EntityFoundation;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Core.CopyProtocol;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
@@ -200,8 +199,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
         
         public override void ReadFromXml(XElement node, ref uint atElement, XmlReadProtocol protocol, bool clearNonSplits = true)
         {
-            int index;
-            int sdgIndex;
+            int index = 0;
+            int sdgIndex = 0;
             base.ReadFromXml(node, ref atElement, protocol, clearNonSplits);
             XElement condition;
             if (((condition = node.Element(node.Name.Namespace + "CONDITION")) != null))
@@ -278,7 +277,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
                     switch (childElement.Name.LocalName)
                     {
                         case "AGGREGATION-TAILORING":
-                            if (((referrable = ((Referrable)(referrableDictionary.TryGetByKey(childElement.Element(node.Name.Namespace + "SHORT-NAME").Value, out existingIndex)))) != null))
+                            if (((referrable = ((Referrable)(referrableDictionary.TryGetByKey(childElement.Element(node.Name.Namespace + "SHORT-NAME").Value, ref existingIndex)))) != null))
                             {
                                 if ((!(referrable is AggregationTailoring)))
                                 {
@@ -305,7 +304,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
                             break;
 
                         case "PRIMITIVE-ATTRIBUTE-TAILORING":
-                            if (((referrable = ((Referrable)(referrableDictionary.TryGetByKey(childElement.Element(node.Name.Namespace + "SHORT-NAME").Value, out existingIndex)))) != null))
+                            if (((referrable = ((Referrable)(referrableDictionary.TryGetByKey(childElement.Element(node.Name.Namespace + "SHORT-NAME").Value, ref existingIndex)))) != null))
                             {
                                 if ((!(referrable is PrimitiveAttributeTailoring)))
                                 {
@@ -332,7 +331,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
                             break;
 
                         case "REFERENCE-TAILORING":
-                            if (((referrable = ((Referrable)(referrableDictionary.TryGetByKey(childElement.Element(node.Name.Namespace + "SHORT-NAME").Value, out existingIndex)))) != null))
+                            if (((referrable = ((Referrable)(referrableDictionary.TryGetByKey(childElement.Element(node.Name.Namespace + "SHORT-NAME").Value, ref existingIndex)))) != null))
                             {
                                 if ((!(referrable is ReferenceTailoring)))
                                 {
@@ -373,7 +372,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
                 {
                     string key = childElement.Element(childElement.Name.Namespace + "SHORT-NAME").Value;
                     ARObject referrable;
-                    if (((referrable = ((ARObject)(referrableDictionary.TryGetByKey(key, out index)))) == null))
+                    if (((referrable = ((ARObject)(referrableDictionary.TryGetByKey(key, ref index)))) == null))
                     {
                         referrable = ((ARObject)(ConstraintTailorings.AddNew()));
                         ((IIdentifiable)(referrable)).Uuid.Set(null);
@@ -403,7 +402,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
                 {
                     string key = childElement.Element(childElement.Name.Namespace + "SHORT-NAME").Value;
                     ARObject referrable;
-                    if (((referrable = ((ARObject)(referrableDictionary.TryGetByKey(key, out sdgIndex)))) == null))
+                    if (((referrable = ((ARObject)(referrableDictionary.TryGetByKey(key, ref sdgIndex)))) == null))
                     {
                         referrable = ((ARObject)(SdgTailorings.AddNew()));
                         ((IIdentifiable)(referrable)).Uuid.Set(null);

@@ -86,7 +86,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
                 validationRootDescriptor = validationRootDescriptor ?? new PrimitiveDescriptor<bool?>();
                 if (!validationRootDescriptor.IsInitialized)
                 {
-                    validationRootDescriptor.Initialize(this, ValidationRootStatic, isCreateable: true, isDeferrable: false);
+                    validationRootDescriptor.Initialize(this, ValidationRootStatic, true, false);
                 }
                 return validationRootDescriptor;
             }
@@ -121,7 +121,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
                 inScopeDescriptor = inScopeDescriptor ?? new PrimitiveDescriptor<bool?>();
                 if (!inScopeDescriptor.IsInitialized)
                 {
-                    inScopeDescriptor.Initialize(this, InScopeStatic, isCreateable: true, isDeferrable: false);
+                    inScopeDescriptor.Initialize(this, InScopeStatic, true, false);
                 }
                 return inScopeDescriptor;
             }
@@ -159,7 +159,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
                 multiplicityRestrictionDescriptor = multiplicityRestrictionDescriptor ?? new CreateablePropertyDescriptor<IMultiplicityRestrictionWithSeverity, MultiplicityRestrictionWithSeverity>();
                 if (!multiplicityRestrictionDescriptor.IsInitialized)
                 {
-                    multiplicityRestrictionDescriptor.Initialize(this, MultiplicityRestrictionStatic, () => new MultiplicityRestrictionWithSeverity(this), isCreateable: true, isDeferrable: false, null, null);
+                    multiplicityRestrictionDescriptor.Initialize(this, MultiplicityRestrictionStatic, () => new MultiplicityRestrictionWithSeverity(this), true, false, null, null);
                 }
                 return multiplicityRestrictionDescriptor;
             }
@@ -197,7 +197,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
                 variationRestrictionDescriptor = variationRestrictionDescriptor ?? new CreateablePropertyDescriptor<IVariationRestrictionWithSeverity, VariationRestrictionWithSeverity>();
                 if (!variationRestrictionDescriptor.IsInitialized)
                 {
-                    variationRestrictionDescriptor.Initialize(this, VariationRestrictionStatic, () => new VariationRestrictionWithSeverity(this), isCreateable: true, isDeferrable: false, null, null);
+                    variationRestrictionDescriptor.Initialize(this, VariationRestrictionStatic, () => new VariationRestrictionWithSeverity(this), true, false, null, null);
                 }
                 return variationRestrictionDescriptor;
             }
@@ -232,7 +232,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
                 classContentsDescriptor = classContentsDescriptor ?? new CreateableListDescriptor<IClassContentConditional, ClassContentConditional>();
                 if (!classContentsDescriptor.IsInitialized)
                 {
-                    classContentsDescriptor.Initialize(this, ClassContentsStatic, () => new ClassContentConditional(ElementNameHelper.CreateNewDefaultName(this, "ClassContent"), this), isCreateable: true, 0, 255, isDeferrable: false, null, null, null, null);
+                    classContentsDescriptor.Initialize(this, ClassContentsStatic, () => new ClassContentConditional(ElementNameHelper.CreateNewDefaultName(this, "ClassContent"), this), true, 0, 255, false, null, null, null, null);
                 }
                 return classContentsDescriptor;
             }

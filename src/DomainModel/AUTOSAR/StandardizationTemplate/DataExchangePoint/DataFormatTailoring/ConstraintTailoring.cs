@@ -193,7 +193,7 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.BlockElements;
             }
             else if (clearNonSplits)
             {
-                this.Severity.Set(SeverityEnum.Standard);
+                this.Severity.Set(SeverityEnum.Unknown);
             }
             if ((childNode = node.Element(node.Name.Namespace + "CONSTRAINT-REF")) != null)
             {
@@ -348,7 +348,7 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.BlockElements;
             }
             if (!splitKeyList.Contains(this.Severity))
             {
-                this.Severity.Set(SeverityEnum.Standard);
+                this.Severity.Set(SeverityEnum.Unknown);
             }
             if (!splitKeyList.Contains(this.ConstraintRef))
             {

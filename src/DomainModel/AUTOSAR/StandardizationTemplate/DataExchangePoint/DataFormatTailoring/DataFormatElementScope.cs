@@ -49,7 +49,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
     {
         [GeneratedCode("AR", "")]
         public DataFormatElementScope(BaseElement owner) : 
-                this(ElementNameHelper.CreateNewDefaultName(((IBaseElement)(owner)), DefaultName, null), owner)
+                this(ElementNameHelper.CreateNewDefaultName(owner, DefaultName, null), owner)
         {
         }
         

@@ -205,7 +205,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
         }
 
         [GeneratedCode("ARXML", "")]
-        public override void WriteToXml(XmlWriter writer, IAutosarProjectFile autosarProjectFile, bool writeNonSplits, HashSet<IBaseDescriptor> splitKeyList)
+        public override void WriteToXml(XmlWriter writer, torneTec.SystemDesk.DomainModel.EntityFoundation.IAutosarProjectFile autosarProjectFile, bool writeNonSplits, HashSet<IBaseDescriptor> splitKeyList)
         {
             base.WriteToXml(writer, autosarProjectFile, writeNonSplits, splitKeyList);
             if (ClassTailorings.Count > 0 & writeNonSplits)

@@ -235,7 +235,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
 			}
 			else if (clearNonSplits)
 			{
-				this.Severity.Set(SeverityEnum._undefined_);
+				this.Severity.Set(SeverityEnum.Unknown);
 			}
 			// child element LOWER-MULTIPLICITY -------------------------------
 			if ((childNode = node.Element(node.Name.Namespace + "LOWER-MULTIPLICITY")) != null)
@@ -360,7 +360,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
 				return true;
 			}
 
-			if ((!splitKeyList.Contains(this.Severity) && this.Severity.Value != SeverityEnum._undefined_) ||
+			if ((!splitKeyList.Contains(this.Severity) && this.Severity.Value != SeverityEnum.Unknown) ||
 				(!splitKeyList.Contains(this.LowerMultiplicity) && this.LowerMultiplicity.Value != null) ||
 				(!splitKeyList.Contains(this.UpperMultiplicity) && this.UpperMultiplicity.Value != null) ||
 				(!splitKeyList.Contains(this.UpperMultiplicityInfinite) && this.UpperMultiplicityInfinite.Value != null))

@@ -9,11 +9,9 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
    using System.Xml.Linq;
    using System.ComponentModel;
    using System.Runtime.Serialization;
-   using torneTec.SystemDesk.Core.Protocol;
    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
    using torneTec.SystemDesk.DomainModel.EntityFoundation;
    using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
-   using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityPath;
    using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
    using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 
@@ -233,7 +231,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
       #region Transactional Support
       public override void ReadFromXml(XElement node, ref uint atElement, XmlReadProtocol protocol, bool clearNonSplits = true)
       {
-         int tempIndex;
+         int tempIndex = 0;
          base.ReadFromXml(node, ref atElement, protocol, clearNonSplits);
          XElement nodeProperty;
          nodeProperty = node.Element(node.Name.Namespace + "IN-SCOPE");
@@ -273,7 +271,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
             foreach (XElement nodeListItem in nodeProperty.Elements(nodeProperty.Name.Namespace + "PRIMITIVE-ATTRIBUTE-TAILORING"))
             {
                string shortName = nodeListItem.Element(nodeListItem.Name.Namespace + "SHORT-NAME").Value;
-               ARObject tempList = nodesDict.TryGetByKey(shortName, out tempIndex);
+               ARObject tempList = nodesDict.TryGetByKey(shortName, ref tempIndex);
                if (tempList == null)
                {
                   tempList = (ARObject)SubAttributeTailorings.AddNew(false);

@@ -38,7 +38,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
         /// </summary>
         /// <param name="owner">Owner of this instance.</param>
         [GeneratedCode("AR", "")]
-        public ReferenceCondition(Core.BaseElement owner) : 
+        public ReferenceCondition(BaseElement owner) : 
                 base(owner) {
         }
         /// <summary>
@@ -48,7 +48,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
         /// <param name="newOwner">Owner of the newly created copy.</param>
         /// <param name="copyProtocol">Copy context.</param>
         [GeneratedCode("AR", "")]
-        protected ReferenceCondition(ReferenceCondition source, Core.IBaseElement newOwner, Core.ICopyProtocol copyProtocol) : 
+        protected ReferenceCondition(ReferenceCondition source, IBaseElement newOwner, ICopyProtocol copyProtocol) : 
                 base(source, newOwner, copyProtocol) {
         }
         /// <summary>
@@ -152,7 +152,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
         /// <param name="copyProtocol">Copy context.</param>
         /// <returns>New copy of this instance.</returns>
         [GeneratedCode("AR", "")]
-        public override Core.BaseElement CreateElementForCopy(Core.IBaseElement newOwner, Core.ICopyProtocol copyProtocol) {
+        public override BaseElement CreateElementForCopy(IBaseElement newOwner, ICopyProtocol copyProtocol) {
             return new ReferenceCondition(this, newOwner, copyProtocol);
         }
         /// <summary>

@@ -11,7 +11,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Interfaces;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel;
@@ -193,14 +192,14 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
             {
                 ReferrablesDictionary referrableDictionary = ReferrablesDictionary.InitializeReferrable(this.TypeTailorings);
                 Referrable referrableItem;
-                int listIndex;
+                int listIndex = 0;
                 int pathIndex = 0;
                 foreach (XElement subNode in element.Elements())
                 {
                     switch (subNode.Name.LocalName)
                     {
                         case "ABSTRACT-CLASS-TAILORING":
-                            referrableItem = (Referrable)referrableDictionary.TryGetByKey((string)subNode.Element(node.Name.Namespace + "SHORT-NAME"), out listIndex);
+                            referrableItem = (Referrable)referrableDictionary.TryGetByKey((string)subNode.Element(node.Name.Namespace + "SHORT-NAME"), ref listIndex);
                             if (referrableItem != null && !(referrableItem is AbstractClassTailoring))
                             {
                                 referrableDictionary.RemoveReferrable(referrableItem);
@@ -210,7 +209,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
                             if (referrableItem == null)
                             {
                                 referrableItem = (Referrable)this.TypeTailorings.AddNewAbstractClassTailoring();
-                                referrableItem.Uuid.Set(null);
+                                ((IIdentifiable)referrableItem).Uuid.Set(null);
                                 referrableDictionary.AddReferrable(referrableItem);
                             }
                             referrableItem.TouchedByXmlRead = true;
@@ -225,7 +224,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
                             pathIndex++;
                             break;
                         case "CONCRETE-CLASS-TAILORING":
-                            referrableItem = (Referrable)referrableDictionary.TryGetByKey((string)subNode.Element(node.Name.Namespace + "SHORT-NAME"), out listIndex);
+                            referrableItem = (Referrable)referrableDictionary.TryGetByKey((string)subNode.Element(node.Name.Namespace + "SHORT-NAME"), ref listIndex);
                             if (referrableItem != null && !(referrableItem is ConcreteClassTailoring))
                             {
                                 referrableDictionary.RemoveReferrable(referrableItem);
@@ -235,7 +234,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
                             if (referrableItem == null)
                             {
                                 referrableItem = (Referrable)this.TypeTailorings.AddNewConcreteClassTailoring();
-                                referrableItem.Uuid.Set(null);
+                                ((IIdentifiable)referrableItem).Uuid.Set(null);
                                 referrableDictionary.AddReferrable(referrableItem);
                             }
                             referrableItem.TouchedByXmlRead = true;
@@ -274,7 +273,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
         }
 
         [GeneratedCode("ARXML", "")]
-        public override void WriteToXml(XmlWriter writer, IAutosarProjectFile autosarProjectFile, bool writeNonSplits, HashSet<IBaseDescriptor> splitKeyList)
+        public override void WriteToXml(XmlWriter writer, torneTec.SystemDesk.DomainModel.EntityFoundation.IAutosarProjectFile autosarProjectFile, bool writeNonSplits, HashSet<IBaseDescriptor> splitKeyList)
         {
             if (writeNonSplits)
             {

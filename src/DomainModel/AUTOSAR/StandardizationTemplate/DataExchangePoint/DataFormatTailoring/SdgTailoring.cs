@@ -201,24 +201,24 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
             }
             else if (clearNonSplits)
             {
-                this.InScope.Set();
+                this.InScope.Set(null);
             }
 
             if ((inScopeContainer = node.Element(node.Name.Namespace + "SEVERITY")) != null)
             {
                 switch (inScopeContainer.Value)
                 {
-                    case "ERROR": this.Severity.Set(torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataExchangePoint.SeverityEnum.ENUM_ERROR);
+                    case "ERROR": this.Severity.Set(torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataExchangePoint.SeverityEnum.Error);
                 break;
-                    case "INFO": this.Severity.Set(torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataExchangePoint.SeverityEnum.ENUM_INFO);
+                    case "INFO": this.Severity.Set(torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataExchangePoint.SeverityEnum.Info);
                 break;
-                    case "WARNING": this.Severity.Set(torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataExchangePoint.SeverityEnum.ENUM_WARNING);
+                    case "WARNING": this.Severity.Set(torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataExchangePoint.SeverityEnum.Warning);
                 break;
                 }
             }
             else if (clearNonSplits)
             {
-                this.Severity.Set(torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataExchangePoint.SeverityEnum.NOT_SET);
+                this.Severity.Set(torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataExchangePoint.SeverityEnum.Unknown);
             }
 
             if ((inScopeContainer = node.Element(node.Name.Namespace + "SDG-CLASS-REF")) != null)
@@ -341,13 +341,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
         {
             switch (this.Severity.Value)
             {
-            case SeverityEnum.ENUM_ERROR:
+            case SeverityEnum.Error:
                 writer.WriteElementString("SEVERITY", "ERROR");
                 break;
-            case SeverityEnum.ENUM_INFO:
+            case SeverityEnum.Info:
                 writer.WriteElementString("SEVERITY", "INFO");
                 break;
-            case SeverityEnum.ENUM_WARNING:
+            case SeverityEnum.Warning:
                 writer.WriteElementString("SEVERITY", "WARNING");
                 break;
             }
@@ -368,12 +368,12 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
             base.InternalDeleteNonSplitProperties(splitKeyList);
             if (!splitKeyList.Contains(this.InScope))
             {
-                this.InScope.Set();
+                this.InScope.Set(null);
             }
 
             if (!splitKeyList.Contains(this.Severity))
             {
-                this.Severity.Set(torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataExchangePoint.SeverityEnum.NOT_SET);
+                this.Severity.Set(torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataExchangePoint.SeverityEnum.Unknown);
             }
 
             if (!splitKeyList.Contains(this.SdgClassRef))
@@ -430,7 +430,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
             return true;
         }
 
-        if (!splitKeyList.Contains(this.Severity) && this.Severity.Value != SeverityEnum.NOT_SET)
+        if (!splitKeyList.Contains(this.Severity) && this.Severity.Value != SeverityEnum.Unknown)
         {
             return true;
         }

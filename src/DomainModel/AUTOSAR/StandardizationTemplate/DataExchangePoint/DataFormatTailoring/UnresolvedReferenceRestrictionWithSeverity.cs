@@ -9,8 +9,6 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Helpers;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Navigation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataExchangePoint.CommonPatterns;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataExchangePoint.DataFormatTailoring;
@@ -99,17 +97,17 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
         {
           case "ERROR":
           {
-            Severity.Set(SeverityEnum.ERROR);
+            Severity.Set(SeverityEnum.Error);
             break;
           }
           case "INFO":
           {
-            Severity.Set(SeverityEnum.INFO);
+            Severity.Set(SeverityEnum.Info);
             break;
           }
           case "WARNING":
           {
-            Severity.Set(SeverityEnum.WARNING);
+            Severity.Set(SeverityEnum.Warning);
             break;
           }
         }
@@ -118,7 +116,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
       {
         if (clearNonSplits)
         {
-          Severity.Set(SeverityEnum.UNDEFINED);
+          Severity.Set(SeverityEnum.Unknown);
         }
       }
     }
@@ -131,17 +129,17 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
       {
         switch (Severity.Value)
         {
-          case SeverityEnum.ERROR:
+          case SeverityEnum.Error:
           {
             writer.WriteElementString("SEVERITY", "ERROR");
             break;
           }
-          case SeverityEnum.INFO:
+          case SeverityEnum.Info:
           {
             writer.WriteElementString("SEVERITY", "INFO");
             break;
           }
-          case SeverityEnum.WARNING:
+          case SeverityEnum.Warning:
           {
             writer.WriteElementString("SEVERITY", "WARNING");
             break;
@@ -158,7 +156,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
       base.InternalDeleteNonSplitProperties(splitKeyList);
       if (!splitKeyList.Contains(Severity))
       {
-        Severity.Set(SeverityEnum.UNDEFINED);
+        Severity.Set(SeverityEnum.Unknown);
       }
     }
 
@@ -197,7 +195,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
       }
       if ((!splitKeyList.Contains(Severity)))
       {
-        if ((Severity.Value != SeverityEnum.UNDEFINED))
+        if ((Severity.Value != SeverityEnum.Unknown))
         {
           return true;
         }

@@ -4,7 +4,6 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.PropertyInfo;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 using System;
 using System.CodeDom.Compiler;
@@ -14,7 +13,6 @@ using System.Xml;
 using System.Xml.Linq;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataExchangePoint.CommonPatterns;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ModelRestrictionTypes;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DatatypePackage;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataExchangePoint;
  
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataExchangePoint.DataFormatTailoring
@@ -287,7 +285,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
         }
         else if (clearNonSplits)
         {
-          MaxIntervalType.Set(IntervalTypeEnum.UNKNOWN);
+          MaxIntervalType.Set(IntervalTypeEnum.UNSET);
         }
         if ((attribute = node.Attribute("INTERVAL-TYPE")) != null )
         {
@@ -303,7 +301,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
         }
         else if (clearNonSplits)
         {
-          MinIntervalType.Set(IntervalTypeEnum.UNKNOWN);
+          MinIntervalType.Set(IntervalTypeEnum.UNSET);
         }
         XElement xelement;
         if ((xelement = node.Element(node.Name.Namespace + "SEVERITY")) != null)
@@ -311,19 +309,19 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
           switch (xelement.Value)
           {
             case "ERROR":
-              Severity.Set(SeverityEnum.ERROR);
+              Severity.Set(SeverityEnum.Error);
               break;
             case "INFO":
-              Severity.Set(SeverityEnum.INFO);
+              Severity.Set(SeverityEnum.Info);
               break;
             case "WARNING":
-              Severity.Set(SeverityEnum.WARNING);
+              Severity.Set(SeverityEnum.Warning);
               break;
           }
         }
         else if (clearNonSplits)
         {
-          Severity.Set(SeverityEnum.UNKNOWN);
+          Severity.Set(SeverityEnum.Unknown);
         }
         if ((xelement = node.Element(node.Name.Namespace + "MAX")) != null)
         {
@@ -341,7 +339,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
           }
           else if (clearNonSplits)
           {
-            MaxIntervalType.Set(IntervalTypeEnum.UNKNOWN);
+            MaxIntervalType.Set(IntervalTypeEnum.UNSET);
           }
           Max.Set(XmlReaderHelper.ReadCustomDouble(xelement, this));
         }
@@ -373,7 +371,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
           }
           else if (clearNonSplits)
           {
-            MinIntervalType.Set(IntervalTypeEnum.UNKNOWN);
+            MinIntervalType.Set(IntervalTypeEnum.UNSET);
           }
           Min.Set(XmlReaderHelper.ReadCustomDouble(xelement, this));
         }
@@ -406,18 +404,18 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
         {
           switch (Severity.Value)
           {
-            case SeverityEnum.ERROR:
+            case SeverityEnum.Error:
               writer.WriteElementString("SEVERITY", "ERROR");
               break;
-            case SeverityEnum.INFO:
+            case SeverityEnum.Info:
               writer.WriteElementString("SEVERITY", "INFO");
               break;
-            case SeverityEnum.WARNING:
+            case SeverityEnum.Warning:
               writer.WriteElementString("SEVERITY", "WARNING");
               break;
           }
         }
-        if ((MaxIntervalType.Value != IntervalTypeEnum.UNKNOWN || Max.Value != null) && writeNonSplits)
+        if ((MaxIntervalType.Value != IntervalTypeEnum.UNSET || Max.Value != null) && writeNonSplits)
         {
           writer.WriteStartElement("MAX");
           switch (MaxIntervalType.Value)
@@ -436,7 +434,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
         {
          writer.WriteElementString("MAX-LENGTH", MaxLength.Value.Value.ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
         }
-        if ((MinIntervalType.Value != IntervalTypeEnum.UNKNOWN || Min.Value != null) && writeNonSplits)
+        if ((MinIntervalType.Value != IntervalTypeEnum.UNSET || Min.Value != null) && writeNonSplits)
         {
           writer.WriteStartElement("MIN");
           switch (MinIntervalType.Value)
@@ -468,7 +466,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
         base.InternalDeleteNonSplitProperties(splitKeyList);
         if (!splitKeyList.Contains(Severity))
         {
-          Severity.Set(SeverityEnum.UNKNOWN);
+          Severity.Set(SeverityEnum.Unknown);
         }
         if (!splitKeyList.Contains(Max))
         {
@@ -521,7 +519,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
         {
           return true;
         }
-        if (splitKeyList.Contains(Severity) || Severity.Value == SeverityEnum.UNKNOWN)
+        if (splitKeyList.Contains(Severity) || Severity.Value == SeverityEnum.Unknown)
         {
           if (splitKeyList.Contains(Max) || Max.Value == null)
           {

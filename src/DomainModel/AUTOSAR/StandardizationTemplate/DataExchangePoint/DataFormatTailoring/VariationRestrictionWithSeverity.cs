@@ -10,7 +10,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
     using torneTec.SystemDesk.DomainModel.EntityFoundation;
     using torneTec.SystemDesk.DomainModel;
     using DomCore = torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
-    using DomCoreAuto = torneTec.SystemDesk.DomainModel.EntityFoundation.Core.Auto;
     using DomDescriptors = torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
     using DomXml = torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
     using DomFoundationAttributes = torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;

@@ -333,7 +333,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
         /// <param name="writeNonSplits">Write only split elements or only non split elemnets.</param>
         /// <param name="splitKeyList">The element descriptors to write.</param>
         [GeneratedCode("ARXML", null)]
-        public override void WriteToXml(XmlWriter writer, IAutosarProjectFile autosarProjectFile, bool writeNonSplits, HashSet<IBaseDescriptor> splitKeyList)
+        public override void WriteToXml(XmlWriter writer, torneTec.SystemDesk.DomainModel.EntityFoundation.IAutosarProjectFile autosarProjectFile, bool writeNonSplits, HashSet<IBaseDescriptor> splitKeyList)
         {
             base.WriteToXml(writer, autosarProjectFile, writeNonSplits, splitKeyList);
 

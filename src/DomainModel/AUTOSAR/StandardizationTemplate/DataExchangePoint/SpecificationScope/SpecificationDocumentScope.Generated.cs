@@ -53,18 +53,18 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
         // View description in generated html file or online documentation. 
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
         [DataMember(EmitDefaultValue=false, IsRequired=false, Order=(int.MaxValue-3))]
-        private torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.ARPropertyDescriptor<torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1.IDocumentation> customDocumentationRefDescriptor;
+        private torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.ARPropertyDescriptor<torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IDocumentation> customDocumentationRefDescriptor;
 
         // View description in generated html file or online documentation. 
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
-        public IARPropertyDescriptor<torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1.IDocumentation> CustomDocumentationRef
+        public IARPropertyDescriptor<torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IDocumentation> CustomDocumentationRef
         {
             get
             {
                 // The descriptor is created and initialized lazily on first access. It may arrive
                 // null after DataContract deserialization, because EmitDefaultValue=false omits
                 // it.
-                customDocumentationRefDescriptor = customDocumentationRefDescriptor ?? new torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.ARPropertyDescriptor<torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1.IDocumentation>();
+                customDocumentationRefDescriptor = customDocumentationRefDescriptor ?? new torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.ARPropertyDescriptor<torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IDocumentation>();
                 if ((!customDocumentationRefDescriptor.IsInitialized))
                 {
                     customDocumentationRefDescriptor.Initialize(this, CustomDocumentationRefStatic, true, false, false, false, null, null);

@@ -1,0 +1,9 @@
+using torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.PortPrototypeBlueprintSubtypes;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure
+{
+    /// <summary>A client-server interface can be the interface of a port prototype blueprint.</summary>
+    public partial class ClientServerInterface : IInterfaceRef
+    {
+    }
+}

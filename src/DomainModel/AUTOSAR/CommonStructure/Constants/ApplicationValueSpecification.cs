@@ -1,0 +1,30 @@
+using System.Runtime.Serialization;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants
+{
+    /// <summary>APPLICATION-VALUE-SPECIFICATION.</summary>
+    public interface IApplicationValueSpecification : IValueSpecification
+    {
+    }
+
+    /// <summary>APPLICATION-VALUE-SPECIFICATION.</summary>
+    [DataContract(IsReference = true)]
+    public class ApplicationValueSpecification : ValueSpecification, IApplicationValueSpecification
+    {
+        public ApplicationValueSpecification(BaseElement owner)
+            : base(owner)
+        {
+        }
+
+        protected ApplicationValueSpecification(ApplicationValueSpecification source, IBaseElement newOwner, ICopyProtocol copyProtocol)
+            : base(source, newOwner, copyProtocol)
+        {
+        }
+
+        public override BaseElement CreateElementForCopy(IBaseElement newOwner, ICopyProtocol copyProtocol)
+        {
+            return new ApplicationValueSpecification(this, newOwner, copyProtocol);
+        }
+    }
+}

@@ -1,0 +1,30 @@
+using System.Runtime.Serialization;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants
+{
+    /// <summary>RECORD-VALUE-SPECIFICATION.</summary>
+    public interface IRecordValueSpecification : IValueSpecification
+    {
+    }
+
+    /// <summary>RECORD-VALUE-SPECIFICATION.</summary>
+    [DataContract(IsReference = true)]
+    public class RecordValueSpecification : ValueSpecification, IRecordValueSpecification
+    {
+        public RecordValueSpecification(BaseElement owner)
+            : base(owner)
+        {
+        }
+
+        protected RecordValueSpecification(RecordValueSpecification source, IBaseElement newOwner, ICopyProtocol copyProtocol)
+            : base(source, newOwner, copyProtocol)
+        {
+        }
+
+        public override BaseElement CreateElementForCopy(IBaseElement newOwner, ICopyProtocol copyProtocol)
+        {
+            return new RecordValueSpecification(this, newOwner, copyProtocol);
+        }
+    }
+}
