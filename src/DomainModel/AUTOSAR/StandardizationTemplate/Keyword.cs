@@ -78,7 +78,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate;
             }
             if ((abbrNameDescriptor.IsInitialized == false))
             {
-                abbrNameDescriptor.Initialize(this, AbbrNameStatic, true, true, (string value) => ElementCheckResultHelper.StringConfirmsPattern(value, "(for NMTOKEN)?"));
+                abbrNameDescriptor.Initialize(this, AbbrNameStatic, true, true, (string value) => ElementCheckResultHelper.StringConfirmsPattern(value, @"^[\w.:-]+$"));
             }
             return abbrNameDescriptor;
         }
@@ -110,7 +110,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate;
             }
             if ((classificationsDescriptor.IsInitialized == false))
             {
-                classificationsDescriptor.Initialize(this, ClassificationsStatic, true, 0, 255, false, (Func<IMixedContentDescriptor>?)null, (string value) => ElementCheckResultHelper.StringConfirmsPattern(value, "for NMTOKEN"), (Func<string, ElementCheckResult>?)null, (Func<ElementCheckResult>?)null);
+                classificationsDescriptor.Initialize(this, ClassificationsStatic, true, 0, 255, false, (Func<IMixedContentDescriptor>?)null, (string value) => ElementCheckResultHelper.StringConfirmsPattern(value, @"^[\w.:-]+$"), (Func<string, ElementCheckResult>?)null, (Func<ElementCheckResult>?)null);
             }
             return classificationsDescriptor;
         }

@@ -427,7 +427,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
               writer.WriteAttributeString("INTERVAL-TYPE", "OPEN");
               break;
           }
-          writer.WriteString(XmlReaderHelper.GetCustomDoubleString(Max.Value.Value));
+          if (Max.Value != null) writer.WriteString(XmlReaderHelper.GetCustomDoubleString(Max.Value.Value));
           writer.WriteEndElement();
         }
         if (MaxLength.Value != null && writeNonSplits)
@@ -446,7 +446,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
               writer.WriteAttributeString("INTERVAL-TYPE", "OPEN");
               break;
           }
-          writer.WriteString(XmlReaderHelper.GetCustomDoubleString(Min.Value.Value));
+          if (Min.Value != null) writer.WriteString(XmlReaderHelper.GetCustomDoubleString(Min.Value.Value));
           writer.WriteEndElement();
         }
         if (MinLength.Value != null && writeNonSplits)
