@@ -14,7 +14,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
     /// <para><b>Meta class attribute:</b> Author department (ARPackage)</para>
     /// <para><b>Meta class attribute:</b> Author organization (ARPackage)</para>
     /// </remarks>
-    public partial class ARPackage : torneTec.SystemDesk.DomainModel.EntityFoundation.Core.CollectableElement, torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage
+    public partial class ARPackage : CollectableElement, torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARPackage
     {
         #region nested class
 

@@ -2,7 +2,7 @@ using System.CodeDom.Compiler;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses
 {
-	public partial class ARPackage : torneTec.SystemDesk.DomainModel.EntityFoundation.Core.CollectableElement, IARPackage
+	public partial class ARPackage : CollectableElement, IARPackage
 	{
         #region Needed List Access
         internal partial class ElementsDescriptor : torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.ListDescriptor<

@@ -9,7 +9,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
    using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
    
    
-   using torneTec.SystemDesk.DomainModel.AUTOSAR.EntityDescriptors;
    
    
    /// <summary>

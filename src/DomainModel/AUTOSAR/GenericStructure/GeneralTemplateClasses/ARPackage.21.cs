@@ -5,7 +5,6 @@ using System.Xml.XPath;
 using Autosar = torneTec.SystemDesk.DomainModel.AUTOSAR;
 using Core = torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using EntityDescription = torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.TypeHandling;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 using System.Runtime.Serialization;
 
@@ -15,17 +14,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
 	/// <summary>
 	/// Partial class inherited from <see cref="torneTec.SystemDesk.DomainModel.EntityFoundation.Core.CollectableElement"/>
 	/// </summary>
-	[DataContract(IsReference = true)]
-	[ContextID( 101, 300, 148 )]
-	public partial class ARPackage : CollectableElement, IARPackage, Core.IObjectReferedObserver
+	public partial class ARPackage : CollectableElement, IARPackage, EntityFoundation.Core.IObjectReferedObserver
 	{
 	#region torneTec internal types definitions
 
 		/// <summary>
 		/// EntityDescriptor for the list of <see cref="torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ARPackage.Elements"/> owned elements.
 		/// </summary>
-		[GeneratedCode("AR", "")]
-		[DataContract]
 		internal partial class ElementsDescriptor : EntityDescription.ListDescriptor<IPackageableElement, PackageableElement>, ARPackageDescriptors.IElementsDescriptor
 		{
 			#region new methods of ElementsDescriptor

@@ -1,11 +1,6 @@
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Attributes;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.EFF;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Enumerations;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Helpers;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Tags;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles;
@@ -24,8 +19,6 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.Dcm.DiagnosticSe
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.PlatformModuleDeployment.LogAndTrace;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.LogAndTraceExtract;
 using System.CodeDom.Compiler;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Core.ObjectOperation;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Exceptions;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses
 {

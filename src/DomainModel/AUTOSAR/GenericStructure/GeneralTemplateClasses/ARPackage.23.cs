@@ -2,14 +2,6 @@ using System.CodeDom.Compiler;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.ExternalDevelopment;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.ExternalDevelopment.Attributes;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.DataTypesAndApplicationValues;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityValidation;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Versioning.Checks;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.BplParameters;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.SupplementaryData;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.MemoryExport.Entities;
 using ARPackageDescriptors = torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ARPackageDescriptors;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses

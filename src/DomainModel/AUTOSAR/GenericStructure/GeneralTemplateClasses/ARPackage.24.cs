@@ -4,10 +4,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
     using System.CodeDom.Compiler;
     using torneTec.SystemDesk.DomainModel.EntityFoundation;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.PresentationFramework;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.PropertyFoundation;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Sorters;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.WeakReferencingTools;
     using EntityFoundation = torneTec.SystemDesk.DomainModel.EntityFoundation;
 
     /// <summary>

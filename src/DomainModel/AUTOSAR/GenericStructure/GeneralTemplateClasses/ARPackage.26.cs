@@ -8,7 +8,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
     using torneTec.SystemDesk.DomainModel.AUTOSAR.FeatureModelTemplate;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Multiplatform;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.GlobalTime;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate;
     using System.CodeDom.Compiler;

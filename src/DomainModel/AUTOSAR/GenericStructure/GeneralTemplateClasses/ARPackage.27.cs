@@ -4,113 +4,47 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.PortInterface;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ExecutionManagement;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.PlatformModuleDeployment;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.PlatformModuleDeployment.IntrusionDetectionSystem;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AutosarExtensions;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AutosarExtensions.CalibrationParameterExtensions;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.DataConstraint;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.DataDictionary;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTypes;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.UnitsAndScales;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.DataExchangePoints;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.EcuExtract;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.EcuResourceTemplate;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.EcuResourceTemplate.HwElementCategory;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.AnalysisModel;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ArElementGroup;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ARPackageDescriptors;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ConsistencyConstraint;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.FunctionalCluster;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.SwcToSwcInteractionFeasibility;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.VehicleFunctionDistributionConstraints;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.ManufacturingAndSupplierInfo;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.ManufacturingAndSupplierInfo.SwCdPie;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.ManufacturingAndSupplierInfo.SwCdPie.StandardSwCd;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.PsiDiagnostics;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SecurityExtractTemplate;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SoftwareComponentTemplate;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SoftwareComponentTemplate.BehaviorInterfaces;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SoftwareComponentTemplate.Component;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SoftwareComponentTemplate.DataMappings;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SoftwareComponentTemplate.Event;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SoftwareComponentTemplate.Port;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SoftwareComponentTemplate.SystemMapping;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.CompuMethods;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.CryptographicStandards;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.DiagnosticExtract;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.EthernetCommunication;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.FlexrayTemplate;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.MostTemplate;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.RequirementElement;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SdTemplate;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Services;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.TimingExtensions;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.VariantManagement;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.PredefinedDataTypes;
-using torneTec.SystemDesk.DomainModel.ObjectModel;
 
-using ReferrableRefConditionalSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ReferrableRefConditionalSubtypes;
-using CollectionSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ArElementGroup.CollectionSubtypes;
-using AmrdCollectionSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.AmrdCollection.AmrdCollectionSubtypes;
 using AclObjectSetSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclObjectSetSubtypes;
 using LifeCycleInfoSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoSubtypes;
 using ViewMapSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet.ViewMapSubtypes;
-using ResourceRepositorySubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.ResourceRepositorySubtypes;
-using RelationshipsSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.VariantManagement.RelationshipsSubtypes;
-using LocalVariableRefSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.LocalVariableRefSubtypes;
-using ParameterInstanceRefSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.ParameterInstanceRefSubtypes;
 using SdgContentsSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData.SdgContentsSubtypes;
 using XrefSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel.XrefSubtypes;
 using EcucReferenceValueSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucReferenceValueSubtypes;
-using DataModelTypeToTargetDataRelationManualDataObjectSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.DataExchangePoints.DataModelTypeToTargetDataRelationManualDataObjectSubtypes;
-using DataConstrToConstrSubsystemRelationAbsSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.VariantManagement.DataConstrToConstrSubsystemRelationAbsSubtypes;
-using AuxiliaryDataObjectSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.SoftwareComponentTemplate.BehaviorInterfaces.AuxiliaryDataObjectSubtypes;
-using EcuSubsystemSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.VariantManagement.EcuSubsystemSubtypes;
-using InlineModelSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.SoftwareComponentTemplate.BehaviorInterfaces.InlineModelSubtypes;
-using AlignmentFeasibilityPointSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.SwcToSwcInteractionFeasibility.AlignmentFeasibilityPointSubtypes;
-using SdgSdgAssignmentSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData.SdgSdgAssignmentSubtypes;
-using FmiPortSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.InterfaceDataModel.FmiPortSubtypes;
-using FmiConnectorRefSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.InterfaceDataModel.FmiConnectorRefSubtypes;
-using FlatInstanceSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap.FlatInstanceSubtypes;
-using ViewMapPosValsAssignmentSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet.ViewMapSubtypes.ViewMapPosValsAssignmentSubtypes;
-using AbstractBswClusterEdgeSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.SwcToSwcInteractionFeasibility.AbstractBswClusterEdgeSubtypes;
-using ProvidedServicePortSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.SoftwareComponentTemplate.BehaviorInterfaces.ProvidedServicePortSubtypes;
-using FirewallFilterSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.PlatformTypes.PlatformModuleSetSubtypes.FirewallFilterSubtypes;
-using ReferrableRefSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ReferrableRefSubtypes;
-using PortInterfaceMappingSetSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.PortInterface.PortInterfaceMappingSetSubtypes;
-using ServiceDescriptionSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.VehicleFunctionDistributionConstraints.ServiceDescriptionSubtypes;
-using AsynchronousServerCallResultPointSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Services.AsynchronousServerCallResultPointSubtypes;
-using TimingConstraintSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ConsistencyConstraint.TimingConstraintSubtypes;
-using AdaptiveSwComponentRefSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.SoftwareComponentTemplate.DataMappings.AdaptiveSwComponentRefSubtypes;
-using composition = torneTec.SystemDesk.DomainModel.AUTOSAR.SoftwareComponentTemplate.Component.composition;
-using DataPrototypeMappingSetSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.SoftwareComponentTemplate.DataMappings.DataPrototypeMappingSetSubtypes;
-using PathStepSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.VariantManagement.PathStepSubtypes;
-using SoftwareFeatureAssignmentSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.FunctionalCluster.SoftwareFeatureAssignmentSubtypes;
 
 using EntityFoundation = torneTec.SystemDesk.DomainModel.EntityFoundation;
-using DataTypes = torneTec.SystemDesk.DomainModel.EntityFoundation.PredefinedDataTypes;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses
 {
@@ -145,15 +79,15 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
         EntityFoundation.Core.ISplittable,
         CollectionSubtypes.IElementRefs,
         CollectionSubtypes.ISourceElementRefs,
-        DocumentationContextSubtypes.IIdentifiableRef,
-        AliasNameAssignmentSubtypes.IIdentifiableRef,
-        ArtifactLocatorSubtypes.IRepresentedModelElementRef,
+        DocumentationOnM1.DocumentationContextSubtypes.IIdentifiableRef,
+        CommonStructure.FlatMap.AliasNameAssignmentSubtypes.IIdentifiableRef,
+        AdaptivePlatform.General.ArtifactLocatorSubtypes.IRepresentedModelElementRef,
         IAtpBlueprint,
         AclObjectSetSubtypes.IDerivedFromBlueprintRefs,
-        BlueprintMappingSubtypes.IBlueprintRef,
+        StandardizationTemplate.BlueprintMappingSubtypes.IBlueprintRef,
         IAtpBlueprintable,
-        BlueprintMappingSubtypes.IDerivedObjectRef,
-        EvaluatedVariantSetSubtypes.IEvaluatedElementRefs
+        StandardizationTemplate.BlueprintMappingSubtypes.IDerivedObjectRef,
+        VariantHandling.EvaluatedVariantSetSubtypes.IEvaluatedElementRefs
 
 
     {

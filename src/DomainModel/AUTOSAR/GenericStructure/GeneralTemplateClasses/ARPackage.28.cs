@@ -4,19 +4,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
 {
     using torneTec.SystemDesk.DomainModel.AUTOSAR;
     using System.CodeDom.Compiler;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.MetaModel;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.AutosarInvariants;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
     
-    [DataContract(IsReference = true)]
-    [ContextID(0x65, 0x12c, 0x94)]
     public partial class ARPackage : CollectableElement, IARPackage
     {
-        [GeneratedCode("AR", "")]
-        [DataContract]
         internal partial class ElementsDescriptor : ListDescriptor<IPackageableElement, PackageableElement>, ARPackageDescriptors.IElementsDescriptor
         {
             [GeneratedCode("AR", "")]

@@ -13,13 +13,11 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ImpositionTimes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.MeasurementAndCalibration;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.SCREIAM;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.SystemDesign;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Can;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtocols;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SecureCommunication;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SWmapping;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses {
     #region Entity: ARPackage
@@ -64,7 +62,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
 
             [GeneratedCode("AR", "")]
             public ElementCheckResult TryAddNewInterfaceMapping(out IInterfaceMapping value,bool configure = false) {
-                return TryAddNewGeneric<InterfaceMapping,IInterfaceMapping>(() => { return new InterfaceMapping((ARPackage)(object)Owner); }, null,out value,configure);
+                return TryAddNewGeneric<SystemTemplate.Fibex.Fibex4Can.InterfaceMapping,IInterfaceMapping>(() => { return new SystemTemplate.Fibex.Fibex4Can.InterfaceMapping((ARPackage)(object)Owner); }, null,out value,configure);
             }
 
             [GeneratedCode("AR", "")]

@@ -14,9 +14,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
 {
     partial class ARPackage
     {
-        [GeneratedCode("AR", "")]
-        [DataContract]
-        internal class ElementsDescriptor : ListDescriptor<IPackageableElement, PackageableElement>, ARPackageDescriptors.IElementsDescriptor
+        internal partial class ElementsDescriptor : ListDescriptor<IPackageableElement, PackageableElement>, ARPackageDescriptors.IElementsDescriptor
         {
             [GeneratedCode("AR", "")]
             public ElementCheckResult TryAddNewNmConfig(out torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.NetworkManagement.INmConfig value, bool configure = false)

@@ -3,15 +3,10 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
 	using System.CodeDom.Compiler;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucReferenceValueSubtypes;
-	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.General;
-	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.SupportElementsTemplateML;
-	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.TextModel.MultilanguageCharacteristics;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
-	using torneTec.SystemDesk.DomainModel.EntityFoundation.Core.AccessorObjectSubtypes;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-	using torneTec.SystemDesk.DomainModel.EntityFoundation.Meta;
 
 	/// <summary>
 	/// A package which is able to contain packageable elements and packages

@@ -11,17 +11,12 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.I18n;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Interfaces;
-    using torneTec.SystemDesk.DomainModel.InterfaceLayer.NamingSchemes;
 
 
     
     /// <summary>
     /// AUTOSAR package.
     /// </summary>
-    [ContextID(101, 300, 148)]
-    [DataContract(IsReference = true)]
     public partial class ARPackage : CollectableElement, torneTec.SystemDesk.DomainModel.EntityFoundation.Core.IObjectReferedObserver, IARPackage
     {
 
@@ -32,8 +27,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
         /// <summary>
         /// Descriptor class of <see cref="ElementsDescriptor"/>
         /// </summary>
-        [DataContract]
-        [GeneratedCode("AR", "")]
         internal partial class ElementsDescriptor : torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.ListDescriptor<torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IPackageableElement, PackageableElement>, ARPackageDescriptors.IElementsDescriptor
         {
 

@@ -1,14 +1,10 @@
 using System;
 
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Collections;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Relations;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.ExtendedTypeConversion.Converters;
 
 using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ExecutionManagement.ProcessDesign;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate;
 
 

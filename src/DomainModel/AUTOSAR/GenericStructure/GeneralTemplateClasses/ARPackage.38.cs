@@ -1,12 +1,7 @@
 using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.AbstractStructure;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.CommunicationConnector;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ModeDeclaration;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.VariableData;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ImplementationDataTemplate;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.AbstractSwComponent;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.PortInterface;
@@ -16,11 +11,7 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ServiceInterfaceE
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.ServiceInstances;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityInfos;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.BasicStructure.FibexElements;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-using torneTec.SystemDesk.DomainModel.EcuConfiguration.EcuTopology;
-using torneTec.SystemDesk.DomainModel.EcuConfiguration.KeyValueInfo;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses
 {

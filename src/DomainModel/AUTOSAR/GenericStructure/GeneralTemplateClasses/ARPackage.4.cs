@@ -4,9 +4,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
   using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
   using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
   using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-  using torneTec.SystemDesk.DomainModel.EntityFoundation.VisualAttributes;
-  using torneTec.SystemDesk.DomainModel.EntityFoundation.ManagedElementAttributes;
-  using torneTec.SystemDesk.DomainModel.EntityFoundation.TechnicalDomainAttributors;
   using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.SoftwareDistribution;
   using torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate;
   using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing;
@@ -17,8 +14,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
   using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.BusMirror;
   using System.Runtime.CompilerServices;
   using System.CodeDom.Compiler;
-  using DD = torneTec.SystemDesk.DomainModel.EntityFoundation.Extensions.DebugDump;
-  using DO = torneTec.SystemDesk.DomainModel.EntityFoundation.Extensions.DiffOperations;
   
   /// <summary>
   /// AUTOSAR class 'ARPackage' is generated in state 'AR'.

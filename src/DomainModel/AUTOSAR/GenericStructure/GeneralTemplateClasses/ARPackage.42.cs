@@ -3,9 +3,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingCpSoftwareCluster;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.PlatformModuleDeployment.TimeSync;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SecureCommunication;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.SCREIAM;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Deployment.SecureCommunication;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.SerializationProperties;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Transformer;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.ApplicationStructure;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface;
@@ -27,7 +25,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
             public ElementCheckResult TryAddNewTcpOptionFilterSet(out ITcpOptionFilterSet value, bool configure = false)
             {
                 return base.TryAddNewGeneric(() =>
-                { return new TcpOptionFilterSet(Owner); }, configure: configure, entity: out value);
+                { return new TcpOptionFilterSet(Owner); }, configure: configure, value: out value);
             }
             [System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
             public ElementCheckResult CheckAddNewTcpOptionFilterSet()
@@ -47,7 +45,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
             public ElementCheckResult TryAddNewTDCpSoftwareClusterMappingSet(out ITDCpSoftwareClusterMappingSet value, bool configure = false)
             {
                 return base.TryAddNewGeneric(() =>
-                { return new TDCpSoftwareClusterMappingSet(Owner); }, configure: configure, entity: out value);
+                { return new TDCpSoftwareClusterMappingSet(Owner); }, configure: configure, value: out value);
             }
             [System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
             public ElementCheckResult CheckAddNewTDCpSoftwareClusterMappingSet()
@@ -67,7 +65,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
             public ElementCheckResult TryAddNewTimeBaseProviderToPersistencyMapping(out ITimeBaseProviderToPersistencyMapping value, bool configure = false)
             {
                 return base.TryAddNewGeneric(() =>
-                { return new TimeBaseProviderToPersistencyMapping(Owner); }, configure: configure, entity: out value);
+                { return new TimeBaseProviderToPersistencyMapping(Owner); }, configure: configure, value: out value);
             }
             [System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
             public ElementCheckResult CheckAddNewTimeBaseProviderToPersistencyMapping()
@@ -87,7 +85,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
             public ElementCheckResult TryAddNewTimeSyncPortPrototypeToTimeBaseMapping(out ITimeSyncPortPrototypeToTimeBaseMapping value, bool configure = false)
             {
                 return base.TryAddNewGeneric(() =>
-                { return new TimeSyncPortPrototypeToTimeBaseMapping(Owner); }, configure: configure, entity: out value);
+                { return new TimeSyncPortPrototypeToTimeBaseMapping(Owner); }, configure: configure, value: out value);
             }
             [System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
             public ElementCheckResult CheckAddNewTimeSyncPortPrototypeToTimeBaseMapping()
@@ -107,7 +105,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
             public ElementCheckResult TryAddNewTlsConnectionGroup(out ITlsConnectionGroup value, bool configure = false)
             {
                 return base.TryAddNewGeneric(() =>
-                { return new TlsConnectionGroup(Owner); }, configure: configure, entity: out value);
+                { return new TlsConnectionGroup(Owner); }, configure: configure, value: out value);
             }
             [System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
             public ElementCheckResult CheckAddNewTlsConnectionGroup()
@@ -127,7 +125,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
             public ElementCheckResult TryAddNewTlsIamRemoteSubject(out ITlsIamRemoteSubject value, bool configure = false)
             {
                 return base.TryAddNewGeneric(() =>
-                { return new TlsIamRemoteSubject(Owner); }, configure: configure, entity: out value);
+                { return new TlsIamRemoteSubject(Owner); }, configure: configure, value: out value);
             }
             [System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
             public ElementCheckResult CheckAddNewTlsIamRemoteSubject()
@@ -147,7 +145,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
             public ElementCheckResult TryAddNewTlsSecureComProps(out ITlsSecureComProps value, bool configure = false)
             {
                 return base.TryAddNewGeneric(() =>
-                { return new TlsSecureComProps(Owner); }, configure: configure, entity: out value);
+                { return new TlsSecureComProps(Owner); }, configure: configure, value: out value);
             }
             [System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
             public ElementCheckResult CheckAddNewTlsSecureComProps()
@@ -167,7 +165,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
             public ElementCheckResult TryAddNewTlvDataIdDefinitionSet(out ITlvDataIdDefinitionSet value, bool configure = false)
             {
                 return base.TryAddNewGeneric(() =>
-                { return new TlvDataIdDefinitionSet(Owner); }, configure: configure, entity: out value);
+                { return new TlvDataIdDefinitionSet(Owner); }, configure: configure, value: out value);
             }
             [System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
             public ElementCheckResult CheckAddNewTlvDataIdDefinitionSet()
@@ -187,7 +185,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
             public ElementCheckResult TryAddNewTransformationPropsSet(out ITransformationPropsSet value, bool configure = false)
             {
                 return base.TryAddNewGeneric(() =>
-                { return new TransformationPropsSet(Owner); }, configure: configure, entity: out value);
+                { return new TransformationPropsSet(Owner); }, configure: configure, value: out value);
             }
             [System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
             public ElementCheckResult CheckAddNewTransformationPropsSet()
@@ -207,7 +205,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
             public ElementCheckResult TryAddNewTransformationPropsToServiceInterfaceElementMapping(out ITransformationPropsToServiceInterfaceElementMapping value, bool configure = false)
             {
                 return base.TryAddNewGeneric(() =>
-                { return new TransformationPropsToServiceInterfaceElementMapping(Owner); }, configure: configure, entity: out value);
+                { return new TransformationPropsToServiceInterfaceElementMapping(Owner); }, configure: configure, value: out value);
             }
             [System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
             public ElementCheckResult CheckAddNewTransformationPropsToServiceInterfaceElementMapping()
@@ -227,7 +225,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
             public ElementCheckResult TryAddNewTriggerInterface(out ITriggerInterface value, bool configure = false)
             {
                 return base.TryAddNewGeneric(() =>
-                { return new TriggerInterface(Owner); }, configure: configure, entity: out value);
+                { return new TriggerInterface(Owner); }, configure: configure, value: out value);
             }
             [System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
             public ElementCheckResult CheckAddNewTriggerInterface()

@@ -4,8 +4,6 @@ using System.Runtime.Serialization;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.PropertyTemplate;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Utilities;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General.ArtifactLocatorSubtypes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
@@ -29,8 +27,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
    /// 
    /// It is used as namespace for contained packageable elements and provides a sufficient capability for "stamping" important data elements.
    /// </summary>
-   [ContextID(101, 300, 148)]
-   [DataContract(IsReference = true)]
    public partial class ARPackage : CollectableElement, IObjectReferedObserver, IARPackage,
       ICollectableElement, IIdentifiable, IAmANamespace, IBaseElement, ICloneableEntity, IContainsIcons, IEntityId,
       IHasAdminData, IMultilanguageReferrable,
@@ -47,8 +43,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
 
       #region ElementsDescriptor
 
-      [GeneratedCode("AR", "")]
-      [DataContract]
       internal partial class ElementsDescriptor: ListDescriptor<IPackageableElement, PackageableElement>, torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ARPackageDescriptors.IElementsDescriptor
       {
          private object CreateDiagnosticFimAliasEventMapping() { return AddNewDiagnosticFimAliasEventMapping(false); } private object CreateDiagnosticFimEventGroup() { return AddNewDiagnosticFimEventGroup(false); } private object CreateDiagnosticFimFunctionMapping() { return AddNewDiagnosticFimFunctionMapping(false); } private object CreateDiagnosticFreezeFrame() { return AddNewDiagnosticFreezeFrame(false); } private object CreateDiagnosticFunctionIdentifier() { return AddNewDiagnosticFunctionIdentifier(false); } private object CreateDiagnosticFunctionIdentifierInhibit() { return AddNewDiagnosticFunctionIdentifierInhibit(false); } private object CreateDiagnosticGenericUdsInterface() { return AddNewDiagnosticGenericUdsInterface(false); } private object CreateDiagnosticIndicator() { return AddNewDiagnosticIndicator(false); } private object CreateDiagnosticIndicatorInterface() { return AddNewDiagnosticIndicatorInterface(false); } private object CreateDiagnosticIndicatorPortMapping() { return AddNewDiagnosticIndicatorPortMapping(false); } private object CreateDiagnosticInfoType() { return AddNewDiagnosticInfoType(false); } private object CreateDiagnosticInhibitSourceEventMapping() { return AddNewDiagnosticInhibitSourceEventMapping(false); } private object CreateDiagnosticIOControl() { return AddNewDiagnosticIOControl(false); } private object CreateDiagnosticIoControlClass() { return AddNewDiagnosticIoControlClass(false); } private object CreateDiagnosticIumpr() { return AddNewDiagnosticIumpr(false); }

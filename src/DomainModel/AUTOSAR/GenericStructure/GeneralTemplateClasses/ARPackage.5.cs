@@ -1,53 +1,17 @@
 using System;
 
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Core.UserScriptAPI;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.ErrorHandling;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.ExceptionHandling;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.ExceptionHandling.Exceptions;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.GenericStructure;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Utils;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Interfaces;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Core.EntityLocks;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Core.DataContracts;
 
 // base classes
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.AbstractClasses;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.CollectableElement;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.CompositionTypes;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ElementPackage;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.PackageableElement;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.Identifiable;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.Referrable;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.MultiLanguageReferrable;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ARObject;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.IATPBase;
 
 // Enum implementations
-using torneTec.SystemDesk.DomainModel.AUTOSAR.General;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.General.Enums;
 
 // Aggregated class implementations
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.Constant;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.Limit;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.SwAddrMethod;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.Unit;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ValueSpecification;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.BlueprintConstraints;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.BlueprintMapping.MultiAssignment;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.BlueprintMapping;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.RemotableElement;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling.VariationPoint;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Collection;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswImplementation;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.Dcm.ProvideServices;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SwComponentTemplate.Components;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.BlueprintInconsistencyResolution;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ElementPackage.Collectables;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses
 {

@@ -11,8 +11,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
         /// <summary>
         /// The descriptor represents the list of all entities stored in <see cref="ARPackageDescriptors.IElementsDescriptor"/>.
         /// </summary>
-        [GeneratedCode("AR", ""), DataContract]
-        internal class ElementsDescriptor : ListDescriptor<IPackageableElement, PackageableElement>, ARPackageDescriptors.IElementsDescriptor
+        internal partial class ElementsDescriptor : ListDescriptor<IPackageableElement, PackageableElement>, ARPackageDescriptors.IElementsDescriptor
         {
             /// <summary>
             /// Tries to add a new <see cref="SystemTemplate.SoftwareCluster.ICpSoftwareCluster"/> object owned by this element.

@@ -9,17 +9,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
     /// <summary>
     /// Represents the ARPackage element.
     /// </summary>
-    [System.Runtime.Serialization.DataContract(IsReference=true)]
-    [eb::ContextID(101, 300, 148)]
     public partial class ARPackage : CollectableElement, torneTec.SystemDesk.DomainModel.EntityFoundation.Core.IObjectReferedObserver, IARPackage
     {
 
         /// <summary>
         /// Represents the descriptor for the Elements property.
         /// </summary>
-        [GeneratedCode("AR", "")]
-        [System.Runtime.Serialization.DataContract]
-        internal class ElementsDescriptor : torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.ListDescriptor<IPackageableElement, PackageableElement>, ARPackageDescriptors.IElementsDescriptor
+        internal partial class ElementsDescriptor : torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.ListDescriptor<IPackageableElement, PackageableElement>, ARPackageDescriptors.IElementsDescriptor
         {
             [GeneratedCode("AR", "")]
             public ElementCheckResult TryAddNewCryptoEllipticCurveProps(out torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SecureCommunication.ICryptoEllipticCurveProps value, bool configure = false)

@@ -3,12 +3,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
   using System.CodeDom.Compiler;
   using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
   using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-  using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationEnums;
-  using torneTec.SystemDesk.DomainModel.EntityFoundation.Resources;
-  using torneTec.SystemDesk.DomainModel.EntityFoundation.Subtypes;
-  using torneTec.SystemDesk.DomainModel.EntityFoundation.Common;
-  using CollectionSubtypes = torneTec.SystemDesk.DomainModel.EntityFoundation.Subtypes.Collection;
-  using ForwardingSubtypes = torneTec.SystemDesk.DomainModel.EntityFoundation.Subtypes.Forwarding;
   using InterfaceLayer = torneTec.SystemDesk.DomainModel.InterfaceLayer;
   using AsamHdo.AdminData;
   using AsamHdo.SpecialData.SdgContentsSubtypes;

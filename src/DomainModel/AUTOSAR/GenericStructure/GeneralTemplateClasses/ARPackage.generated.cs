@@ -7,13 +7,9 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
     using torneTec.SystemDesk.DomainModel.EntityFoundation;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     
-    [DataContract(IsReference = true)]
-    [torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes.ContextIDAttribute(0x0065, 0x012c, 0x0094)]
     public partial class ARPackage : CollectableElement, IARPackage
     {
         #region Class ElementsDescriptor
-        [DataContract]
-        [GeneratedCode("AR", "")]
         internal partial class ElementsDescriptor : ListDescriptor<IPackageableElement, PackageableElement>, ARPackageDescriptors.IElementsDescriptor
         {
             #region AUTOSAR methods

@@ -9,16 +9,12 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
     /// <summary>
     /// An AUTOSAR package as specified in the AUTOSAR meta-model.
     /// </summary>
-[ContextID(101, 300, 148)]
-    [DataContract(IsReference = true)]
     public partial class ARPackage : CollectableElement, IARPackage
     {
 #region Internal Classes for AR Types
         /// <summary>
         /// Descriptor class for elements list AUTOSAR.AR.ARPackage.Elements in ARPackage ARPackage_Elements
         /// </summary>
-[System.CodeDom.Compiler.GeneratedCode("AR", "")]
-        [DataContract]
         internal partial class ElementsDescriptor : ListDescriptor<IPackageableElement, PackageableElement>, ARPackageDescriptors.IElementsDescriptor
         {
             /// <summary>

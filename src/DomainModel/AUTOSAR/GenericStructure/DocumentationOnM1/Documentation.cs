@@ -4,35 +4,35 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateCl
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 
-namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1
 {
-    /// <summary>The AUTOSAR element DiagnosticConnection.</summary>
-    public partial interface IDiagnosticConnection : IARElement
+    /// <summary>The AUTOSAR element Documentation.</summary>
+    public partial interface IDocumentation : IARElement
     {
     }
 
-    /// <summary>Implementation of the AUTOSAR element DiagnosticConnection.</summary>
+    /// <summary>Implementation of the AUTOSAR element Documentation.</summary>
     [DataContract(IsReference = true)]
-    [ContextID(101, 300, 3121)]
-    public partial class DiagnosticConnection : ARElement, IDiagnosticConnection
+    [ContextID(101, 300, 3318)]
+    public partial class Documentation : ARElement, IDocumentation
     {
         [GeneratedCode("AR", "")]
-        public DiagnosticConnection(BaseElement owner)
+        public Documentation(BaseElement owner)
             : this(ElementNameHelper.CreateNewDefaultName(owner, DefaultName), owner)
         {
         }
 
         [GeneratedCode("AR", "")]
-        private static string DefaultName => "DiagnosticConnection";
+        private static string DefaultName => "Documentation";
 
         [GeneratedCode("AR", "")]
-        public DiagnosticConnection(string name, BaseElement owner)
+        public Documentation(string name, BaseElement owner)
             : base(name, owner)
         {
         }
 
         [GeneratedCode("AR", "")]
-        protected DiagnosticConnection(DiagnosticConnection source, IBaseElement newOwner, ICopyProtocol copyProtocol)
+        protected Documentation(Documentation source, IBaseElement newOwner, ICopyProtocol copyProtocol)
             : base(source, newOwner, copyProtocol)
         {
         }
@@ -40,7 +40,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate
         [GeneratedCode("AR", "")]
         public override BaseElement CreateElementForCopy(IBaseElement newOwner, ICopyProtocol copyProtocol)
         {
-            return new DiagnosticConnection(this, newOwner, copyProtocol);
+            return new Documentation(this, newOwner, copyProtocol);
         }
     }
 }

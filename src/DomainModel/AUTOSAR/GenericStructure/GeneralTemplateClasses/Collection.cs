@@ -4,35 +4,35 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateCl
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 
-namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses
 {
-    /// <summary>The AUTOSAR element ClientServerInterface.</summary>
-    public partial interface IClientServerInterface : IARElement
+    /// <summary>The AUTOSAR element Collection.</summary>
+    public partial interface ICollection : IARElement
     {
     }
 
-    /// <summary>Implementation of the AUTOSAR element ClientServerInterface.</summary>
+    /// <summary>Implementation of the AUTOSAR element Collection.</summary>
     [DataContract(IsReference = true)]
-    [ContextID(101, 300, 3039)]
-    public partial class ClientServerInterface : ARElement, IClientServerInterface
+    [ContextID(101, 300, 3041)]
+    public partial class Collection : ARElement, ICollection
     {
         [GeneratedCode("AR", "")]
-        public ClientServerInterface(BaseElement owner)
+        public Collection(BaseElement owner)
             : this(ElementNameHelper.CreateNewDefaultName(owner, DefaultName), owner)
         {
         }
 
         [GeneratedCode("AR", "")]
-        private static string DefaultName => "ClientServerInterface";
+        private static string DefaultName => "Collection";
 
         [GeneratedCode("AR", "")]
-        public ClientServerInterface(string name, BaseElement owner)
+        public Collection(string name, BaseElement owner)
             : base(name, owner)
         {
         }
 
         [GeneratedCode("AR", "")]
-        protected ClientServerInterface(ClientServerInterface source, IBaseElement newOwner, ICopyProtocol copyProtocol)
+        protected Collection(Collection source, IBaseElement newOwner, ICopyProtocol copyProtocol)
             : base(source, newOwner, copyProtocol)
         {
         }
@@ -40,7 +40,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure
         [GeneratedCode("AR", "")]
         public override BaseElement CreateElementForCopy(IBaseElement newOwner, ICopyProtocol copyProtocol)
         {
-            return new ClientServerInterface(this, newOwner, copyProtocol);
+            return new Collection(this, newOwner, copyProtocol);
         }
     }
 }

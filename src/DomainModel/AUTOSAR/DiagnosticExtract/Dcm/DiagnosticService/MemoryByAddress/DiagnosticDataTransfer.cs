@@ -4,35 +4,35 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateCl
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 
-namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.Dcm.DiagnosticService.MemoryByAddress
 {
-    /// <summary>The AUTOSAR element Collection.</summary>
-    public partial interface ICollection : IARElement
+    /// <summary>The AUTOSAR element DiagnosticDataTransfer.</summary>
+    public partial interface IDiagnosticDataTransfer : IARElement
     {
     }
 
-    /// <summary>Implementation of the AUTOSAR element Collection.</summary>
+    /// <summary>Implementation of the AUTOSAR element DiagnosticDataTransfer.</summary>
     [DataContract(IsReference = true)]
-    [ContextID(101, 300, 3041)]
-    public partial class Collection : ARElement, ICollection
+    [ContextID(101, 300, 3134)]
+    public partial class DiagnosticDataTransfer : ARElement, IDiagnosticDataTransfer
     {
         [GeneratedCode("AR", "")]
-        public Collection(BaseElement owner)
+        public DiagnosticDataTransfer(BaseElement owner)
             : this(ElementNameHelper.CreateNewDefaultName(owner, DefaultName), owner)
         {
         }
 
         [GeneratedCode("AR", "")]
-        private static string DefaultName => "Collection";
+        private static string DefaultName => "DiagnosticDataTransfer";
 
         [GeneratedCode("AR", "")]
-        public Collection(string name, BaseElement owner)
+        public DiagnosticDataTransfer(string name, BaseElement owner)
             : base(name, owner)
         {
         }
 
         [GeneratedCode("AR", "")]
-        protected Collection(Collection source, IBaseElement newOwner, ICopyProtocol copyProtocol)
+        protected DiagnosticDataTransfer(DiagnosticDataTransfer source, IBaseElement newOwner, ICopyProtocol copyProtocol)
             : base(source, newOwner, copyProtocol)
         {
         }
@@ -40,7 +40,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure
         [GeneratedCode("AR", "")]
         public override BaseElement CreateElementForCopy(IBaseElement newOwner, ICopyProtocol copyProtocol)
         {
-            return new Collection(this, newOwner, copyProtocol);
+            return new DiagnosticDataTransfer(this, newOwner, copyProtocol);
         }
     }
 }

@@ -4,35 +4,35 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateCl
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 
-namespace torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.Dem
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
 {
-    /// <summary>The AUTOSAR element DiagnosticAging.</summary>
-    public partial interface IDiagnosticAging : IARElement
+    /// <summary>The AUTOSAR element ClientServerInterface.</summary>
+    public partial interface IClientServerInterface : IARElement
     {
     }
 
-    /// <summary>Implementation of the AUTOSAR element DiagnosticAging.</summary>
+    /// <summary>Implementation of the AUTOSAR element ClientServerInterface.</summary>
     [DataContract(IsReference = true)]
-    [ContextID(101, 300, 3102)]
-    public partial class DiagnosticAging : ARElement, IDiagnosticAging
+    [ContextID(101, 300, 3039)]
+    public partial class ClientServerInterface : ARElement, IClientServerInterface
     {
         [GeneratedCode("AR", "")]
-        public DiagnosticAging(BaseElement owner)
+        public ClientServerInterface(BaseElement owner)
             : this(ElementNameHelper.CreateNewDefaultName(owner, DefaultName), owner)
         {
         }
 
         [GeneratedCode("AR", "")]
-        private static string DefaultName => "DiagnosticAging";
+        private static string DefaultName => "ClientServerInterface";
 
         [GeneratedCode("AR", "")]
-        public DiagnosticAging(string name, BaseElement owner)
+        public ClientServerInterface(string name, BaseElement owner)
             : base(name, owner)
         {
         }
 
         [GeneratedCode("AR", "")]
-        protected DiagnosticAging(DiagnosticAging source, IBaseElement newOwner, ICopyProtocol copyProtocol)
+        protected ClientServerInterface(ClientServerInterface source, IBaseElement newOwner, ICopyProtocol copyProtocol)
             : base(source, newOwner, copyProtocol)
         {
         }
@@ -40,7 +40,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.Dem
         [GeneratedCode("AR", "")]
         public override BaseElement CreateElementForCopy(IBaseElement newOwner, ICopyProtocol copyProtocol)
         {
-            return new DiagnosticAging(this, newOwner, copyProtocol);
+            return new ClientServerInterface(this, newOwner, copyProtocol);
         }
     }
 }

@@ -4,35 +4,35 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateCl
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 
-namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.BuildActionManifest
 {
-    /// <summary>The AUTOSAR element Documentation.</summary>
-    public partial interface IDocumentation : IARElement
+    /// <summary>The AUTOSAR element BuildActionManifest.</summary>
+    public partial interface IBuildActionManifest : IARElement
     {
     }
 
-    /// <summary>Implementation of the AUTOSAR element Documentation.</summary>
+    /// <summary>Implementation of the AUTOSAR element BuildActionManifest.</summary>
     [DataContract(IsReference = true)]
-    [ContextID(101, 300, 3318)]
-    public partial class Documentation : ARElement, IDocumentation
+    [ContextID(101, 300, 3028)]
+    public partial class BuildActionManifest : ARElement, IBuildActionManifest
     {
         [GeneratedCode("AR", "")]
-        public Documentation(BaseElement owner)
+        public BuildActionManifest(BaseElement owner)
             : this(ElementNameHelper.CreateNewDefaultName(owner, DefaultName), owner)
         {
         }
 
         [GeneratedCode("AR", "")]
-        private static string DefaultName => "Documentation";
+        private static string DefaultName => "BuildActionManifest";
 
         [GeneratedCode("AR", "")]
-        public Documentation(string name, BaseElement owner)
+        public BuildActionManifest(string name, BaseElement owner)
             : base(name, owner)
         {
         }
 
         [GeneratedCode("AR", "")]
-        protected Documentation(Documentation source, IBaseElement newOwner, ICopyProtocol copyProtocol)
+        protected BuildActionManifest(BuildActionManifest source, IBaseElement newOwner, ICopyProtocol copyProtocol)
             : base(source, newOwner, copyProtocol)
         {
         }
@@ -40,7 +40,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
         [GeneratedCode("AR", "")]
         public override BaseElement CreateElementForCopy(IBaseElement newOwner, ICopyProtocol copyProtocol)
         {
-            return new Documentation(this, newOwner, copyProtocol);
+            return new BuildActionManifest(this, newOwner, copyProtocol);
         }
     }
 }

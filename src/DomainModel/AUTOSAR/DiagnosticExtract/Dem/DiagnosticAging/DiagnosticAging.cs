@@ -4,35 +4,35 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateCl
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 
-namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.Dem.DiagnosticAging
 {
-    /// <summary>The AUTOSAR element BuildActionManifest.</summary>
-    public partial interface IBuildActionManifest : IARElement
+    /// <summary>The AUTOSAR element DiagnosticAging.</summary>
+    public partial interface IDiagnosticAging : IARElement
     {
     }
 
-    /// <summary>Implementation of the AUTOSAR element BuildActionManifest.</summary>
+    /// <summary>Implementation of the AUTOSAR element DiagnosticAging.</summary>
     [DataContract(IsReference = true)]
-    [ContextID(101, 300, 3028)]
-    public partial class BuildActionManifest : ARElement, IBuildActionManifest
+    [ContextID(101, 300, 3102)]
+    public partial class DiagnosticAging : ARElement, IDiagnosticAging
     {
         [GeneratedCode("AR", "")]
-        public BuildActionManifest(BaseElement owner)
+        public DiagnosticAging(BaseElement owner)
             : this(ElementNameHelper.CreateNewDefaultName(owner, DefaultName), owner)
         {
         }
 
         [GeneratedCode("AR", "")]
-        private static string DefaultName => "BuildActionManifest";
+        private static string DefaultName => "DiagnosticAging";
 
         [GeneratedCode("AR", "")]
-        public BuildActionManifest(string name, BaseElement owner)
+        public DiagnosticAging(string name, BaseElement owner)
             : base(name, owner)
         {
         }
 
         [GeneratedCode("AR", "")]
-        protected BuildActionManifest(BuildActionManifest source, IBaseElement newOwner, ICopyProtocol copyProtocol)
+        protected DiagnosticAging(DiagnosticAging source, IBaseElement newOwner, ICopyProtocol copyProtocol)
             : base(source, newOwner, copyProtocol)
         {
         }
@@ -40,7 +40,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure
         [GeneratedCode("AR", "")]
         public override BaseElement CreateElementForCopy(IBaseElement newOwner, ICopyProtocol copyProtocol)
         {
-            return new BuildActionManifest(this, newOwner, copyProtocol);
+            return new DiagnosticAging(this, newOwner, copyProtocol);
         }
     }
 }

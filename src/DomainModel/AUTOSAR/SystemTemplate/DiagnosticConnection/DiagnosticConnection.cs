@@ -4,35 +4,35 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateCl
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 
-namespace torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.DiagnosticConnection
 {
-    /// <summary>The AUTOSAR element DiagnosticDataTransfer.</summary>
-    public partial interface IDiagnosticDataTransfer : IARElement
+    /// <summary>The AUTOSAR element DiagnosticConnection.</summary>
+    public partial interface IDiagnosticConnection : IARElement
     {
     }
 
-    /// <summary>Implementation of the AUTOSAR element DiagnosticDataTransfer.</summary>
+    /// <summary>Implementation of the AUTOSAR element DiagnosticConnection.</summary>
     [DataContract(IsReference = true)]
-    [ContextID(101, 300, 3134)]
-    public partial class DiagnosticDataTransfer : ARElement, IDiagnosticDataTransfer
+    [ContextID(101, 300, 3121)]
+    public partial class DiagnosticConnection : ARElement, IDiagnosticConnection
     {
         [GeneratedCode("AR", "")]
-        public DiagnosticDataTransfer(BaseElement owner)
+        public DiagnosticConnection(BaseElement owner)
             : this(ElementNameHelper.CreateNewDefaultName(owner, DefaultName), owner)
         {
         }
 
         [GeneratedCode("AR", "")]
-        private static string DefaultName => "DiagnosticDataTransfer";
+        private static string DefaultName => "DiagnosticConnection";
 
         [GeneratedCode("AR", "")]
-        public DiagnosticDataTransfer(string name, BaseElement owner)
+        public DiagnosticConnection(string name, BaseElement owner)
             : base(name, owner)
         {
         }
 
         [GeneratedCode("AR", "")]
-        protected DiagnosticDataTransfer(DiagnosticDataTransfer source, IBaseElement newOwner, ICopyProtocol copyProtocol)
+        protected DiagnosticConnection(DiagnosticConnection source, IBaseElement newOwner, ICopyProtocol copyProtocol)
             : base(source, newOwner, copyProtocol)
         {
         }
@@ -40,7 +40,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract
         [GeneratedCode("AR", "")]
         public override BaseElement CreateElementForCopy(IBaseElement newOwner, ICopyProtocol copyProtocol)
         {
-            return new DiagnosticDataTransfer(this, newOwner, copyProtocol);
+            return new DiagnosticConnection(this, newOwner, copyProtocol);
         }
     }
 }
