@@ -90,6 +90,7 @@ public class Autosar : ARObject, IAutosar, IHasAdminData, IARObject, IEntityInRo
 			uint atElement = 0u;
 			PreferredAutosarProjectFileRef.Set(DefaultAutosarProjectFile.Value);
 			ReadFromXml(node, ref atElement, new XmlReadProtocol(null, null));
+			ClearTouchedByXmlRead();
 		}
 		finally
 		{
