@@ -2,7 +2,7 @@ using System.Linq;
 using System.Xml.Linq;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AutosarTopLevelStructure;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswInterfaces;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTypes;
