@@ -24,7 +24,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation
 
         /// <summary>
         /// The file a new element goes to: the root's preferred file if one is set (e.g. while a file is read),
-        /// else the file of its owner if the owner has only one, else the root's file for new elements.
+        /// else the active file of the nearest split carrier above it, else the root's file for new elements.
         /// </summary>
         public static IAutosarProjectFile GetAutosarProjectFileForNewSplittable(ISplittable splittable)
         {
@@ -35,12 +35,11 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation
                 return preferred;
             }
 
-            if (((BaseElement)splittable).Owner is ISplittable owner)
+            for (BaseElement owner = ((BaseElement)splittable).Owner; owner != null && !(owner is IAutosar); owner = owner.Owner)
             {
-                IAutosarProjectFile[] ownerFiles = owner.GetAutosarProjectFileRefs().Distinct().ToArray();
-                if (ownerFiles.Length == 1)
+                if (owner is ISplitCarrier carrier && carrier.ActiveSplitCarrierRef.Value != null)
                 {
-                    return ownerFiles[0];
+                    return carrier.ActiveSplitCarrierRef.Value;
                 }
             }
 
@@ -59,6 +58,11 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation
             if (file != null)
             {
                 AddFile(splittable, file);
+                if (splittable is ISplitCarrier carrier && carrier.MainSplitCarrierRef.Value == null)
+                {
+                    carrier.MainSplitCarrierRef.Set(file);
+                }
+
                 if (!suppressEvent)
                 {
                     file.InternalFireSplitAssignmentChanged(NotifyCollectionChangedAction.Add, splittable);

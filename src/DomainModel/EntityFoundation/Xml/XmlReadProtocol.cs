@@ -90,6 +90,12 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Xml
                 return true;
             }
 
+            if (carrier.MainSplitCarrierRef.Value == Partner)
+            {
+                // Created by this read: its main file is the file that holds its non-split parts, if any.
+                carrier.MainSplitCarrierRef.Set(null);
+            }
+
             return false;
         }
 

@@ -298,7 +298,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
                 return true;
             }
 
-            return new[] { "DESC", "CATEGORY", "INTRODUCTION", "ANNOTATIONS" }.Any(tag => !splitKeyList.Contains(tag) && node.Element(node.Name.Namespace + tag) != null);
+            return (!splitKeyList.Contains("UUID") && node.Attribute("UUID") != null)
+                || new[] { "DESC", "CATEGORY", "INTRODUCTION", "ANNOTATIONS" }.Any(tag => !splitKeyList.Contains(tag) && node.Element(node.Name.Namespace + tag) != null);
         }
 
         protected override bool HasNonSplits(HashSet<IBaseDescriptor> splitKeyList)
