@@ -105,7 +105,7 @@ namespace torneTec.SystemDesk.Core
     }
 
     /// <summary>Helpers to fill messages.</summary>
-    public static class MessageHelper
+    public static partial class MessageHelper
     {
         /// <summary>Adds a parameter that names <paramref name="target"/> by <paramref name="text"/>.</summary>
         public static void AddParameter(this RawMessage message, LinkType linkType, object target, string text)

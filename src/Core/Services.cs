@@ -34,7 +34,7 @@ namespace torneTec.SystemDesk.Core
     }
 
     /// <summary>Checks of file paths.</summary>
-    public static class FileHelper
+    public static partial class FileHelper
     {
         /// <summary>Throws if <paramref name="path"/> is no valid full path.</summary>
         public static void ValidatePath(string path)

@@ -43,7 +43,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation
     }
 
     /// <summary>A file that elements of the project are imported from or exported to.</summary>
-    public interface IImportExportFile : IBaseElement
+    public partial interface IImportExportFile : IBaseElement
     {
         IReadOnlyListDescriptor<IPackageableElement> PackageableElementRefs { get; }
 
@@ -51,7 +51,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation
     }
 
     /// <summary>A project: its AUTOSAR roots, project files and import/export settings.</summary>
-    public interface IProject : IBaseElement
+    public partial interface IProject : IBaseElement
     {
         IPrimitiveDescriptor<string> Name { get; }
 

@@ -20,8 +20,6 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateCl
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.AnyInstanceRefSubtypes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Composition;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Composition.SwComponentPrototypeSubtypes;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Composition.SwConnectorSubtypes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Datatype;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior;
@@ -36,8 +34,6 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.XmlUtils.Messages;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.XmlUtils.XmlConstants;
 using torneTec.SystemDesk.DomainModel.Properties;
 using torneTec.SystemDesk.DomainModel.SystemHelper.InstanceStructure;
 using torneTec.SystemDesk.DomainModel.VEcu;
@@ -260,7 +256,7 @@ namespace torneTec.SystemDesk.DomainModel.Projects
 				isAsyncDescriptor = isAsyncDescriptor ?? new PrimitiveDescriptor<Boolean>();
 				if ( !isAsyncDescriptor.IsInitialized )
 				{
-					isAsyncDescriptor.Initialize( this, IsAsyncStatic, isReadOnly: false, isTransient: false, null );
+					isAsyncDescriptor.Initialize( this, IsAsyncStatic, false, false, null );
 				}
 				return isAsyncDescriptor;
 			}
@@ -290,7 +286,7 @@ namespace torneTec.SystemDesk.DomainModel.Projects
 				asyncReasonDescriptor = asyncReasonDescriptor ?? new PrimitiveDescriptor<AsyncReasonEnum>();
 				if ( !asyncReasonDescriptor.IsInitialized )
 				{
-					asyncReasonDescriptor.Initialize( this, AsyncReasonStatic, isReadOnly: false, isTransient: false, null );
+					asyncReasonDescriptor.Initialize( this, AsyncReasonStatic, false, false, null );
 				}
 				return asyncReasonDescriptor;
 			}
@@ -320,7 +316,7 @@ namespace torneTec.SystemDesk.DomainModel.Projects
 				sourceSystemRefDescriptor = sourceSystemRefDescriptor ?? new ARPropertyDescriptor<ISystem>();
 				if ( !sourceSystemRefDescriptor.IsInitialized )
 				{
-					sourceSystemRefDescriptor.Initialize( this, SourceSystemRefStatic, isReadOnly: false, isRequired: false, isTransient: false, isDerived: false,
+					sourceSystemRefDescriptor.Initialize( this, SourceSystemRefStatic, false, false, false, false,
 						null,
 						null );
 				}
@@ -389,7 +385,7 @@ namespace torneTec.SystemDesk.DomainModel.Projects
 				ecuInstanceRefDescriptor = ecuInstanceRefDescriptor ?? new ARPropertyDescriptor<IEcuInstance>();
 				if ( !ecuInstanceRefDescriptor.IsInitialized )
 				{
-					ecuInstanceRefDescriptor.Initialize( this, EcuInstanceRefStatic, isReadOnly: false, isRequired: false, isTransient: false, isDerived: false,
+					ecuInstanceRefDescriptor.Initialize( this, EcuInstanceRefStatic, false, false, false, false,
 						null,
 						null );
 				}
@@ -421,7 +417,7 @@ namespace torneTec.SystemDesk.DomainModel.Projects
 				portInterfaceMappingSetRefDescriptor = portInterfaceMappingSetRefDescriptor ?? new ARPropertyDescriptor<IPortInterfaceMappingSet>();
 				if ( !portInterfaceMappingSetRefDescriptor.IsInitialized )
 				{
-					portInterfaceMappingSetRefDescriptor.Initialize( this, PortInterfaceMappingSetStatic, isReadOnly: false, isRequired: false, isTransient: false, isDerived: false,
+					portInterfaceMappingSetRefDescriptor.Initialize( this, PortInterfaceMappingSetStatic, false, false, false, false,
 						null,
 						null );
 				}
@@ -456,7 +452,7 @@ namespace torneTec.SystemDesk.DomainModel.Projects
 				{
 					// Names are limited to 128 characters and must start with a letter followed by
 					// letters, digits or underscores.
-					nameDescriptor.Initialize( this, NameStatic, isReadOnly: false, isTransient: false,
+					nameDescriptor.Initialize( this, NameStatic, false, false,
 						value => ElementCheckResultHelper.IsNameAllowed( value, 128 ) && ElementCheckResultHelper.StringConfirmsPattern( value, "[a-zA-Z][a-zA-Z0-9_]*" ) );
 				}
 				return nameDescriptor;
@@ -497,7 +493,7 @@ namespace torneTec.SystemDesk.DomainModel.Projects
 				descriptionDescriptor = descriptionDescriptor ?? new PrimitiveDescriptor<string>();
 				if ( !descriptionDescriptor.IsInitialized )
 				{
-					descriptionDescriptor.Initialize( this, DescriptionStatic, isReadOnly: false, isTransient: false, ( value ) => { return ElementCheckResultHelper.IsStringShorterThanSpecificLimit( value, 4000 ); } );
+					descriptionDescriptor.Initialize( this, DescriptionStatic, false, false, ( value ) => { return ElementCheckResultHelper.IsStringShorterThanSpecificLimit( value, 4000 ); } );
 				}
 				return descriptionDescriptor;
 			}
@@ -526,9 +522,8 @@ namespace torneTec.SystemDesk.DomainModel.Projects
 				platformDescriptor = platformDescriptor ?? new PrimitiveDescriptor<string>();
 				if ( !platformDescriptor.IsInitialized )
 				{
-					// Platform is read-only through the descriptor. Empty is allowed; any other
-					// value must contain resolvable macros.
-					platformDescriptor.Initialize( this, PlatformStatic, isReadOnly: true, isTransient: false,
+					// Null and empty are allowed; any other value must contain resolvable macros.
+					platformDescriptor.Initialize( this, PlatformStatic, true, false,
 						( value ) => ElementCheckResultHelper.IsStringShorterThanSpecificLimit( value, 4000 ) && IsNullOrMacroResolvable( value ) );
 				}
 				return platformDescriptor;
@@ -573,7 +568,7 @@ namespace torneTec.SystemDesk.DomainModel.Projects
 				ecucValueCollectionRefDescriptor = ecucValueCollectionRefDescriptor ?? new ARPropertyDescriptor<IEcucValueCollection>();
 				if ( !ecucValueCollectionRefDescriptor.IsInitialized )
 				{
-					ecucValueCollectionRefDescriptor.Initialize( this, EcucValueCollectionRefStatic, isReadOnly: false, isRequired: false, isTransient: false, isDerived: false,
+					ecucValueCollectionRefDescriptor.Initialize( this, EcucValueCollectionRefStatic, false, false, false, false,
 						null,
 						null );
 				}
@@ -607,7 +602,7 @@ namespace torneTec.SystemDesk.DomainModel.Projects
 				{
 					// The working directory is transient in the model and is kept only through the
 					// admin data custom properties.
-					workingDirectoryDescriptor.Initialize( this, WorkingDirectoryStatic, isReadOnly: false, isTransient: true,
+					workingDirectoryDescriptor.Initialize( this, WorkingDirectoryStatic, false, true,
 						( value ) => ElementCheckResultHelper.IsStringShorterThanSpecificLimit( value, 4000 ) && ElementCheckResultHelper.IsMacroResolveable( value ) );
 				}
 				return workingDirectoryDescriptor;
@@ -671,7 +666,7 @@ namespace torneTec.SystemDesk.DomainModel.Projects
 				runnableMappingAbstractionFilenameDescriptor = runnableMappingAbstractionFilenameDescriptor ?? new PrimitiveDescriptor<string>();
 				if ( !runnableMappingAbstractionFilenameDescriptor.IsInitialized )
 				{
-					runnableMappingAbstractionFilenameDescriptor.Initialize( this, RunnableMappingAbstractionFilenameStatic, isReadOnly: false, isTransient: false, ( value ) => { return ElementCheckResultHelper.IsStringShorterThanSpecificLimit( value, 4000 ); } );
+					runnableMappingAbstractionFilenameDescriptor.Initialize( this, RunnableMappingAbstractionFilenameStatic, false, false, ( value ) => { return ElementCheckResultHelper.IsStringShorterThanSpecificLimit( value, 4000 ); } );
 				}
 				return runnableMappingAbstractionFilenameDescriptor;
 			}
@@ -1140,7 +1135,10 @@ namespace torneTec.SystemDesk.DomainModel.Projects
 			{
 				using (this.GetProject().DelayTargetResolve())
 				{
-					this.ReadFromXml(node);
+					// The base read is called directly: the override below would apply the custom
+					// properties with its default flags and remove them before the caller's flags count.
+					uint index = 0;
+					base.ReadFromXml(node, ref index, new XmlReadProtocol(null, null));
 				}
 			}
 			// Touched-by-read flags are cleared before the custom properties are applied, so the
@@ -1376,7 +1374,7 @@ namespace torneTec.SystemDesk.DomainModel.Projects
 
 		public ElementCheckResult ElementBelongsToSameEcuConfigurationOrMainAutosar( IARObject element )
 		{
-			return ARObject.AreAutosarRootsSuitable( element, this );
+			return ARObject.CheckMoveBetweenAutosarRoots( element, this );
 		}
 
 		#region Seal Methods
@@ -1460,7 +1458,7 @@ namespace torneTec.SystemDesk.DomainModel.Projects
 				if ( !asyncObservablesDescriptor.IsInitialized )
 				{
 					// The list holds 0 to 255 observers, as the arguments read.
-					asyncObservablesDescriptor.Initialize( this, AsyncObservablesStaticLocal, false, 0, 255, false, null, null, null, null, false );
+					asyncObservablesDescriptor.Initialize( this, AsyncObservablesStatic, false, 0, 255, false, null, null, null, null, false );
 				}
 				return asyncObservablesDescriptor;
 			}

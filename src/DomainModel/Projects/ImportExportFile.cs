@@ -235,7 +235,7 @@ namespace torneTec.SystemDesk.DomainModel.Projects
         private static ElementCheckResult CheckPathIsUnique(BaseElement element, string path)
         {
             // The element itself is passed so its own current path does not count as a clash.
-            return ARFilePaths.IsPathAvailable(element.GetProject(), path, element);
+            return ARFilePaths.IsPathAvailable(element.GetProject(), path, element as IAutosarProjectFile);
         }
         
         public IORPropertyDescriptor<EntityFoundation.IImportExportGroup> PrivateGroup
@@ -363,7 +363,10 @@ namespace torneTec.SystemDesk.DomainModel.Projects
             {
                 throw new System.ArgumentNullException(nameof(item));
             }
-            ((BaseListDescriptor<IPackageableElement, AutosarReference>)(ARListDescriptor<IPackageableElement>)this.PackageableElementRefs).Remove(item);
+            if (this.PackageableElementRefs.Contains(item))
+            {
+                ((ARListDescriptor<IPackageableElement>)this.PackageableElementRefs).Remove(item);
+            }
         }
         
         public IReadOnlyListDescriptor<IARPackage> ArPackageRefs
@@ -423,8 +426,9 @@ namespace torneTec.SystemDesk.DomainModel.Projects
             }
             // Child references are cleared only when the package was actually in the list;
             // removing an absent package changes nothing.
-            if (((BaseListDescriptor<IARPackage, AutosarReference>)(ARListDescriptor<IARPackage>)this.ArPackageRefs).Remove(item))
+            if (this.ArPackageRefs.Contains(item))
             {
+                ((ARListDescriptor<IARPackage>)this.ArPackageRefs).Remove(item);
                 this.RemoveChildrenOfPackage(item);
             }
         }

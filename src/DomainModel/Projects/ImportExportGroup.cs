@@ -165,8 +165,8 @@ namespace torneTec.SystemDesk.DomainModel.Projects
                              result & ElementNameHelper.CheckIsNameUnique(
                                  GetProject().ImportExportGroups.Where(group => group != this),
                                  value) : result;
-                result = result ? result & value.StringConfirmsPattern("(for NMTOKEN)?") : result;
-                result = result ? result & value.IsStringShorterThanSpecificLimit(4000) : result;
+                result = result ? result & ElementCheckResultHelper.StringConfirmsPattern(value, "^[A-Za-z0-9._:-]+$") : result;
+                result = result ? result & ElementCheckResultHelper.IsStringShorterThanSpecificLimit(value, 4000) : result;
                 return result;
             }
 

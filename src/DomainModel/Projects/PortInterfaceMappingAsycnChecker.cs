@@ -80,11 +80,11 @@ namespace torneTec.SystemDesk.DomainModel.Projects
 
                     GetPropertyName(MultilanguageReferrableStatic.LongName, nameof(IMultilanguageReferrable.LongName)),
 
-                    GetPropertyName(PortInterfaceMappingStatic.VariationPoint, nameof(IPortInterfaceMapping.VariationPoint)),
+                    GetPropertyName(PortInterfaceMappingStatic.VariationPoint, nameof(PortInterfaceMappingStatic.VariationPoint)),
 
-                    GetPropertyName(AttributeValueVariationPointStatic.BindingTime, nameof(IAttributeValueVariationPoint.BindingTime)),
-                    GetPropertyName(AttributeValueVariationPointStatic.BlueprintValue, nameof(IAttributeValueVariationPoint.BlueprintValue)),
-                    GetPropertyName(AttributeValueVariationPointStatic.Sd, nameof(IAttributeValueVariationPoint.Sd)),
+                    GetPropertyName(AttributeValueVariationPointStatic.BindingTime, nameof(AttributeValueVariationPointStatic.BindingTime)),
+                    GetPropertyName(AttributeValueVariationPointStatic.BlueprintValue, nameof(AttributeValueVariationPointStatic.BlueprintValue)),
+                    GetPropertyName(AttributeValueVariationPointStatic.Sd, nameof(AttributeValueVariationPointStatic.Sd)),
                 };
             }
         }

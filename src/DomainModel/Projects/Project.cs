@@ -36,7 +36,6 @@ namespace torneTec.SystemDesk.DomainModel.Projects
   using torneTec.SystemDesk.Core.Special;
   using torneTec.SystemDesk.DomainModel.AUTOSARFoundation.Messages;
   using torneTec.SystemDesk.DomainModel.Caches;
-  using torneTec.SystemDesk.DomainModel.Pool;
   using torneTec.SystemDesk.DomainModel.VEcu;
   using torneTec.SystemDesk.DomainModel.VEcu.General;
   using torneTec.SystemDesk.DomainModel.VariantBinding;
@@ -190,8 +189,8 @@ namespace torneTec.SystemDesk.DomainModel.Projects
 
     public override ElementCheckResult CheckIsAlive()
     {
-      ElementCheckResult baseResult = base.CheckIsActive();
-      return baseResult && ElementCheckResultHelper.IsElementDeleted(this);
+      ElementCheckResult baseResult = base.CheckIsAlive();
+      return baseResult && (IsDeleted ? ElementCheckResultHelper.IsElementDeleted(this) : ElementCheckResult.Empty);
     }
     #region Constructors
 
@@ -295,14 +294,13 @@ namespace torneTec.SystemDesk.DomainModel.Projects
         this.nameDescriptor = this.nameDescriptor ?? new PrimitiveDescriptor<string>();
         if (!this.nameDescriptor.IsInitialized)
         {
-          // The name is read-only and notifies on change. It is checked against a maximum length
-          // of 128.
+          // The name is checked against a maximum length of 128.
           this.nameDescriptor.Initialize(
             this,
             NameStatic,
-            readOnly: true,
-            notifyOnChange: true,
-            checkIsAlive: value => ElementCheckResultHelper.IsNameAllowed(value, 128));
+            true,
+            true,
+            value => ElementCheckResultHelper.IsNameAllowed(value, 128));
         }
 
         return this.nameDescriptor;
@@ -777,7 +775,7 @@ namespace torneTec.SystemDesk.DomainModel.Projects
     /// <returns>All Elements with given path.</returns>
     public IEnumerable<IReferrable> FindTargetByAbsolutePath(string autosarPath)
     {
-      return AUTOSARPathHelper.FindTargetByAbsolutePath(this, autosarPath);
+      return AUTOSARPathHelper.FindTargetByAbsolutePath(this, autosarPath) is IReferrable target ? new[] { target } : Enumerable.Empty<IReferrable>();
     }
 
     /// <summary>
@@ -814,7 +812,7 @@ namespace torneTec.SystemDesk.DomainModel.Projects
         // For "Foo", "foo", "FOO", the report is "foo" and "FOO": the first occurrence is not
         // reported, and Distinct is case-sensitive.
         var knownNames = new HashSet<string>();
-        var duplicateChildNames = ElementNameHelper.CollectUsedNames(container)
+        var duplicateChildNames = ElementNameHelper.CollectUsedNames((BaseElement)container)
           .Where(usedName => usedName != null && !knownNames.Add(usedName.ToLower()))
           .Distinct().ToList();
         if (duplicateChildNames.Count > 0)

@@ -11,8 +11,9 @@ using torneTec.SystemDesk.Core.Exceptions;
 using torneTec.SystemDesk.Core.WorkingDirectory;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Deployment.Machine;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AutosarTopLevelStructure;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.BuildActionManifest;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.DomainModel.AUTOSARFoundation.Messages;
 using torneTec.SystemDesk.DomainModel.VEcu.General;
@@ -811,7 +812,7 @@ namespace torneTec.SystemDesk.DomainModel.VEcu
             // The AUTOSAR block must be written before the descriptor data; ReadMigrationData
             // looks it up by this element name and strips it before the generic read.
             writer.WriteStartElement(AutosarElemName);
-            WriteToXml(writer, customHandling: true);
+            WriteToXml(writer, null, true, null);
             writer.WriteEndElement();
             MigrationHelper.Write(writer, this as IVEcuMigrationData);
         }

@@ -18,15 +18,7 @@ namespace torneTec.SystemDesk.DomainModel.VEcu
   using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
   using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
   using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-  using torneTec.SystemDesk.DomainModel.EntityFoundation.I18n;
-  using torneTec.SystemDesk.DomainModel.EntityFoundation.ValidationInfrastructure;
-  using torneTec.SystemDesk.DomainModel.EntityFoundation.Workflow;
-  using torneTec.SystemDesk.DomainModel.EntityFoundation.YetAnotherXmlSerializer;
-  using torneTec.SystemDesk.DomainModel.EntityFoundation.Utilities;
   using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
-  using torneTec.SystemDesk.DomainModel.EcuConfiguration;
-  using torneTec.SystemDesk.DomainModel.Communication;
-  using torneTec.SystemDesk.DomainModel.Systems;
   using torneTec.SystemDesk.DomainModel.EcuConfigurationHelper;
 
   [DataContract(IsReference = true)]

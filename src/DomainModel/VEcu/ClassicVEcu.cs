@@ -1,26 +1,19 @@
-using torneTec.SystemDesk.AppLibrary;
 using torneTec.SystemDesk.Core;
 using torneTec.SystemDesk.Core.WorkingDirectory;
 using torneTec.SystemDesk.DomainModel.AUTOSAR;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AutosarTopLevelStructure;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AUTOSARTemplate;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore;
 using torneTec.SystemDesk.DomainModel.AUTOSARFoundation.Messages;
 using torneTec.SystemDesk.DomainModel.EcuConfigurationHelper;
 using torneTec.SystemDesk.DomainModel.Exceptions;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Appl;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Core.ObjectReference;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.SystemDesk.DomainModel.Properties;
-using torneTec.SystemDesk.DomainModel.SoftwareSystems.SoftwareDesign.SwcInternalBehavior;
 using torneTec.SystemDesk.DomainModel.VEcu.General;
 using torneTec.SystemDesk.DomainModel.VEcu.Impl;
 using torneTec.SystemDesk.DomainModel.VEcu.VEcuImpl;
-using torneTec.SystemDesk.DomainModel.VEcu.VEcuImplMigration;
-using torneTec.SystemDesk.DomainModel.Migration;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -472,7 +465,7 @@ namespace torneTec.SystemDesk.DomainModel.VEcu
         {
           lastUsedFmuExportSettingsDescriptor.Initialize(this, LastUsedFmuExportSettingsStatic,
             false /* no need for a calculated property event */, false /* not personal data */,
-            value => value.IsStringShorterThanSpecificLimit(4000));
+            value => ElementCheckResultHelper.IsStringShorterThanSpecificLimit(value, 4000));
         }
         return lastUsedFmuExportSettingsDescriptor;
       }
@@ -604,6 +597,8 @@ namespace torneTec.SystemDesk.DomainModel.VEcu
         Delete();
       }
     }
+
+    void ITargetDeletionObserver.NotifyTargetDeleted(IBaseDescriptor descriptor, BaseElement target) => OnTargetDeletion(descriptor);
 
     #endregion // Notification handling
 

@@ -363,7 +363,13 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
         {
             string propertyName = descriptor?.PropertyName;
             PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
+            foreach (string dependentProperty in GetDependentProperties(propertyName))
+            {
+                PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(dependentProperty));
+            }
+
             NotifyOwnerAfterPropertyChanged(descriptor);
+            NotifyOwnerAfterPropertyChanged(propertyName, descriptor);
             foreach (IElementObserver observer in GetObservers())
             {
                 observer.NotifyEntityPropertyChanged(this, propertyName);

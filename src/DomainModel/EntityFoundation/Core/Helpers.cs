@@ -126,6 +126,11 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
         /// </summary>
         public static string CreateNewDefaultName(BaseElement owner, string defaultName, IEnumerable<string> usedNames = null)
         {
+            if (IsUniqueNameCreationDelayed)
+            {
+                return defaultName;
+            }
+
             HashSet<string> used = new HashSet<string>(CollectUsedNames(owner), StringComparer.OrdinalIgnoreCase);
             if (usedNames != null)
             {

@@ -6,7 +6,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
 {
     /// <summary>An entity of the model.</summary>
-    public interface IBaseElement : IElementObservable
+    public interface IBaseElement : IElementObservable, IEntityId
     {
         BaseElement Owner { get; }
 
@@ -120,11 +120,15 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
     /// <summary>An element with an identity of its own.</summary>
     public interface IEntityId
     {
+        /// <summary>The identity of the element, unique in the process.</summary>
+        System.Guid SdId { get; }
     }
 
     /// <summary>An element with a name.</summary>
     public interface IAmNamed
     {
+        /// <summary>The name that identifies the element among its siblings.</summary>
+        string UniqueName { get; }
     }
 
     /// <summary>An element whose name is unique among its siblings.</summary>
@@ -133,7 +137,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
     }
 
     /// <summary>An element that is a name space for the elements it holds.</summary>
-    public interface IAmANamespace
+    public interface IAmANamespace : IBaseElement
     {
     }
 }

@@ -218,7 +218,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
 
             if (path.StartsWith("/", StringComparison.Ordinal))
             {
-                return FindTargetByAbsolutePath(root, path);
+                return FindTargetByAbsolutePath(root, path) ?? FindTargetInOtherRoots(root, path);
             }
 
             for (BaseElement owner = referrer; owner != null; owner = owner.Owner)
@@ -234,6 +234,18 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
             }
 
             return null;
+        }
+
+        /// <summary>
+        /// Finds the element with the absolute <paramref name="path"/> in the other AUTOSAR roots that the owner of
+        /// <paramref name="root"/> (the project) holds, the roots with AUTOSAR content first; e.g. an ECU configuration
+        /// refers to the system of the project's main root.
+        /// </summary>
+        private static BaseElement FindTargetInOtherRoots(BaseElement root, string path)
+        {
+            IEnumerable<AUTOSAR.AutosarTopLevelStructure.IAutosar> others = root.Owner?.OwnedEntities.OfType<AUTOSAR.AutosarTopLevelStructure.IAutosar>().Where(r => r != root)
+                ?? Enumerable.Empty<AUTOSAR.AutosarTopLevelStructure.IAutosar>();
+            return others.OrderBy(r => r.IsAUTOSAR ? 0 : 1).Select(r => FindTargetByAbsolutePath((BaseElement)r, path)).FirstOrDefault(t => t != null);
         }
 
         private static BaseElement GetAutosarRoot(BaseElement element)

@@ -260,6 +260,11 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
             {
                 TConcrete created = factory();
                 AddOwned(created, -1, true);
+                if (configure)
+                {
+                    created.InternalConfigure();
+                }
+
                 value = created;
             }
 

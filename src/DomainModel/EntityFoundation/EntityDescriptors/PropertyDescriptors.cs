@@ -292,6 +292,11 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
             {
                 TConcrete created = factory();
                 InternalSet(created);
+                if (configure)
+                {
+                    created.InternalConfigure();
+                }
+
                 value = created;
             }
 

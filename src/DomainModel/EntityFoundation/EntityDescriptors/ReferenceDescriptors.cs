@@ -173,7 +173,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
     }
 
     /// <summary>A list of references to AUTOSAR elements.</summary>
-    public class ARListDescriptor<T> : BaseDescriptor, IARListDescriptor<T>, IReferenceDescriptor, IResolvable
+    public class ARListDescriptor<T> : BaseDescriptor, IARListDescriptor<T>, IReadOnlyListDescriptor<T>, IReferenceDescriptor, IResolvable
         where T : class
     {
         private readonly List<ObjectReferenceState> references = new List<ObjectReferenceState>();

@@ -16,7 +16,7 @@ using torneTec.SystemDesk.DomainModel.InterfaceLayer.Exceptions;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses
 {
     /// <summary>An AUTOSAR object: reads and writes its own ARXML part and takes part in splitting.</summary>
-    public interface IARObject : IBaseElement, IEntityInRootAutosar
+    public partial interface IARObject : IBaseElement, IEntityInRootAutosar
     {
         IPrimitiveDescriptor<string> S { get; }
 

@@ -290,12 +290,12 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.AnyInstanceRefSubtypes
 {
     /// <summary>A possible context element of an instance reference.</summary>
-    public interface IContextElementRef
+    public partial interface IContextElementRef
     {
     }
 
     /// <summary>A possible target of an instance reference.</summary>
-    public interface ITargetRef
+    public partial interface ITargetRef
     {
     }
 }

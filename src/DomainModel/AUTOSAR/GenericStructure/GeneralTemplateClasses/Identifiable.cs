@@ -23,7 +23,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
     }
 
     /// <summary>An element with a UUID, a description, a category, admin data, an introduction and annotations.</summary>
-    public interface IIdentifiable : IMultilanguageReferrable, IHasAdminData
+    public partial interface IIdentifiable : IMultilanguageReferrable, IHasAdminData
     {
         IPrimitiveDescriptor<string> Uuid { get; }
 
@@ -43,7 +43,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
         internal static IPropertyDescriptorStatic LongName;
     }
 
-    internal static class IdentifiableStatic
+    internal static partial class IdentifiableStatic
     {
         internal static IPrimitiveDescriptorStatic Uuid;
         internal static IPropertyDescriptorStatic Desc;

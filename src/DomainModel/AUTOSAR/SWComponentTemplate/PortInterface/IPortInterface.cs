@@ -1,0 +1,32 @@
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
+{
+    /// <summary>A port interface: what a port provides or requires.</summary>
+    public interface IPortInterface : IARElement
+    {
+    }
+
+    public partial interface IModeSwitchInterface : IPortInterface
+    {
+    }
+
+    public partial interface INvDataInterface : IPortInterface
+    {
+    }
+
+    public partial interface IParameterInterface : IPortInterface
+    {
+    }
+
+    public partial interface ITriggerInterface : IPortInterface
+    {
+    }
+}
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure
+{
+    public partial interface IClientServerInterface : global::torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface.IPortInterface
+    {
+    }
+}
