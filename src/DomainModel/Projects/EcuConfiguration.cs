@@ -887,8 +887,8 @@ namespace torneTec.SystemDesk.DomainModel.Projects
 					// The context after the root must consist only of component prototypes.
 					// Example: context [root, A, B] gives swcs [A, B], and the length check 2 == 3
 					// - 1 passes.
-					var swcs = upstream.ContextElementRef.OfType<ISwComponentPrototype>()
-					  .Skip(1).ToArray();
+					var swcs = upstream.ContextElementRef.Skip(1)
+					  .OfType<ISwComponentPrototype>().ToArray();
 					if (swcs.Length != upstream.ContextElementRef.Count - 1
 					  || !checkFunc((ISystem)root.Owner, swcs, upstream.TargetRef.Value as T))
 					{

@@ -1294,9 +1294,9 @@ namespace torneTec.SystemDesk.DomainModel.Projects
       }
 
       // The writer stores the version as an integer (for example "8" rather than a name), and
-      // Enum.TryParse accepts that numeric form.
+      // Enum.TryParse accepts that numeric form; a number that names no known version is refused.
       string formatVersionAttr = root.Attribute(FormatVersionAttrName)?.Value;
-      if (!Enum.TryParse(formatVersionAttr, out VEcuFormatVersion formatVersionAttrValue))
+      if (!Enum.TryParse(formatVersionAttr, out VEcuFormatVersion formatVersionAttrValue) || !Enum.IsDefined(typeof(VEcuFormatVersion), formatVersionAttrValue))
       {
         throw new NotSupportedException(string.Format(Properties.Resources.UnsupportedFormatVersion, formatVersionAttr));
       }

@@ -826,7 +826,7 @@ namespace torneTec.SystemDesk.DomainModel.VEcu
                 // and parsed again, so older schema content is rewritten before
                 // ReadFromXmlForMigration sees it.
                 var fixedUpAutosarText = autosarElem.ToString();
-                fixedUpAutosarText = autosarConverter(fixedUpAutosarText);
+                fixedUpAutosarText = autosarConverter?.Invoke(fixedUpAutosarText) ?? fixedUpAutosarText;
                 var fixedUpAutosarElem = XElement.Parse(fixedUpAutosarText);
                 ReadFromXmlForMigration(fixedUpAutosarElem);
             }
