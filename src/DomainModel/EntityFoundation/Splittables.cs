@@ -47,7 +47,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation
             return root?.GetAutosarProjectFileForNewSplittable();
         }
 
-        /// <summary>Assigns a new element to the file for new elements, and its owners too.</summary>
+        /// <summary>Assigns a new element to the file for new elements (its main file if it has none yet), and its owners too.</summary>
         public static void InitSplitAutosarProjectFile(ISplittable splittable, bool suppressEvent)
         {
             if (splittable.BareInternalGetAutosarProjectFileRefs().Any())
@@ -59,6 +59,12 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation
             if (file != null)
             {
                 AddFile(splittable, file);
+                if (splittable is ISplitCarrier carrier && carrier.MainSplitCarrierRef.Value == null)
+                {
+                    // The file a new element goes to holds its parts that are not split, until a read says otherwise.
+                    carrier.MainSplitCarrierRef.TrySet(file);
+                }
+
                 if (!suppressEvent)
                 {
                     file.InternalFireSplitAssignmentChanged(NotifyCollectionChangedAction.Add, splittable);
