@@ -121,10 +121,11 @@ namespace torneTec.SystemDesk.DomainModel.Projects
         
         protected override void DeleteElement()
         {
-            base.DeleteElement();
-            // Clearing the group after base deletion goes through GroupFieldSetter, so the former
-            // group receives a Remove notification and no longer lists this deleted file.
+            // Clearing the group goes through GroupFieldSetter, so the former group receives a
+            // Remove notification and no longer lists this file; it is done before the base
+            // deletion, since a deleted file can't be changed.
             this.Group.Set(null);
+            base.DeleteElement();
         }
         
         /// <summary>

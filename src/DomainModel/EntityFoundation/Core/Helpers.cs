@@ -152,7 +152,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
             }
         }
 
-        /// <summary>The short names of the referrable elements that <paramref name="container"/> holds.</summary>
+        /// <summary>The short names of the referrable elements and the names of the named elements that <paramref name="container"/> holds.</summary>
         public static IEnumerable<string> CollectUsedNames(BaseElement container)
         {
             if (container == null)
@@ -160,7 +160,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
                 return Enumerable.Empty<string>();
             }
 
-            return container.OwnedEntities.OfType<Referrable>().Select(r => r.ShortName.Value).Where(n => n != null).ToArray();
+            return container.OwnedEntities.Select(e => e is Referrable r ? r.ShortName.Value : (e as IAmNamed)?.UniqueName).Where(n => n != null).ToArray();
         }
 
         /// <summary>The name and the full path of an element, for messages.</summary>
