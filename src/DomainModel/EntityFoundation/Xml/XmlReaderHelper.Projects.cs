@@ -28,7 +28,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Xml
 
         /// <summary>
         /// Reads the children <paramref name="itemTag"/> of the child <paramref name="listTag"/> of <paramref name="node"/>
-        /// into <paramref name="list"/>, which is emptied first.
+        /// into <paramref name="list"/>, which is emptied first; new children take the UUID the file gives.
         /// </summary>
         public static void ReadList<T>(ICreateableListDescriptor<T> list, XElement node, string listTag, string itemTag, ref uint atElement, XmlReadProtocol protocol)
         {
@@ -36,7 +36,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Xml
             XElement listNode = node.Element(node.Name.Namespace + listTag);
             foreach (XElement child in listNode?.Elements(node.Name.Namespace + itemTag) ?? Enumerable.Empty<XElement>())
             {
-                ((ARObject)(object)list.AddNew()).ReadFromXml(child, ref atElement, protocol);
+                ReadNew((ARObject)(object)list.AddNew(), child, ref atElement, protocol);
             }
         }
 
@@ -56,9 +56,16 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Xml
                 {
                     TC element = (TC)Activator.CreateInstance(type, list.Owner);
                     list.AddOwned(element, -1, true);
-                    ((ARObject)(object)element).ReadFromXml(child, ref atElement, protocol);
+                    ReadNew((ARObject)(object)element, child, ref atElement, protocol);
                 }
             }
+        }
+
+        /// <summary>Reads a new child; it takes the UUID of the file, not the one it was created with.</summary>
+        private static void ReadNew(ARObject element, XElement node, ref uint atElement, XmlReadProtocol protocol)
+        {
+            (element as IIdentifiable)?.Uuid.Set(null);
+            element.ReadFromXml(node, ref atElement, protocol);
         }
 
         /// <summary>Writes <paramref name="items"/> as the children of <paramref name="listTag"/>, each under the tag <paramref name="itemTag"/> gives; nothing for no items.</summary>
