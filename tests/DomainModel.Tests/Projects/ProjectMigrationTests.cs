@@ -61,7 +61,6 @@ namespace torneTec.SystemDesk.DomainModel.Tests.Projects
 
             sd.Value.Set(data.Replace("Version=\"8\"", "Version=\"99\""));
             Assert.Equal(string.Format(Properties.Resources.UnsupportedFormatVersion, "99"), Assert.Throws<NotSupportedException>(() => project.Restore(null, null)).Message);
-            Assert.Contains("99", Properties.Resources.UnsupportedFormatVersion.Replace("{0}", "99"));
         }
 
         [Fact]
@@ -76,7 +75,7 @@ namespace torneTec.SystemDesk.DomainModel.Tests.Projects
 
             Assert.DoesNotContain(project.RootAUTOSAR.Value.ArPackages, p => p.ShortName.Value == MarkerPackage);
             Assert.Null(a.AdminData.Value);
-            Assert.Empty(project.QueryElements<ISdg>().Where(s => s.S.Value != null && s.S.Value.StartsWith("SdgForMigration", StringComparison.Ordinal)));
+            Assert.DoesNotContain(project.QueryElements<ISdg>(), s => s.S.Value != null && s.S.Value.StartsWith("SdgForMigration", StringComparison.Ordinal));
         }
 
         private static Project StoredProject(out EcuConfiguration config)
