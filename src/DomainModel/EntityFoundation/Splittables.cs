@@ -60,7 +60,8 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation
                 AddFile(splittable, file);
                 if (splittable is ISplitCarrier carrier && carrier.MainSplitCarrierRef.Value == null)
                 {
-                    carrier.MainSplitCarrierRef.Set(file);
+                    // The file a new element goes to holds its parts that are not split, until a read says otherwise.
+                    carrier.MainSplitCarrierRef.TrySet(file);
                 }
 
                 if (!suppressEvent)

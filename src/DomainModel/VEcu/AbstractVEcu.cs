@@ -11,6 +11,7 @@ using torneTec.SystemDesk.Core.Exceptions;
 using torneTec.SystemDesk.Core.WorkingDirectory;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Deployment.Machine;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AutosarTopLevelStructure;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.BuildActionManifest;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
@@ -811,7 +812,7 @@ namespace torneTec.SystemDesk.DomainModel.VEcu
             // The AUTOSAR block must be written before the descriptor data; ReadMigrationData
             // looks it up by this element name and strips it before the generic read.
             writer.WriteStartElement(AutosarElemName);
-            WriteToXml(writer, customHandling: true);
+            WriteToXml(writer, null, true, null);
             writer.WriteEndElement();
             MigrationHelper.Write(writer, this as IVEcuMigrationData);
         }
@@ -825,7 +826,7 @@ namespace torneTec.SystemDesk.DomainModel.VEcu
                 // and parsed again, so older schema content is rewritten before
                 // ReadFromXmlForMigration sees it.
                 var fixedUpAutosarText = autosarElem.ToString();
-                fixedUpAutosarText = autosarConverter(fixedUpAutosarText);
+                fixedUpAutosarText = autosarConverter?.Invoke(fixedUpAutosarText) ?? fixedUpAutosarText;
                 var fixedUpAutosarElem = XElement.Parse(fixedUpAutosarText);
                 ReadFromXmlForMigration(fixedUpAutosarElem);
             }

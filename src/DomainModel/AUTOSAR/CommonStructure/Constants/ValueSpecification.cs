@@ -11,7 +11,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants
 {
     /// <summary>A value specification.</summary>
-    public interface IValueSpecification : IARObject
+    public partial interface IValueSpecification : IARObject
     {
         /// <summary>The content of the element, kept as read.</summary>
         IPrimitiveDescriptor<string> Content { get; }

@@ -2,8 +2,8 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateCl
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior
 {
-    /// <summary>A runnable entity of an internal behavior.</summary>
-    public interface IRunnableEntity : IIdentifiable
+    /// <summary>A runnable entity of a software component.</summary>
+    public partial interface IRunnableEntity : IIdentifiable
     {
     }
 }

@@ -2,8 +2,8 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateCl
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior
 {
-    /// <summary>The internal behavior of a software component.</summary>
-    public interface ISwcInternalBehavior : IIdentifiable
+    /// <summary>A memory of each instance of a component.</summary>
+    public partial interface IPerInstanceMemory : IARObject
     {
     }
 }
