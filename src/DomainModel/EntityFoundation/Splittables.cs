@@ -57,7 +57,8 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation
             IAutosarProjectFile file = GetAutosarProjectFileForNewSplittable(splittable);
             if (file != null)
             {
-                AddFile(splittable, file);
+                splittable.BareInternalSetAutosarProjectFileRef(file);
+                AddFileToOwners(splittable, file);
                 if (splittable is ISplitCarrier carrier && carrier.MainSplitCarrierRef.Value == null)
                 {
                     // The file a new element goes to holds its parts that are not split, until a read says otherwise.
@@ -139,9 +140,8 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation
                 }
             }
 
-            Materialize(splittable);
-            splittable.BareInternalRemoveAutosarProjectFileRef(source);
             AddFile(splittable, target);
+            splittable.BareInternalRemoveAutosarProjectFileRef(source);
             source.InternalFireSplitAssignmentChanged(NotifyCollectionChangedAction.Remove, splittable);
             target.InternalFireSplitAssignmentChanged(NotifyCollectionChangedAction.Add, splittable);
         }
@@ -221,6 +221,11 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation
                 splittable.BareInternalSetAutosarProjectFileRef(file);
             }
 
+            AddFileToOwners(splittable, file);
+        }
+
+        private static void AddFileToOwners(ISplittable splittable, IAutosarProjectFile file)
+        {
             if (((BaseElement)splittable).Owner is ISplittable owner && !owner.BelongsToAutosarProjectFile(file))
             {
                 AddFile(owner, file);

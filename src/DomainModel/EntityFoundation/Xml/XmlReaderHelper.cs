@@ -191,10 +191,18 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Xml
             return AUTOSARMapper.ToXmlName(descriptor?.PropertyName ?? string.Empty);
         }
 
-        /// <summary>Counts an AR-PACKAGE and all elements below it, as a read would, without reading them.</summary>
+        /// <summary>
+        /// Skips the import indexes of what an AR-PACKAGE holds (its own index is counted by the caller): one for each
+        /// element of its ELEMENTS and for each sub-package, and what the sub-packages hold.
+        /// </summary>
         public static void AdvanceIndexForPackageRecursively(XElement node, ref uint atElement)
         {
-            atElement += (uint)node.Descendants().Count();
+            atElement += (uint)(node.Element(node.Name.Namespace + "ELEMENTS")?.Elements().Count() ?? 0);
+            foreach (XElement package in node.Element(node.Name.Namespace + "AR-PACKAGES")?.Elements(node.Name.Namespace + "AR-PACKAGE") ?? Enumerable.Empty<XElement>())
+            {
+                atElement++;
+                AdvanceIndexForPackageRecursively(package, ref atElement);
+            }
         }
 
         /// <summary>Reads the child element <paramref name="tag"/> into the child of <paramref name="property"/>, creating it if needed.</summary>

@@ -78,6 +78,76 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
             }
         }
 
+        /// <summary>
+        /// Imports the selected parts of <paramref name="node"/>: the package's own index was counted by the caller; then
+        /// each element of ELEMENTS and each sub-package counts one index, in document order. A selected element is read
+        /// whole into the element with its split key (added or updated; one of another kind is replaced), a selected
+        /// sub-package is imported the same way, and what is not selected is skipped.
+        /// </summary>
+        public override void ImportFromXml(XElement node, ref uint atElement, HashSet<uint> selectedIndexes, List<IARObject> addedElements, List<IARObject> updatedElements, ref uint replacedElementCount)
+        {
+            XmlReadProtocol protocol = new XmlReadProtocol(null, null);
+            uint unused = 0;
+            base.ReadFromXml(node, ref unused, protocol, false);
+            ElementsDescriptor list = (ElementsDescriptor)Elements;
+            foreach (XElement child in node.Element(node.Name.Namespace + "ELEMENTS")?.Elements() ?? Enumerable.Empty<XElement>())
+            {
+                if (!selectedIndexes.Contains(atElement++) || !AUTOSARMapper.ARNameToType.TryGetValue(child.Name.LocalName, out Type type) || type.IsAbstract || !typeof(PackageableElement).IsAssignableFrom(type))
+                {
+                    continue;
+                }
+
+                string key = PackageableElement.ParseSplitKey(this, child);
+                PackageableElement element = Elements.OfType<PackageableElement>().FirstOrDefault(e => e.SplitKey() == key);
+                if (element != null && element.GetType() != type)
+                {
+                    element.Delete();
+                    element = null;
+                    replacedElementCount++;
+                }
+
+                if (element == null)
+                {
+                    element = (PackageableElement)Activator.CreateInstance(type, this);
+                    list.AddOwned(element, -1, true);
+                    element.Uuid.Set(null);
+                    Splittables.AdjustImportedArElementAutosarProjectFile(element);
+                    addedElements.Add(element);
+                }
+                else
+                {
+                    updatedElements.Add(element);
+                }
+
+                element.ReadFromXml(child, ref unused, protocol);
+            }
+
+            foreach (XElement child in node.Element(node.Name.Namespace + "AR-PACKAGES")?.Elements(node.Name.Namespace + "AR-PACKAGE") ?? Enumerable.Empty<XElement>())
+            {
+                if (!selectedIndexes.Contains(atElement++))
+                {
+                    XmlReaderHelper.AdvanceIndexForPackageRecursively(child, ref atElement);
+                    continue;
+                }
+
+                string key = ParseSplitKey(this, child);
+                ARPackage package = ArPackages.OfType<ARPackage>().FirstOrDefault(p => p.SplitKey() == key);
+                if (package == null)
+                {
+                    package = (ARPackage)ArPackages.AddNew();
+                    package.Uuid.Set(null);
+                    Splittables.AdjustImportedArElementAutosarProjectFile(package);
+                    addedElements.Add(package);
+                }
+                else
+                {
+                    updatedElements.Add(package);
+                }
+
+                package.ImportFromXml(child, ref atElement, selectedIndexes, addedElements, updatedElements, ref replacedElementCount);
+            }
+        }
+
         /// <summary>The path of the package of the reference base <paramref name="baseName"/> of this package, or of the default one.</summary>
         public override string GetReferenceBasePath(string baseName)
         {
@@ -133,7 +203,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
         /// <summary>
         /// Reads the children of a list: each node is matched to the child with the same key (a child of
         /// another kind than the node's tag is replaced), or a new child is created; the children take the
-        /// order of the file.
+        /// order of the file, unless the file holds just a part of a split package.
         /// </summary>
         private void ReadChildren<T>(IListDescriptor<T> list, IEnumerable<XElement> nodes, ref uint atElement, XmlReadProtocol protocol, Func<XElement, string> keyOf, Func<XElement, T> create)
         {
@@ -170,7 +240,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
 
                 element.TouchedByXmlRead = true;
                 element.ReadFromXml(child, ref atElement, protocol);
-                if (!list.IsDefaultSorting && index != position && list.TryMove((T)(object)element, index))
+                if ((protocol.ImportMode() || !IsSplitable) && !list.IsDefaultSorting && index != position && list.TryMove((T)(object)element, index))
                 {
                     byKey.Move(position, index);
                 }
