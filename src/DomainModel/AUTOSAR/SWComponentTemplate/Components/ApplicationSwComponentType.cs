@@ -7,14 +7,14 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components
 {
     /// <summary>The AUTOSAR element ApplicationSwComponentType.</summary>
-    public partial interface IApplicationSwComponentType : IARElement
+    public partial interface IApplicationSwComponentType : IAtomicSwComponentType
     {
     }
 
     /// <summary>Implementation of the AUTOSAR element ApplicationSwComponentType.</summary>
     [DataContract(IsReference = true)]
     [ContextID(101, 300, 3019)]
-    public partial class ApplicationSwComponentType : ARElement, IApplicationSwComponentType
+    public partial class ApplicationSwComponentType : AtomicSwComponentType, IApplicationSwComponentType
     {
         [GeneratedCode("AR", "")]
         public ApplicationSwComponentType(BaseElement owner)

@@ -7,14 +7,14 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components
 {
     /// <summary>The AUTOSAR element ComplexDeviceDriverSwComponentType.</summary>
-    public partial interface IComplexDeviceDriverSwComponentType : IARElement
+    public partial interface IComplexDeviceDriverSwComponentType : IAtomicSwComponentType
     {
     }
 
     /// <summary>Implementation of the AUTOSAR element ComplexDeviceDriverSwComponentType.</summary>
     [DataContract(IsReference = true)]
     [ContextID(101, 300, 3055)]
-    public partial class ComplexDeviceDriverSwComponentType : ARElement, IComplexDeviceDriverSwComponentType
+    public partial class ComplexDeviceDriverSwComponentType : AtomicSwComponentType, IComplexDeviceDriverSwComponentType
     {
         [GeneratedCode("AR", "")]
         public ComplexDeviceDriverSwComponentType(BaseElement owner)

@@ -7,14 +7,14 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components
 {
     /// <summary>The AUTOSAR element EcuAbstractionSwComponentType.</summary>
-    public partial interface IEcuAbstractionSwComponentType : IARElement
+    public partial interface IEcuAbstractionSwComponentType : IAtomicSwComponentType
     {
     }
 
     /// <summary>Implementation of the AUTOSAR element EcuAbstractionSwComponentType.</summary>
     [DataContract(IsReference = true)]
     [ContextID(101, 300, 3321)]
-    public partial class EcuAbstractionSwComponentType : ARElement, IEcuAbstractionSwComponentType
+    public partial class EcuAbstractionSwComponentType : AtomicSwComponentType, IEcuAbstractionSwComponentType
     {
         [GeneratedCode("AR", "")]
         public EcuAbstractionSwComponentType(BaseElement owner)

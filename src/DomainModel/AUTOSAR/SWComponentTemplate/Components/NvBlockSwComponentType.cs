@@ -7,14 +7,14 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components
 {
     /// <summary>The AUTOSAR element NvBlockSwComponentType.</summary>
-    public partial interface INvBlockSwComponentType : IARElement
+    public partial interface INvBlockSwComponentType : IAtomicSwComponentType
     {
     }
 
     /// <summary>Implementation of the AUTOSAR element NvBlockSwComponentType.</summary>
     [DataContract(IsReference = true)]
     [ContextID(101, 300, 3425)]
-    public partial class NvBlockSwComponentType : ARElement, INvBlockSwComponentType
+    public partial class NvBlockSwComponentType : AtomicSwComponentType, INvBlockSwComponentType
     {
         [GeneratedCode("AR", "")]
         public NvBlockSwComponentType(BaseElement owner)

@@ -7,14 +7,14 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components
 {
     /// <summary>The AUTOSAR element ParameterSwComponentType.</summary>
-    public partial interface IParameterSwComponentType : IARElement
+    public partial interface IParameterSwComponentType : ISwComponentType
     {
     }
 
     /// <summary>Implementation of the AUTOSAR element ParameterSwComponentType.</summary>
     [DataContract(IsReference = true)]
     [ContextID(101, 300, 3429)]
-    public partial class ParameterSwComponentType : ARElement, IParameterSwComponentType
+    public partial class ParameterSwComponentType : SwComponentType, IParameterSwComponentType
     {
         [GeneratedCode("AR", "")]
         public ParameterSwComponentType(BaseElement owner)

@@ -7,14 +7,14 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components
 {
     /// <summary>The AUTOSAR element SensorActuatorSwComponentType.</summary>
-    public partial interface ISensorActuatorSwComponentType : IARElement
+    public partial interface ISensorActuatorSwComponentType : IAtomicSwComponentType
     {
     }
 
     /// <summary>Implementation of the AUTOSAR element SensorActuatorSwComponentType.</summary>
     [DataContract(IsReference = true)]
     [ContextID(101, 300, 3488)]
-    public partial class SensorActuatorSwComponentType : ARElement, ISensorActuatorSwComponentType
+    public partial class SensorActuatorSwComponentType : AtomicSwComponentType, ISensorActuatorSwComponentType
     {
         [GeneratedCode("AR", "")]
         public SensorActuatorSwComponentType(BaseElement owner)

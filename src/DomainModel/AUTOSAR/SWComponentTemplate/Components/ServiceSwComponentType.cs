@@ -7,14 +7,14 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components
 {
     /// <summary>The AUTOSAR element ServiceSwComponentType.</summary>
-    public partial interface IServiceSwComponentType : IARElement
+    public partial interface IServiceSwComponentType : IAtomicSwComponentType
     {
     }
 
     /// <summary>Implementation of the AUTOSAR element ServiceSwComponentType.</summary>
     [DataContract(IsReference = true)]
     [ContextID(101, 300, 3499)]
-    public partial class ServiceSwComponentType : ARElement, IServiceSwComponentType
+    public partial class ServiceSwComponentType : AtomicSwComponentType, IServiceSwComponentType
     {
         [GeneratedCode("AR", "")]
         public ServiceSwComponentType(BaseElement owner)

@@ -16,31 +16,14 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Compositio
         IListDescriptor<ISwConnector> Connectors { get; }
     }
 
-    /// <summary>The ports (PORTS), component prototypes (COMPONENTS) and connectors (CONNECTORS) of a composition.</summary>
+    /// <summary>The component prototypes (COMPONENTS) and connectors (CONNECTORS) of a composition.</summary>
     public partial class CompositionSwComponentType
     {
-        [DataMember(EmitDefaultValue = false, IsRequired = false)]
-        private ListDescriptor<IPortPrototype, PortPrototype> portsDescriptor;
-
         [DataMember(EmitDefaultValue = false, IsRequired = false)]
         private CreateableListDescriptor<ISwComponentPrototype, SwComponentPrototype> componentsDescriptor;
 
         [DataMember(EmitDefaultValue = false, IsRequired = false)]
         private ListDescriptor<ISwConnector, SwConnector> connectorsDescriptor;
-
-        public IListDescriptor<IPortPrototype> Ports
-        {
-            get
-            {
-                portsDescriptor = portsDescriptor ?? new ListDescriptor<IPortPrototype, PortPrototype>();
-                if (!portsDescriptor.IsInitialized)
-                {
-                    portsDescriptor.Initialize(this, SwComponentTypeStatic.Ports ??= new ListDescriptorStatic(nameof(Ports)));
-                }
-
-                return portsDescriptor;
-            }
-        }
 
         /// <summary>COMPONENTS: the component prototypes of the composition.</summary>
         public ICreateableListDescriptor<ISwComponentPrototype> Components
@@ -78,7 +61,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Compositio
             base.ReadFromXml(node, ref atElement, protocol, clearNonSplits);
             if (clearNonSplits)
             {
-                XmlReaderHelper.ReadPolymorphicList((ListDescriptor<IPortPrototype, PortPrototype>)Ports, node, "PORTS", ref atElement, protocol);
                 XmlReaderHelper.ReadList(Components, node, "COMPONENTS", "SW-COMPONENT-PROTOTYPE", ref atElement, protocol);
                 XmlReaderHelper.ReadPolymorphicList((ListDescriptor<ISwConnector, SwConnector>)Connectors, node, "CONNECTORS", ref atElement, protocol);
             }
@@ -90,7 +72,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Compositio
             base.WriteToXml(writer, autosarProjectFile, writeNonSplits, splitKeyList);
             if (writeNonSplits)
             {
-                XmlReaderHelper.WriteList(writer, Ports, "PORTS", autosarProjectFile);
                 XmlReaderHelper.WriteList(writer, Components, "COMPONENTS", _ => "SW-COMPONENT-PROTOTYPE", autosarProjectFile);
                 XmlReaderHelper.WriteList(writer, Connectors, "CONNECTORS", autosarProjectFile);
             }

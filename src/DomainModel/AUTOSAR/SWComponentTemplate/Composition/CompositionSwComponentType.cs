@@ -1,6 +1,7 @@
 using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 
@@ -14,7 +15,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Compositio
     /// <summary>Implementation of the AUTOSAR element CompositionSwComponentType.</summary>
     [DataContract(IsReference = true)]
     [ContextID(101, 300, 3058)]
-    public partial class CompositionSwComponentType : ARElement, ICompositionSwComponentType
+    public partial class CompositionSwComponentType : SwComponentType, ICompositionSwComponentType
     {
         [GeneratedCode("AR", "")]
         public CompositionSwComponentType(BaseElement owner)

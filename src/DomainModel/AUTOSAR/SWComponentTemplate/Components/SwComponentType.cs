@@ -2,25 +2,31 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.Xml;
 using System.Xml.Linq;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components
 {
-    public partial interface IServiceSwComponentType : IAtomicSwComponentType
-    {
-    }
-
-    /// <summary>The ports (PORTS) and the internal behavior (INTERNAL-BEHAVIORS) of an atomic component type.</summary>
-    public partial class ServiceSwComponentType
+    /// <summary>The base of the software component types: their ports (PORTS).</summary>
+    [DataContract(IsReference = true)]
+    public abstract class SwComponentType : ARElement, ISwComponentType
     {
         [DataMember(EmitDefaultValue = false, IsRequired = false)]
         private ListDescriptor<IPortPrototype, PortPrototype> portsDescriptor;
 
-        [DataMember(EmitDefaultValue = false, IsRequired = false)]
-        private CreateableListDescriptor<ISwcInternalBehavior, SwcInternalBehavior.SwcInternalBehavior> internalBehaviorsDescriptor;
+        protected SwComponentType(string name, BaseElement owner)
+            : base(name, owner)
+        {
+        }
+
+        protected SwComponentType(SwComponentType source, IBaseElement newOwner, ICopyProtocol copyProtocol)
+            : base(source, newOwner, copyProtocol)
+        {
+        }
 
         public IListDescriptor<IPortPrototype> Ports
         {
@@ -34,6 +40,44 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components
 
                 return portsDescriptor;
             }
+        }
+
+        public override void ReadFromXml(XElement node, ref uint atElement, XmlReadProtocol protocol, bool clearNonSplits = true)
+        {
+            clearNonSplits = protocol.HandleMainSplitCarrier(node, this);
+            base.ReadFromXml(node, ref atElement, protocol, clearNonSplits);
+            if (clearNonSplits)
+            {
+                XmlReaderHelper.ReadPolymorphicList((ListDescriptor<IPortPrototype, PortPrototype>)Ports, node, "PORTS", ref atElement, protocol);
+            }
+        }
+
+        public override void WriteToXml(XmlWriter writer, IAutosarProjectFile autosarProjectFile, bool writeNonSplits = true, HashSet<IBaseDescriptor> splitKeyList = null)
+        {
+            writeNonSplits = autosarProjectFile == null || MainSplitCarrierRef.Value == autosarProjectFile || !IsSplitable;
+            base.WriteToXml(writer, autosarProjectFile, writeNonSplits, splitKeyList);
+            if (writeNonSplits)
+            {
+                XmlReaderHelper.WriteList(writer, Ports, "PORTS", autosarProjectFile);
+            }
+        }
+    }
+
+    /// <summary>The base of the atomic software component types: their ports and their internal behavior (INTERNAL-BEHAVIORS).</summary>
+    [DataContract(IsReference = true)]
+    public abstract class AtomicSwComponentType : SwComponentType, IAtomicSwComponentType
+    {
+        [DataMember(EmitDefaultValue = false, IsRequired = false)]
+        private CreateableListDescriptor<ISwcInternalBehavior, SwcInternalBehavior.SwcInternalBehavior> internalBehaviorsDescriptor;
+
+        protected AtomicSwComponentType(string name, BaseElement owner)
+            : base(name, owner)
+        {
+        }
+
+        protected AtomicSwComponentType(AtomicSwComponentType source, IBaseElement newOwner, ICopyProtocol copyProtocol)
+            : base(source, newOwner, copyProtocol)
+        {
         }
 
         public ICreateableListDescriptor<ISwcInternalBehavior> InternalBehaviors
@@ -56,18 +100,15 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components
             base.ReadFromXml(node, ref atElement, protocol, clearNonSplits);
             if (clearNonSplits)
             {
-                XmlReaderHelper.ReadPolymorphicList((ListDescriptor<IPortPrototype, PortPrototype>)Ports, node, "PORTS", ref atElement, protocol);
                 XmlReaderHelper.ReadList(InternalBehaviors, node, "INTERNAL-BEHAVIORS", "SWC-INTERNAL-BEHAVIOR", ref atElement, protocol);
             }
         }
 
         public override void WriteToXml(XmlWriter writer, IAutosarProjectFile autosarProjectFile, bool writeNonSplits = true, HashSet<IBaseDescriptor> splitKeyList = null)
         {
-            writeNonSplits = autosarProjectFile == null || MainSplitCarrierRef.Value == autosarProjectFile || !IsSplitable;
             base.WriteToXml(writer, autosarProjectFile, writeNonSplits, splitKeyList);
-            if (writeNonSplits)
+            if (autosarProjectFile == null || MainSplitCarrierRef.Value == autosarProjectFile || !IsSplitable)
             {
-                XmlReaderHelper.WriteList(writer, Ports, "PORTS", autosarProjectFile);
                 XmlReaderHelper.WriteList(writer, InternalBehaviors, "INTERNAL-BEHAVIORS", _ => "SWC-INTERNAL-BEHAVIOR", autosarProjectFile);
             }
         }
