@@ -115,6 +115,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
         /// <summary>The target was deleted: the reference keeps its last path.</summary>
         internal void TargetDeleted()
         {
+            path = (target as Referrable)?.AUTOSARPathName ?? path;
             target = null;
         }
 
