@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Linq;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AutosarTopLevelStructure;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.DomainModel.AUTOSARFoundation.Messages;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 

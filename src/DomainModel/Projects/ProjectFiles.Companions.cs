@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Linq;
 using torneTec.SystemDesk.Core;
 using torneTec.SystemDesk.Core.WorkingDirectory;
 using torneTec.SystemDesk.DomainModel.AUTOSARFoundation.Messages;

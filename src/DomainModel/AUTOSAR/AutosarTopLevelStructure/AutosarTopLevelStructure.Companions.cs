@@ -5,7 +5,6 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.BlockElements;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AutosarTopLevelStructure

@@ -4,7 +4,6 @@ using System.Globalization;
 using System.Linq;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 
 namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
 {

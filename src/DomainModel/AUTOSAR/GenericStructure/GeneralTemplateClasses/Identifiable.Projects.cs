@@ -2,7 +2,6 @@ using System.Linq;
 using System.Security;
 using System.Xml.Linq;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 

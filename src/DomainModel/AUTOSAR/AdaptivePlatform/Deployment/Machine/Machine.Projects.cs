@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using System.Xml;
 using System.Xml.Linq;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.ApplicationStructure;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Deployment.Process;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.SystemDesign;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;

@@ -1,18 +1,5 @@
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingAdaptivePlatform
 {
-    using System;
-    using System.Linq;
-    using System.Xml;
-    using System.Xml.Linq;
-    using System.Collections.Generic;
-    using System.CodeDom.Compiler;
-    using System.Runtime.Serialization;
-    using System.Diagnostics.CodeAnalysis;
-    using Core = torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
-    using EntityDescriptors = DomainModel.EntityFoundation.EntityDescriptors;
-    using Xml = DomainModel.EntityFoundation.Xml;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-
     /// <summary>The AUTOSAR element ExecutableTiming.</summary>
     public partial interface IExecutableTiming : torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.ITimingExtension
     {

@@ -1,18 +1,8 @@
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingConditional
 {
-    using System.CodeDom.Compiler;
-    using System.Collections.Generic;
-    using System.Runtime.Serialization;
-    using System.Xml;
-    using System.Xml.Linq;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswImplementation;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ModeDeclaration;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 
     /// <summary>The AUTOSAR element ModeInBswInstanceRef.</summary>
     public partial interface IModeInBswInstanceRef : IModeInSwcBswInstanceRef

@@ -2,20 +2,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
 {
     using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ModeDeclaration;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingConditional.ModeInSwcInstanceRefSubtypes;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Composition;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
-    using System;
-    using System.Collections.Generic;
-    using System.Linq;
-    using System.Runtime.Serialization;
-    using System.Xml;
-    using System.Xml.Linq;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.AbstractStructure;
 
     /// <summary>The AUTOSAR element ModeInSwcInstanceRef.</summary>
     public partial interface IModeInSwcInstanceRef : IModeInSwcBswInstanceRef

@@ -1,20 +1,8 @@
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingConditional
 {
-    using System;
-    using System.CodeDom.Compiler;
-    using System.Collections.Generic;
-    using System.Linq;
-    using System.Runtime.Serialization;
-    using System.Xml.Linq;
-    using torneTec.SystemDesk.Core;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingDescription;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.FormulaLanguage;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 
     /// <summary>The AUTOSAR element TimingConditionFormula.</summary>
     public partial interface ITimingConditionFormula : IFormulaExpression

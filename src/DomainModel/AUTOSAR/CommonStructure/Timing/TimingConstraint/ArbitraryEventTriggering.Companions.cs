@@ -1,29 +1,6 @@
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingConstraint
 {
-    using System;
-    using System.Collections.Generic;
-    using System.Linq;
-    using System.Xml.Linq;
-    using System.Runtime.Serialization;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingConstraint;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.BlockElements;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataExchangePoint.SpecificationScope;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 
     /// <summary>The AUTOSAR element ArbitraryEventTriggering.</summary>
     public partial interface IArbitraryEventTriggering : global::torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingConstraint.IEventTriggeringConstraint

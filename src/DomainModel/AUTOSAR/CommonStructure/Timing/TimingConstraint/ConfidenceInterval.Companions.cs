@@ -1,15 +1,6 @@
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingConstraint
 {
-    using System.Collections.Generic;
-    using System.Runtime.Serialization;
-    using System.Xml.Linq;
-    using System.Xml;
-    using System.Diagnostics.CodeAnalysis;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 
     /// <summary>The AUTOSAR element ConfidenceInterval.</summary>

@@ -1,19 +1,5 @@
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingConstraint
 {
-    using System;
-    using System.Collections.Generic;
-    using System.Linq;
-    using System.Linq.Expressions;
-    using System.Xml;
-    using System.Xml.Linq;
-    using System.Xml.Serialization;
-    using System.Xml.XPath;
-    using System.CodeDom.Compiler;
-    using System.Runtime.Serialization;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 
     /// <summary>The AUTOSAR element EOCExecutableEntityRef.</summary>

@@ -1,16 +1,7 @@
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingConstraint
 {
     using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Composition;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-    using System.Xml.Linq;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
-    using System.Linq;
-    using System.Collections;
-    using System.Xml;
-    using System.Collections.Generic;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 
     /// <summary>The AUTOSAR element ExecutionOrderConstraint.</summary>
     public partial interface IExecutionOrderConstraint : ITimingConstraint

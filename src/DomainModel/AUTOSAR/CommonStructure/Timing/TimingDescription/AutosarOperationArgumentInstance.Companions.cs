@@ -1,19 +1,8 @@
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingDescription
 {
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingConditional;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
-    using System.Linq;
-    using System.Xml;
-    using System.Xml.Linq;
-    using System.Collections.Generic;
-    using System.Runtime.Serialization;
-    using System.CodeDom.Compiler;
 
     /// <summary>The AUTOSAR element AutosarOperationArgumentInstance.</summary>
     public partial interface IAutosarOperationArgumentInstance : IIdentifiable, ISplitCarrier

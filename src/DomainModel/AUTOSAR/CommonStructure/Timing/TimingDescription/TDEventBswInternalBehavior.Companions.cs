@@ -1,9 +1,5 @@
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingDescription
 {
-    using System.CodeDom.Compiler;
-    using System.Xml.Linq;
-    using System.Xml;
-    using System.Collections.Generic;
     using DataModel = torneTec.SystemDesk.DomainModel;
 
     /// <summary>The AUTOSAR element TDEventBswInternalBehavior.</summary>

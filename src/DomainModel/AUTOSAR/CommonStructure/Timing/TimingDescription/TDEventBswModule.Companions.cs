@@ -1,16 +1,6 @@
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingDescription
 {
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
-    using System.Linq;
-    using System.CodeDom.Compiler;
-    using System;
-    using System.Xml.Linq;
-    using System.Xml;
-    using System.Collections.Generic;
-    using System.Runtime.Serialization;
 
     /// <summary>The AUTOSAR element TDEventBswModule.</summary>
     public partial interface ITDEventBswModule : ITDEventBsw

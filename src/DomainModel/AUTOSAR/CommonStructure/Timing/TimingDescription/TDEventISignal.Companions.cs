@@ -1,19 +1,7 @@
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingDescription
 {
-    using System.Collections.Generic;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore;
     using IISignal = torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.IISignal;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
-    using System.Linq;
-    using System.Xml;
-    using System.Xml.Linq;
-    using System.Runtime.Serialization;
 
     /// <summary>The AUTOSAR element TDEventISignal.</summary>
     public partial interface ITDEventISignal : ITDEventCom

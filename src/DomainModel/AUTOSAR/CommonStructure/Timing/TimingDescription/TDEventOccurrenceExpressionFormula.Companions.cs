@@ -1,21 +1,7 @@
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingDescription
 {
-    using System;
-    using System.Collections.Generic;
-    using System.Linq;
-    using System.Runtime.Serialization;
-    using System.Xml;
-    using System.Xml.Linq;
-    using System.CodeDom.Compiler;
-    using torneTec.SystemDesk.Core;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingConditional;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.FormulaLanguage;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
-    using torneTec.SystemDesk.DomainModel.VariantBinding;
 
     /// <summary>The AUTOSAR element TDEventOccurrenceExpressionFormula.</summary>
     public partial interface ITDEventOccurrenceExpressionFormula : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.FormulaLanguage.IFormulaExpression

@@ -1,15 +1,6 @@
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingDescription
 {
-    using System;
-    using System.CodeDom.Compiler;
-    using System.Runtime.Serialization;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-    using System.Xml;
-    using System.Xml.Linq;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
-    using System.Collections.Generic;
 
     /// <summary>The AUTOSAR element TimingDescriptionEvent.</summary>
     public partial interface ITimingDescriptionEvent : ITimingDescription

@@ -1,18 +1,7 @@
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingDescription
 {
-    using torneTec.SystemDesk.DomainModel.EntityFoundation;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
-    using System;
-    using System.Collections.Generic;
-    using System.CodeDom.Compiler;
-    using System.Linq;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-    using System.Runtime.Serialization;
-    using System.Xml.Linq;
-    using System.Xml;
 
     /// <summary>The AUTOSAR element VariableInComponentInstanceRef.</summary>
     public partial interface IVariableInComponentInstanceRef : IARObject

@@ -1,22 +1,6 @@
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingAdaptivePlatform.TimingDescription.TDEventServiceInstance
 {
-    using System;
-    using System.Collections.Concurrent;
-    using System.Collections.Generic;
-    using System.IO;
-    using System.Linq;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-    using System.Runtime.Serialization;
-    using System.Xml.Linq;
-    using System.Xml;
-    using System.CodeDom.Compiler;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
 
     /// <summary>The AUTOSAR element TDEventServiceInstanceDiscovery.</summary>
     public partial interface ITDEventServiceInstanceDiscovery : ITDEventServiceInstance

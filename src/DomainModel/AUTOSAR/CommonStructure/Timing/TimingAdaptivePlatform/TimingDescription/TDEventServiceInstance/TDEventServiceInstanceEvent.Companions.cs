@@ -1,16 +1,5 @@
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingAdaptivePlatform.TimingDescription.TDEventServiceInstance
 {
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Datatype;
-    using System;
-    using System.Collections.Generic;
-    using System.Linq;
-    using System.Xml.Linq;
-
     /// <summary>The AUTOSAR element TDEventServiceInstanceEvent.</summary>
     public partial interface ITDEventServiceInstanceEvent : ITDEventServiceInstance
     {

@@ -1,20 +1,7 @@
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingAdaptivePlatform.TimingDescription.TDEventServiceInstance
 {
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.PortInterface;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-    using System;
-    using System.CodeDom.Compiler;
-    using System.Collections.Generic;
-    using System.Linq;
-    using System.Runtime.Serialization;
-    using System.Xml.Linq;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
-    using System.Xml;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 
     /// <summary>The AUTOSAR element TDEventServiceInstanceField.</summary>
     public partial interface ITDEventServiceInstanceField : ITDEventServiceInstance
