@@ -37,6 +37,9 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation
         /// <summary>The top-level splittables (packages) that belong to this file.</summary>
         IEnumerable<ISplittable> GetSplittables();
 
+        /// <summary>The splittables at every level that belong to this file.</summary>
+        IEnumerable<ISplittable> GetAllSplittables();
+
         void InternalFireSplitAssignmentChanged(NotifyCollectionChangedAction action, IBaseElement item);
 
         void InternalFireSplitStructureChanged();

@@ -281,7 +281,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.LogAndTraceExtract
                     splittable.TouchedByXmlRead = true;
                     splittable.ReadFromXml(subNodeSub, ref atElement, protocol);
                     // fix sorting
-                    if (!Applications.IsDefaultSorting)
+                    if (!Applications.IsDefaultSorting && (protocol.ImportMode() || !this.IsSplitable))
                     {
                         if(index != ctr)
                         {

@@ -57,10 +57,10 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Xml
             return Partner == null;
         }
 
-        /// <summary>Counts the elements that are removed with <paramref name="file"/>.</summary>
+        /// <summary>Counts the elements that are removed with <paramref name="file"/>: those that belong to it alone.</summary>
         public void CountDeleted(IAutosarProjectFile file)
         {
-            RemovedElementTotal += (uint)file.GetSplittables().Count();
+            RemovedElementTotal += (uint)file.GetAllSplittables().Count(s => s.HasUniqueAutosarProjectFile());
         }
 
         /// <summary>

@@ -370,6 +370,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
 
         public override void ReadFromXml(XElement node, ref uint atElement, XmlReadProtocol protocol, bool clearNonSplits = true)
         {
+            clearNonSplits = protocol.HandleMainSplitCarrier(node, this) && clearNonSplits;
             base.ReadFromXml(node, ref atElement, protocol, clearNonSplits);
             XmlReaderHelper.ReadChild(VariationPoint, node, "VARIATION-POINT", ref atElement, protocol, clearNonSplits);
         }
