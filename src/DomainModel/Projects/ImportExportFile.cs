@@ -236,7 +236,7 @@ namespace torneTec.SystemDesk.DomainModel.Projects
         private static ElementCheckResult CheckPathIsUnique(BaseElement element, string path)
         {
             // The element itself is passed so its own current path does not count as a clash.
-            return ARFilePaths.IsPathAvailable(element.GetProject(), path, element as IAutosarProjectFile);
+            return ARFilePaths.IsPathAvailable(element.GetProject(), path, element);
         }
         
         public IORPropertyDescriptor<EntityFoundation.IImportExportGroup> PrivateGroup

@@ -1,6 +1,8 @@
 using System;
 using System.IO;
+using System.Linq;
 using torneTec.SystemDesk.Core;
+using torneTec.SystemDesk.Core.Exceptions;
 using torneTec.SystemDesk.Core.WorkingDirectory;
 using torneTec.SystemDesk.DomainModel.AUTOSARFoundation.Messages;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
@@ -45,17 +47,18 @@ namespace torneTec.SystemDesk.DomainModel.Projects
                 string fullPath = Resolve(uri, project);
                 return fullPath == null ? string.Empty : Path.GetFullPath(fullPath);
             }
-            catch (Exception e) when (e is ArgumentException || e is NotSupportedException || e is IOException)
+            catch (Exception e) when (e is ArgumentException || e is NotSupportedException || e is IOException || e is MacroResolveException)
             {
                 return string.Empty;
             }
         }
 
         /// <summary>
-        /// Checks that <paramref name="uri"/> can be the URI of <paramref name="file"/>: it must resolve to a
-        /// valid path where no file lies yet.
+        /// Checks that <paramref name="uri"/> can be the path of <paramref name="file"/>: it must resolve to a
+        /// valid path; for a project file, one where no file lies yet; for an import/export file, one that no
+        /// other import/export file of the project uses.
         /// </summary>
-        public static ElementCheckResult IsPathAvailable(IProject project, string uri, IAutosarProjectFile file)
+        public static ElementCheckResult IsPathAvailable(IProject project, string uri, IBaseElement file)
         {
             string fullPath;
             try
@@ -63,12 +66,12 @@ namespace torneTec.SystemDesk.DomainModel.Projects
                 fullPath = Resolve(uri, project);
                 FileHelper.ValidatePath(fullPath);
             }
-            catch (Exception e) when (e is ArgumentException || e is NotSupportedException || e is IOException)
+            catch (Exception e) when (e is ArgumentException || e is NotSupportedException || e is IOException || e is MacroResolveException)
             {
                 return new ElementCheckResult(() => AUTOSARFoundationMessages.InvalidPathMessage(uri, e.Message), () => new Exceptions.ArFileUriNotAllowedException());
             }
 
-            if (File.Exists(fullPath))
+            if (file is IImportExportFile ? project.ImportExportFiles.Any(other => other != file && other.Path.Value == uri) : File.Exists(fullPath))
             {
                 return new ElementCheckResult(() => AUTOSARFoundationMessages.ArFileUriAlreadyExistsMessage(uri), () => new Exceptions.ArFileUriAlreadyExistsException(uri));
             }
