@@ -41,7 +41,7 @@ namespace torneTec.SystemDesk.DomainModel.Tests.ProjectFiles
             return (project, root, first, second);
         }
 
-        private static XElement Write(AutosarProjectFile file)
+        internal static XElement Write(AutosarProjectFile file)
         {
             StringBuilder text = new StringBuilder();
             using (XmlWriter writer = XmlWriter.Create(text))
