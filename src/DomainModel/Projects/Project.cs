@@ -775,7 +775,7 @@ namespace torneTec.SystemDesk.DomainModel.Projects
     /// <returns>All Elements with given path.</returns>
     public IEnumerable<IReferrable> FindTargetByAbsolutePath(string autosarPath)
     {
-      return AUTOSARPathHelper.FindTargetByAbsolutePath(this, autosarPath) is IReferrable target ? new[] { target } : Enumerable.Empty<IReferrable>();
+      return AUTOSARPathHelper.FindTargetByAbsolutePath(this, autosarPath);
     }
 
     /// <summary>

@@ -205,6 +205,12 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
             return current == root ? null : current;
         }
 
+        /// <summary>The elements with the absolute AUTOSAR <paramref name="path"/> in all AUTOSAR roots of <paramref name="project"/>.</summary>
+        public static IEnumerable<IReferrable> FindTargetByAbsolutePath(Projects.Project project, string path)
+        {
+            return project.GetElementsByArPath(path).OfType<IReferrable>();
+        }
+
         /// <summary>
         /// Finds the target of a reference of <paramref name="referrer"/>: an absolute path below its AUTOSAR root,
         /// or a relative path below the package of the reference base named <paramref name="baseName"/> (or the default one).
