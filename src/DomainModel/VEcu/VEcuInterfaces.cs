@@ -1,4 +1,5 @@
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AutosarTopLevelStructure;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 
 namespace torneTec.SystemDesk.DomainModel.VEcu
 {
@@ -16,7 +17,7 @@ namespace torneTec.SystemDesk.DomainModel.VEcu
 namespace torneTec.SystemDesk.DomainModel.VEcu.General
 {
     /// <summary>A virtual ECU: an AUTOSAR root of its own in the project.</summary>
-    public partial interface IVEcu : IAutosar
+    public partial interface IVEcu : IAutosar, IAmNamed
     {
     }
 }

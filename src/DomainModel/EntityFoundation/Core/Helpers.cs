@@ -166,7 +166,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
         /// <summary>The name and the full path of an element, for messages.</summary>
         public static void GetMessageInfos(object element, out string name, out string fullPath)
         {
-            name = (element as Referrable)?.ShortName.Value ?? element?.ToString() ?? string.Empty;
+            name = (element as Referrable)?.ShortName.Value ?? (element as IAmNamed)?.UniqueName ?? element?.ToString() ?? string.Empty;
             fullPath = (element as Referrable)?.AUTOSARPathName ?? name;
         }
     }
