@@ -37,7 +37,7 @@ namespace torneTec.SystemDesk.Core.WorkingDirectory
         string VEcuFmuContainerFile { get; }
 
         /// <summary>Resolves the macros and environment variables in <paramref name="path"/>, relative to <paramref name="projectPath"/>.</summary>
-        string ResolveWorkingDirectory(string path, string projectPath, string projectName, string systemName, string ecuName, string vEcuName, string ecuConfigurationName, string platform);
+        string ResolveWorkingDirectory(string path, string projectPath, string projectName, string systemName, string ecuConfigurationName, string moduleConfigurationName, string ecuName, string vEcuName);
 
         /// <summary>
         /// Resolves the macros and environment variables in <paramref name="path"/>, relative to <paramref name="projectPath"/>;

@@ -65,10 +65,21 @@ namespace torneTec.SystemDesk.DomainModel.Tests.Projects
 
         public string VEcuFmuContainerFile => "<ProjectPath>/<VEcuName>.fmu";
 
-        public string ResolveWorkingDirectory(string path, string projectPath, string projectName, string systemName, string ecuName, string vEcuName, string ecuConfigurationName, string platform)
+        /// <summary>A macro in <paramref name="path"/> that gets no value (say, a name passed in the wrong place) can't be resolved.</summary>
+        public string ResolveWorkingDirectory(string path, string projectPath, string projectName, string systemName, string ecuConfigurationName, string moduleConfigurationName, string ecuName, string vEcuName)
         {
-            string resolved = path.Replace("<ProjectPath>", projectPath).Replace("<ProjectName>", projectName).Replace("<SystemName>", systemName)
-                .Replace("<EcuInstance>", ecuName).Replace("<VEcuName>", vEcuName).Replace("<EcuConfiguration>", ecuConfigurationName).Replace("<Platform>", platform);
+            string resolved = path;
+            foreach (var (macro, value) in new[] { ("<ProjectPath>", projectPath), ("<ProjectName>", projectName), ("<SystemName>", systemName), ("<EcuConfiguration>", ecuConfigurationName),
+                ("<ModuleConfiguration>", moduleConfigurationName), ("<EcuInstance>", ecuName), ("<VEcuName>", vEcuName) })
+            {
+                if (resolved.Contains(macro) && string.IsNullOrEmpty(value))
+                {
+                    throw new MacroResolveException("No value for macro " + macro);
+                }
+
+                resolved = resolved.Replace(macro, value);
+            }
+
             Match unknown = Regex.Match(resolved, "<[^>]*>");
             if (unknown.Success)
             {
@@ -82,7 +93,7 @@ namespace torneTec.SystemDesk.DomainModel.Tests.Projects
         {
             try
             {
-                result = ResolveWorkingDirectory(path?.Replace("<ModuleConfiguration>", moduleConfigurationName), projectPath, projectName, systemName, ecuName, vEcuName, ecuConfigurationName, string.Empty);
+                result = ResolveWorkingDirectory(path, projectPath, projectName, systemName, ecuConfigurationName, moduleConfigurationName, ecuName, vEcuName);
                 errorMessage = null;
                 return true;
             }

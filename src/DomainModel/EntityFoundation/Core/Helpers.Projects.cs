@@ -55,7 +55,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
 
             try
             {
-                manager.ResolveWorkingDirectory(value, nameof(IWorkingDirectoryManager.ProjectPath), nameof(IWorkingDirectoryManager.ProjectName), nameof(IWorkingDirectoryManager.SystemName), "EcuInstance", nameof(IWorkingDirectoryManager.VEcuName), "EcuConfiguration", "Platform");
+                manager.ResolveWorkingDirectory(value, nameof(IWorkingDirectoryManager.ProjectPath), nameof(IWorkingDirectoryManager.ProjectName), nameof(IWorkingDirectoryManager.SystemName), "EcuConfiguration", "ModuleConfiguration", "EcuInstance", nameof(IWorkingDirectoryManager.VEcuName));
                 return ElementCheckResult.Empty;
             }
             catch (MacroResolveException e)
