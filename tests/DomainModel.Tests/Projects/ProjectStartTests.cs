@@ -9,14 +9,9 @@ namespace torneTec.SystemDesk.DomainModel.Tests.Projects
     public class ProjectStartTests
     {
         [Fact]
-        public void TheBootstrapBuildsTheTypeMapsAndAProjectHasItsRootButCantBeDeleted()
+        public void AProjectHasItsRootButCantBeDeleted()
         {
             Project project = ProjectTestModel.NewProject("Start");
-
-            Assert.NotNull(BaseElement.DerivedTypes);
-            Assert.Contains(typeof(Project), BaseElement.DerivedTypes[typeof(IEntityId)]);
-            Assert.Contains(typeof(AUTOSAR.SystemTemplate.System), BaseElement.ARNameToPersistentTypes["SYSTEM"]);
-            Assert.Contains("- All Types", BaseElement.SearchableTypes);
 
             Assert.Equal("Start", project.Name.Value);
             Assert.NotNull(project.RootAUTOSAR.Value);

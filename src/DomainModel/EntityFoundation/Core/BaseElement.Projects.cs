@@ -34,7 +34,10 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
         /// <summary>The icon shown for the element: the icon of its type as the element's state changes it.</summary>
         public object ActualWpfImage => DefaultWpfImageToActualImage(null);
 
-        /// <summary>True while the host shows a modal dialog; the domain model opens none of its own.</summary>
+        /// <summary>
+        /// Stand-in for the host's dialog state (true while the host shows a modal dialog): always false, since the
+        /// host doesn't hand that state in and the domain model opens no dialog of its own.
+        /// </summary>
         public static bool IsDialogOpen()
         {
             return false;
