@@ -256,7 +256,7 @@ namespace torneTec.SystemDesk.DomainModel.Projects
 				isAsyncDescriptor = isAsyncDescriptor ?? new PrimitiveDescriptor<Boolean>();
 				if ( !isAsyncDescriptor.IsInitialized )
 				{
-					isAsyncDescriptor.Initialize( this, IsAsyncStatic, false, false, null );
+					isAsyncDescriptor.Initialize( this, IsAsyncStatic, isReadOnly: false, isTransient: false, null );
 				}
 				return isAsyncDescriptor;
 			}
@@ -286,7 +286,7 @@ namespace torneTec.SystemDesk.DomainModel.Projects
 				asyncReasonDescriptor = asyncReasonDescriptor ?? new PrimitiveDescriptor<AsyncReasonEnum>();
 				if ( !asyncReasonDescriptor.IsInitialized )
 				{
-					asyncReasonDescriptor.Initialize( this, AsyncReasonStatic, false, false, null );
+					asyncReasonDescriptor.Initialize( this, AsyncReasonStatic, isReadOnly: false, isTransient: false, null );
 				}
 				return asyncReasonDescriptor;
 			}
@@ -452,7 +452,7 @@ namespace torneTec.SystemDesk.DomainModel.Projects
 				{
 					// Names are limited to 128 characters and must start with a letter followed by
 					// letters, digits or underscores.
-					nameDescriptor.Initialize( this, NameStatic, false, false,
+					nameDescriptor.Initialize( this, NameStatic, isReadOnly: false, isTransient: false,
 						value => ElementCheckResultHelper.IsNameAllowed( value, 128 ) && ElementCheckResultHelper.StringConfirmsPattern( value, "[a-zA-Z][a-zA-Z0-9_]*" ) );
 				}
 				return nameDescriptor;
@@ -493,7 +493,7 @@ namespace torneTec.SystemDesk.DomainModel.Projects
 				descriptionDescriptor = descriptionDescriptor ?? new PrimitiveDescriptor<string>();
 				if ( !descriptionDescriptor.IsInitialized )
 				{
-					descriptionDescriptor.Initialize( this, DescriptionStatic, false, false, ( value ) => { return ElementCheckResultHelper.IsStringShorterThanSpecificLimit( value, 4000 ); } );
+					descriptionDescriptor.Initialize( this, DescriptionStatic, isReadOnly: false, isTransient: false, ( value ) => { return ElementCheckResultHelper.IsStringShorterThanSpecificLimit( value, 4000 ); } );
 				}
 				return descriptionDescriptor;
 			}
@@ -522,8 +522,9 @@ namespace torneTec.SystemDesk.DomainModel.Projects
 				platformDescriptor = platformDescriptor ?? new PrimitiveDescriptor<string>();
 				if ( !platformDescriptor.IsInitialized )
 				{
-					// Null and empty are allowed; any other value must contain resolvable macros.
-					platformDescriptor.Initialize( this, PlatformStatic, true, false,
+					// Platform is read-only through the descriptor. Empty is allowed; any other
+					// value must contain resolvable macros.
+					platformDescriptor.Initialize( this, PlatformStatic, isReadOnly: true, isTransient: false,
 						( value ) => ElementCheckResultHelper.IsStringShorterThanSpecificLimit( value, 4000 ) && IsNullOrMacroResolvable( value ) );
 				}
 				return platformDescriptor;
@@ -602,7 +603,7 @@ namespace torneTec.SystemDesk.DomainModel.Projects
 				{
 					// The working directory is transient in the model and is kept only through the
 					// admin data custom properties.
-					workingDirectoryDescriptor.Initialize( this, WorkingDirectoryStatic, false, true,
+					workingDirectoryDescriptor.Initialize( this, WorkingDirectoryStatic, isReadOnly: false, isTransient: true,
 						( value ) => ElementCheckResultHelper.IsStringShorterThanSpecificLimit( value, 4000 ) && ElementCheckResultHelper.IsMacroResolveable( value ) );
 				}
 				return workingDirectoryDescriptor;
@@ -666,7 +667,7 @@ namespace torneTec.SystemDesk.DomainModel.Projects
 				runnableMappingAbstractionFilenameDescriptor = runnableMappingAbstractionFilenameDescriptor ?? new PrimitiveDescriptor<string>();
 				if ( !runnableMappingAbstractionFilenameDescriptor.IsInitialized )
 				{
-					runnableMappingAbstractionFilenameDescriptor.Initialize( this, RunnableMappingAbstractionFilenameStatic, false, false, ( value ) => { return ElementCheckResultHelper.IsStringShorterThanSpecificLimit( value, 4000 ); } );
+					runnableMappingAbstractionFilenameDescriptor.Initialize( this, RunnableMappingAbstractionFilenameStatic, isReadOnly: false, isTransient: false, ( value ) => { return ElementCheckResultHelper.IsStringShorterThanSpecificLimit( value, 4000 ); } );
 				}
 				return runnableMappingAbstractionFilenameDescriptor;
 			}

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
@@ -162,9 +163,19 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
             return Owner == null ? ElementCheckResult.Empty : Owner.CheckIsWriteable();
         }
 
+        /// <summary>Raised after the value changed, also when the target of a reference was deleted.</summary>
+        internal event Action Changed;
+
         protected void NotifyChanged()
         {
             Owner?.NotifyPropertyChanged(this);
+            Changed?.Invoke();
+        }
+
+        /// <summary>Tells only the descriptors that depend on this one of a change.</summary>
+        protected void NotifyDependents()
+        {
+            Changed?.Invoke();
         }
 
         public override string ToString() => PropertyName;

@@ -127,6 +127,13 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
                 value = Convert.ChangeType(text, type, CultureInfo.InvariantCulture);
             }
 
+            // A read-only property is set only here, by its owner's own read.
+            if (descriptor is PrimitiveDescriptor<T> { IsReadOnly: true } readOnly)
+            {
+                readOnly.InternalSet((T)value);
+                return;
+            }
+
             descriptor.Set((T)value);
         }
 

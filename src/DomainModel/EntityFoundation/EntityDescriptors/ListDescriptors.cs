@@ -299,7 +299,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
             return (TI)(object)copy;
         }
 
-        /// <summary>Moves a child of this list into <paramref name="target"/>, which becomes its owner's list.</summary>
+        /// <summary>Moves a child into <paramref name="target"/>, which becomes its owner's list; it leaves the list that held it.</summary>
         public void MoveTo(TI entity, IListDescriptor<TI> target)
         {
             BaseElement element = (BaseElement)(object)entity;
@@ -309,7 +309,6 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
             }
 
             BaseElement.EvaluateResultForException(element.TrySetOwner(((BaseDescriptor)target).Owner));
-            InternalRemoveOwned(element);
             ((IOwningList)target).AddMoved(element);
         }
 
@@ -329,12 +328,6 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
         void IOwningList.AddMoved(BaseElement element)
         {
             AddOwned((TC)element, -1, false);
-        }
-
-        private void InternalRemoveOwned(BaseElement element)
-        {
-            element.ContainingDescriptor = null;
-            InternalRemove((TI)(object)element);
         }
 
         internal override void InternalRemove(TI item)

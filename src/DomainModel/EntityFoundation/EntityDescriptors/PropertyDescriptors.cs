@@ -1,5 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 
 namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
@@ -57,6 +60,11 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
 
         public bool CheckForDuplicate { get; private set; }
 
+        /// <summary>True if only the owner itself sets the value, never <see cref="Set"/> or <see cref="TrySet"/>.</summary>
+        public bool IsReadOnly { get; private set; }
+
+        public bool IsTransient { get; private set; }
+
         public T Value => value;
 
         public void Initialize(BaseElement owner, IBaseDescriptorStatic descriptorStatic, bool allowSetNull = true, bool checkForDuplicate = false, Func<T, ElementCheckResult> checkVariationPoints = null)
@@ -67,13 +75,39 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
             InitializeBase(owner, descriptorStatic);
         }
 
-        /// <summary>Checks a new value: the owner must be writeable and the value must pass the property's own check.</summary>
+        public void Initialize(BaseElement owner, IBaseDescriptorStatic descriptorStatic, bool isReadOnly, bool isTransient, Func<T, ElementCheckResult> checkSet, bool allowSetNull = true)
+        {
+            IsReadOnly = isReadOnly;
+            IsTransient = isTransient;
+            Initialize(owner, descriptorStatic, allowSetNull, checkVariationPoints: checkSet);
+        }
+
+        /// <summary>
+        /// Checks a new value: the owner must be writeable, the property not read-only, and the value must pass
+        /// the property's own check (null skips it only where null is allowed). Where duplicates are checked, a
+        /// name or a set flag that a sibling of the owner already has is refused, except while a file is read
+        /// into the owner (the read removes the siblings it does not touch afterwards).
+        /// </summary>
         public virtual ElementCheckResult CheckSet(T newValue)
         {
             ElementCheckResult result = CheckOwnerIsWriteable();
-            if (result && checkSet != null && newValue != null)
+            if (result && IsReadOnly)
+            {
+                string name = PropertyName;
+                result = ElementCheckResultHelper.Fail(() => EntityFoundationMessages.ReadOnly(name));
+            }
+
+            if (result && checkSet != null && (newValue != null || !AllowSetNull))
             {
                 result = checkSet(newValue) ?? ElementCheckResult.Empty;
+            }
+
+            if (result && CheckForDuplicate && (newValue is string || newValue is true) && Owner?.Owner != null && !(Owner is ARObject { TouchedByXmlRead: true })
+                && Owner.Owner.OwnedEntities.Any(sibling => sibling != Owner && sibling.Descriptors.OfType<PrimitiveDescriptor<T>>()
+                    .Any(d => d.DescriptorStatic == DescriptorStatic && EqualityComparer<T>.Default.Equals(d.value, newValue))))
+            {
+                string text = newValue.ToString();
+                result = ElementCheckResultHelper.Fail(() => EntityFoundationMessages.NameNotUnique(text));
             }
 
             return result;
@@ -178,17 +212,55 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
         }
     }
 
-    /// <summary>A property whose value a getter computes.</summary>
+    /// <summary>
+    /// A property whose value a getter computes. It tells of a change when one of the descriptors that the
+    /// notification gatherer gives changes; they are gathered again after each change of them or of the owner.
+    /// </summary>
     public class ReadOnlyPropertyDescriptor<T> : BaseDescriptor, IReadOnlyPropertyDescriptor<T>
     {
         private Func<T> getter;
+        private Func<IEnumerable<IBaseDescriptor>> notificationDescriptors;
+        private BaseDescriptor[] observed = Array.Empty<BaseDescriptor>();
 
         public T Value => getter == null ? default : getter();
 
         public void Initialize(BaseElement owner, IBaseDescriptorStatic descriptorStatic, Func<T> innerDescriptorValueGatherer, bool forExternalUseOnly = false, Func<IEnumerable<IBaseDescriptor>> notificationDescriptorGatherer = null)
         {
             getter = innerDescriptorValueGatherer;
+            notificationDescriptors = notificationDescriptorGatherer;
             InitializeBase(owner, descriptorStatic);
+            Observe();
+        }
+
+        private void Observe()
+        {
+            foreach (BaseDescriptor descriptor in observed)
+            {
+                descriptor.Changed -= OnObservedChanged;
+            }
+
+            Owner.PropertyChanged -= OnOwnerChanged;
+            observed = Owner.IsDeleted || notificationDescriptors == null ? Array.Empty<BaseDescriptor>() : notificationDescriptors().OfType<BaseDescriptor>().ToArray();
+            foreach (BaseDescriptor descriptor in observed)
+            {
+                descriptor.Changed += OnObservedChanged;
+            }
+
+            if (!Owner.IsDeleted)
+            {
+                Owner.PropertyChanged += OnOwnerChanged;
+            }
+        }
+
+        private void OnOwnerChanged(object sender, PropertyChangedEventArgs e) => Observe();
+
+        private void OnObservedChanged()
+        {
+            Observe();
+            if (!Owner.IsDeleted)
+            {
+                NotifyChanged();
+            }
         }
 
         public override string ToString() => Value?.ToString() ?? string.Empty;
@@ -414,6 +486,11 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
             this.checkIsActive = checkIsActive;
             this.checkSet = checkSet;
             InitializeBase(owner, descriptorStatic);
+        }
+
+        public void Initialize(BaseElement owner, IBaseDescriptorStatic descriptorStatic, bool isAttribute, bool isChangeable, Func<T, ElementCheckResult> checkEvent)
+        {
+            Initialize(owner, descriptorStatic, checkSet: checkEvent);
         }
 
         public ElementCheckResult CheckSet(T newValue)

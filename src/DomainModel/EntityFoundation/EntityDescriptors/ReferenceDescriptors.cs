@@ -143,6 +143,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
         void IReferenceDescriptor.TargetDeleted(BaseElement target)
         {
             reference?.TargetDeleted();
+            NotifyDependents();
         }
 
         public void ForceResolve()

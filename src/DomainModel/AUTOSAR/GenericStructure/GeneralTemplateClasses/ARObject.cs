@@ -137,9 +137,10 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
 
         #region Xml
 
-        /// <summary>Reads this element's part of <paramref name="node"/>.</summary>
+        /// <summary>Reads this element's part of <paramref name="node"/> and marks it as touched by the read.</summary>
         public virtual void ReadFromXml(XElement node, ref uint atElement, XmlReadProtocol protocol, bool clearNonSplits = true)
         {
+            TouchedByXmlRead = true;
             S.Set(node.Attribute("S")?.Value);
             T.Set(node.Attribute("T")?.Value);
         }

@@ -349,7 +349,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
                 mainSplitCarrierRefDescriptor = mainSplitCarrierRefDescriptor ?? new ORPropertyDescriptor<IAutosarProjectFile>();
                 if (!mainSplitCarrierRefDescriptor.IsInitialized)
                 {
-                    mainSplitCarrierRefDescriptor.Initialize(this, MainSplitCarrierRefStatic);
+                    mainSplitCarrierRefDescriptor.Initialize(this, MainSplitCarrierRefStatic, isAttribute: false, isChangeable: false, checkEvent: CheckSetMainSplitCarrierRef);
                 }
                 return mainSplitCarrierRefDescriptor;
             }
