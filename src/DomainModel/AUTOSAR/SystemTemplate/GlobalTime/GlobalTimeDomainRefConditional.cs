@@ -3,21 +3,30 @@ using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Linq;
 using System.Runtime.Serialization;
+using System.Xml;
+using System.Xml.Linq;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.GlobalTime
 {
     /// <summary>A conditional reference to a global time domain, as held by the platform time bases of a timing clock.</summary>
     public interface IGlobalTimeDomainRefConditional : IARObject, ISplitCarrier
     {
+        IARPropertyDescriptor<IGlobalTimeDomain> GlobalTimeDomainRef { get; }
+
+        ICreateablePropertyDescriptor<IVariationPoint> VariationPoint { get; }
     }
 
     internal static partial class GlobalTimeDomainRefConditionalStatic
     {
+        internal static IPropertyDescriptorStatic GlobalTimeDomainRef;
+        internal static IPropertyDescriptorStatic VariationPoint;
         internal static IListDescriptorStatic AutosarProjectFileRefs;
         internal static IPropertyDescriptorStatic ActiveSplitCarrierRef;
         internal static IPropertyDescriptorStatic MainSplitCarrierRef;
@@ -26,8 +35,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.GlobalTime
     }
 
     /// <summary>
-    /// GLOBAL-TIME-DOMAIN-REF-CONDITIONAL: a part of a timing clock that can be split over project files.
-    /// Its content is read and written by the base classes.
+    /// GLOBAL-TIME-DOMAIN-REF-CONDITIONAL: a reference of a timing clock to a global time domain (GLOBAL-TIME-DOMAIN-REF), under a variation point.
+    /// Its split key is the referenced path and the short label of the variation point, so the same reference can be split over several project files.
     /// </summary>
     [DataContract(IsReference = true)]
     public class GlobalTimeDomainRefConditional : ARObject, IGlobalTimeDomainRefConditional
@@ -47,6 +56,12 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.GlobalTime
             return new GlobalTimeDomainRefConditional(this, newOwner, copyProtocol);
         }
 
+        [DataMember(EmitDefaultValue = false, IsRequired = false)]
+        private ARPropertyDescriptor<IGlobalTimeDomain> globalTimeDomainRefDescriptor;
+
+        [DataMember(EmitDefaultValue = false, IsRequired = false)]
+        private CreateablePropertyDescriptor<IVariationPoint, VariationPoint> variationPointDescriptor;
+
         private ORListDescriptor<IAutosarProjectFile> autosarProjectFileRefsDescriptor;
 
         private ORPropertyDescriptor<IAutosarProjectFile> activeSplitCarrierRefDescriptor;
@@ -58,6 +73,104 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.GlobalTime
 
         [TransientField]
         private ReadOnlyPropertyDescriptor<bool> uniqueAutosarProjectFileAssignmentDescriptor;
+
+        public IARPropertyDescriptor<IGlobalTimeDomain> GlobalTimeDomainRef
+        {
+            get
+            {
+                globalTimeDomainRefDescriptor = globalTimeDomainRefDescriptor ?? new ARPropertyDescriptor<IGlobalTimeDomain>();
+                if (!globalTimeDomainRefDescriptor.IsInitialized)
+                {
+                    globalTimeDomainRefDescriptor.Initialize(this, GlobalTimeDomainRefStatic);
+                }
+
+                return globalTimeDomainRefDescriptor;
+            }
+        }
+
+        public static IPropertyDescriptorStatic GlobalTimeDomainRefStatic => GlobalTimeDomainRefConditionalStatic.GlobalTimeDomainRef ??= new PropertyDescriptorStatic(nameof(GlobalTimeDomainRef));
+
+        public ICreateablePropertyDescriptor<IVariationPoint> VariationPoint
+        {
+            get
+            {
+                variationPointDescriptor = variationPointDescriptor ?? new CreateablePropertyDescriptor<IVariationPoint, VariationPoint>();
+                if (!variationPointDescriptor.IsInitialized)
+                {
+                    variationPointDescriptor.Initialize(this, VariationPointStatic, () => new VariationPoint(this));
+                }
+
+                return variationPointDescriptor;
+            }
+        }
+
+        public static IPropertyDescriptorStatic VariationPointStatic => GlobalTimeDomainRefConditionalStatic.VariationPoint ??= new PropertyDescriptorStatic(nameof(VariationPoint));
+
+        #region Xml
+
+        public override void ReadFromXml(XElement node, ref uint atElement, XmlReadProtocol protocol, bool clearNonSplits = true)
+        {
+            protocol.HandleMainSplitCarrier(node, this);
+            base.ReadFromXml(node, ref atElement, protocol, clearNonSplits);
+            XElement element = node.Element(node.Name.Namespace + "GLOBAL-TIME-DOMAIN-REF");
+            if (element != null)
+            {
+                GlobalTimeDomainRef.Set(XmlReaderHelper.ReadObjectReferenceContent(element, out string path, out string dest, out uint? index, out string baseName), path, dest, index, baseName);
+            }
+            else if (GlobalTimeDomainRef.Value != null)
+            {
+                GlobalTimeDomainRef.Clear();
+            }
+
+            XmlReaderHelper.ReadChild(VariationPoint, node, "VARIATION-POINT", ref atElement, protocol, true);
+        }
+
+        public override void WriteToXml(XmlWriter writer, IAutosarProjectFile autosarProjectFile, bool writeNonSplits = true, HashSet<IBaseDescriptor> splitKeyList = null)
+        {
+            base.WriteToXml(writer, autosarProjectFile, writeNonSplits, splitKeyList);
+            XmlReaderHelper.WriteObjectReference(writer, GlobalTimeDomainRef.AUTOSARReference, "GLOBAL-TIME-DOMAIN-REF");
+            XmlReaderHelper.WriteChild(writer, VariationPoint.Value, "VARIATION-POINT", autosarProjectFile, writeNonSplits);
+        }
+
+        #endregion
+
+        #region Split key
+
+        /// <summary>The split key: the referenced path and the short label of the variation point.</summary>
+        public override string SplitKey()
+        {
+            string splitKey = GlobalTimeDomainRef.AUTOSARReference.ExportInformation.Path ?? string.Empty;
+            string shortLabel = VariationPoint.Value?.ShortLabel.Value;
+            return string.IsNullOrEmpty(shortLabel) ? splitKey : splitKey + "," + shortLabel;
+        }
+
+        /// <summary>The split key of the reference that <paramref name="node"/> describes.</summary>
+        public static new string ParseSplitKey(ARObject owner, XElement node)
+        {
+            string splitKey = node.Element(node.Name.Namespace + "GLOBAL-TIME-DOMAIN-REF")?.Value.Trim() ?? string.Empty;
+            string shortLabel = node.Element(node.Name.Namespace + "VARIATION-POINT")?.Element(node.Name.Namespace + "SHORT-LABEL")?.Value;
+            return string.IsNullOrEmpty(shortLabel) ? splitKey : splitKey + "," + shortLabel;
+        }
+
+        protected override void FillSplitKeyList(HashSet<IBaseDescriptor> splitKeyList)
+        {
+            splitKeyList.Add(GlobalTimeDomainRef);
+            splitKeyList.Add(VariationPoint);
+        }
+
+        protected override IEnumerable<IBaseDescriptor> InternalReadableSplitKeyNotificationDescriptors()
+        {
+            HashSet<IBaseDescriptor> dependencies = (HashSet<IBaseDescriptor>)base.InternalReadableSplitKeyNotificationDescriptors();
+            dependencies.Add(GlobalTimeDomainRef);
+            if (VariationPoint.Value != null)
+            {
+                dependencies.Add(VariationPoint.Value.ShortLabel);
+            }
+
+            return dependencies;
+        }
+
+        #endregion
 
         #region Autosar project file assignment
 
