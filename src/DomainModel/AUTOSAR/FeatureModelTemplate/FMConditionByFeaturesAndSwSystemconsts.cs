@@ -32,7 +32,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.FeatureModelTemplate
 		/// <returns>Always the undefined binding time.</returns>
 		public override BindingTimeEnum GetBindingTime()
 		{
-			return BindingTimeEnum.Undefined;
+			return BindingTimeEnum.UNDEFINED;
 		}
 
 		/// <summary>Creates a 1:1 copy without the owner of the element.</summary>

@@ -444,22 +444,22 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.FeatureModelTemplate
           switch (tmp.Value)
         {
             case "CODE-GENERATION-TIME":
-              this.MinimumSelectedBindingTime.Set(BindingTimeEnum.CodeGenerationTime);
+              this.MinimumSelectedBindingTime.Set(BindingTimeEnum.CODE_GENERATION_TIME);
               break;
             case "LINK-TIME":
-              this.MinimumSelectedBindingTime.Set(BindingTimeEnum.LinkTime);
+              this.MinimumSelectedBindingTime.Set(BindingTimeEnum.LINK_TIME);
               break;
             case "PRE-COMPILE-TIME":
-              this.MinimumSelectedBindingTime.Set(BindingTimeEnum.PreCompileTime);
+              this.MinimumSelectedBindingTime.Set(BindingTimeEnum.PRE_COMPILE_TIME);
               break;
             case "SYSTEM-DESIGN-TIME":
-              this.MinimumSelectedBindingTime.Set(BindingTimeEnum.SystemDesignTime);
+              this.MinimumSelectedBindingTime.Set(BindingTimeEnum.SYSTEM_DESIGN_TIME);
               break;
         }
       }
       else if (clearNonSplits)
       {
-        this.MinimumSelectedBindingTime.Set(BindingTimeEnum.Undefined);
+        this.MinimumSelectedBindingTime.Set(BindingTimeEnum.INVALID);
       }
 
         if ((tmp = node.Element(node.Name.Namespace + "MAXIMUM-SELECTED-BINDING-TIME")) != null)
@@ -467,22 +467,22 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.FeatureModelTemplate
           switch (tmp.Value)
         {
             case "CODE-GENERATION-TIME":
-              this.MaximumSelectedBindingTime.Set(BindingTimeEnum.CodeGenerationTime);
+              this.MaximumSelectedBindingTime.Set(BindingTimeEnum.CODE_GENERATION_TIME);
               break;
             case "LINK-TIME":
-              this.MaximumSelectedBindingTime.Set(BindingTimeEnum.LinkTime);
+              this.MaximumSelectedBindingTime.Set(BindingTimeEnum.LINK_TIME);
               break;
             case "PRE-COMPILE-TIME":
-              this.MaximumSelectedBindingTime.Set(BindingTimeEnum.PreCompileTime);
+              this.MaximumSelectedBindingTime.Set(BindingTimeEnum.PRE_COMPILE_TIME);
               break;
             case "SYSTEM-DESIGN-TIME":
-              this.MaximumSelectedBindingTime.Set(BindingTimeEnum.SystemDesignTime);
+              this.MaximumSelectedBindingTime.Set(BindingTimeEnum.SYSTEM_DESIGN_TIME);
               break;
         }
       }
       else if (clearNonSplits)
       {
-        this.MaximumSelectedBindingTime.Set(BindingTimeEnum.Undefined);
+        this.MaximumSelectedBindingTime.Set(BindingTimeEnum.INVALID);
       }
 
         if ((tmp = node.Element(node.Name.Namespace + "ATTRIBUTE-VALUES")) != null)
@@ -539,16 +539,16 @@ if(writeNonSplits)
 {
       switch (this.MinimumSelectedBindingTime.Value)
       {
-        case BindingTimeEnum.CodeGenerationTime:
+        case BindingTimeEnum.CODE_GENERATION_TIME:
           writer.WriteElementString("MINIMUM-SELECTED-BINDING-TIME", "CODE-GENERATION-TIME");
           break;
-        case BindingTimeEnum.LinkTime:
+        case BindingTimeEnum.LINK_TIME:
           writer.WriteElementString("MINIMUM-SELECTED-BINDING-TIME", "LINK-TIME");
           break;
-        case BindingTimeEnum.PreCompileTime:
+        case BindingTimeEnum.PRE_COMPILE_TIME:
           writer.WriteElementString("MINIMUM-SELECTED-BINDING-TIME", "PRE-COMPILE-TIME");
           break;
-        case BindingTimeEnum.SystemDesignTime:
+        case BindingTimeEnum.SYSTEM_DESIGN_TIME:
           writer.WriteElementString("MINIMUM-SELECTED-BINDING-TIME", "SYSTEM-DESIGN-TIME");
           break;
       }
@@ -558,16 +558,16 @@ if(writeNonSplits)
 {
       switch (this.MaximumSelectedBindingTime.Value)
       {
-        case BindingTimeEnum.CodeGenerationTime:
+        case BindingTimeEnum.CODE_GENERATION_TIME:
           writer.WriteElementString("MAXIMUM-SELECTED-BINDING-TIME", "CODE-GENERATION-TIME");
           break;
-        case BindingTimeEnum.LinkTime:
+        case BindingTimeEnum.LINK_TIME:
           writer.WriteElementString("MAXIMUM-SELECTED-BINDING-TIME", "LINK-TIME");
           break;
-        case BindingTimeEnum.PreCompileTime:
+        case BindingTimeEnum.PRE_COMPILE_TIME:
           writer.WriteElementString("MAXIMUM-SELECTED-BINDING-TIME", "PRE-COMPILE-TIME");
           break;
-        case BindingTimeEnum.SystemDesignTime:
+        case BindingTimeEnum.SYSTEM_DESIGN_TIME:
           writer.WriteElementString("MAXIMUM-SELECTED-BINDING-TIME", "SYSTEM-DESIGN-TIME");
           break;
       }
@@ -606,12 +606,12 @@ if(writeNonSplits)
 
       if (!splitKeyList.Contains(this.MinimumSelectedBindingTime))
       {
-        this.MinimumSelectedBindingTime.Set(BindingTimeEnum.Undefined);
+        this.MinimumSelectedBindingTime.Set(BindingTimeEnum.INVALID);
       }
 
       if (!splitKeyList.Contains(this.MaximumSelectedBindingTime))
       {
-        this.MaximumSelectedBindingTime.Set(BindingTimeEnum.Undefined);
+        this.MaximumSelectedBindingTime.Set(BindingTimeEnum.INVALID);
       }
 
       if (!splitKeyList.Contains(this.AttributeValues))
@@ -676,12 +676,12 @@ if(writeNonSplits)
         return true;
       }
 
-      if (!splitKeyList.Contains(this.MinimumSelectedBindingTime) && this.MinimumSelectedBindingTime.Value != BindingTimeEnum.Undefined)
+      if (!splitKeyList.Contains(this.MinimumSelectedBindingTime) && this.MinimumSelectedBindingTime.Value != BindingTimeEnum.INVALID)
       {
         return true;
       }
 
-      if (!splitKeyList.Contains(this.MaximumSelectedBindingTime) && this.MaximumSelectedBindingTime.Value != BindingTimeEnum.Undefined)
+      if (!splitKeyList.Contains(this.MaximumSelectedBindingTime) && this.MaximumSelectedBindingTime.Value != BindingTimeEnum.INVALID)
       {
         return true;
       }
