@@ -15,7 +15,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate
 {
     /// <summary>ROOT-SW-COMPOSITION-PROTOTYPE: the root composition of a system and the flat map of its instances.</summary>
-    public interface IRootSwCompositionPrototype : IIdentifiable, IContextElementRef
+    public interface IRootSwCompositionPrototype : IIdentifiable, IContextElementRef, ITargetRef
     {
         /// <summary>SOFTWARE-COMPOSITION-TREF: the composition.</summary>
         IARPropertyDescriptor<ICompositionSwComponentType> SoftwareCompositionTref { get; }

@@ -7,7 +7,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General
 {
     /// <summary>The AUTOSAR element GeneralPurposeIPdu.</summary>
-    public partial interface IGeneralPurposeIPdu : IARElement
+    public partial interface IGeneralPurposeIPdu : IARElement, CommonStructure.Timing.TimingDescription.TDEventIPduSubtypes.IIPduRef
     {
     }
 

@@ -9,7 +9,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleTemplate.BswBehavior
 {
     /// <summary>BSW-INTERNAL-BEHAVIOR: the internal behavior of a basic software module.</summary>
-    public interface IBswInternalBehavior : IIdentifiable
+    public interface IBswInternalBehavior : IIdentifiable, GenericStructure.GeneralTemplateClasses.AnyInstanceRefSubtypes.IContextElementRef, GenericStructure.GeneralTemplateClasses.AnyInstanceRefSubtypes.ITargetRef
     {
         /// <summary>The BSW implementations of this behavior.</summary>
         IReadOnlyListDescriptor<IBswImplementation> Implementations { get; }

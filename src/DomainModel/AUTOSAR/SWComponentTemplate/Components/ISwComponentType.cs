@@ -5,7 +5,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components
 {
     /// <summary>A software component type: its ports.</summary>
-    public interface ISwComponentType : IARElement
+    public interface ISwComponentType : IARElement, CommonStructure.Timing.VfbTimingSubtypes.IComponentRef
     {
         /// <summary>PORTS.</summary>
         IListDescriptor<IPortPrototype> Ports { get; }

@@ -6,7 +6,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components
 {
     /// <summary>PORT-GROUP: a group of ports of a component.</summary>
     [DataContract(IsReference = true)]
-    public class PortGroup : Identifiable
+    public class PortGroup : Identifiable, GenericStructure.GeneralTemplateClasses.AnyInstanceRefSubtypes.IContextElementRef, GenericStructure.GeneralTemplateClasses.AnyInstanceRefSubtypes.ITargetRef
     {
         public PortGroup(BaseElement owner)
             : base(ElementNameHelper.CreateNewDefaultName(owner, nameof(PortGroup)), owner)

@@ -7,7 +7,12 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Components
 {
     /// <summary>A port of a software component type.</summary>
-    public interface IPortPrototype : IIdentifiable, ITargetRef
+    public interface IPortPrototype : IIdentifiable, IContextElementRef, ITargetRef,
+        CommonStructure.Timing.TimingDescription.TDEventVfbPortSubtypes.IPortRef,
+        CommonStructure.Timing.TimingDescription.TimingDescriptionEvents.TDEventSLLET.TDEventSLLETPortSubtypes.IPortRef,
+        CommonStructure.Timing.TimingConditional.ModeInSwcInstanceRefSubtypes.IContextPortRef,
+        CommonStructure.Timing.TimingDescription.VariableInComponentInstanceRefSubtypes.IContextPortPrototypeRef,
+        CommonStructure.Timing.TimingDescription.OperationArgumentInComponentInstanceRefSubtypes.IContextPortPrototypeRef
     {
         /// <summary>The port interface of the port; null if it has none.</summary>
         IPortInterface GetInterface();

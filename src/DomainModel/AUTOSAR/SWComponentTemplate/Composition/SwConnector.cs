@@ -12,7 +12,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Composition
 {
     /// <summary>A connector of a composition.</summary>
-    public interface ISwConnector : IIdentifiable
+    public interface ISwConnector : IIdentifiable, GenericStructure.GeneralTemplateClasses.AnyInstanceRefSubtypes.IContextElementRef, GenericStructure.GeneralTemplateClasses.AnyInstanceRefSubtypes.ITargetRef
     {
         /// <summary>MAPPING-REF: the mapping of the port interfaces the connector joins.</summary>
         IARPropertyDescriptor<IPortInterfaceMapping> MappingRef { get; }

@@ -6,7 +6,10 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Datatype
 {
     /// <summary>VARIABLE-DATA-PROTOTYPE: a data element (e.g. of a sender-receiver interface).</summary>
-    public interface IVariableDataPrototype : IIdentifiable
+    public interface IVariableDataPrototype : IIdentifiable, GenericStructure.GeneralTemplateClasses.AnyInstanceRefSubtypes.IContextElementRef, GenericStructure.GeneralTemplateClasses.AnyInstanceRefSubtypes.ITargetRef,
+        CommonStructure.Timing.TimingDescription.VariableInComponentInstanceRefSubtypes.ITargetDataProtoypeRef,
+        CommonStructure.Timing.TimingDescription.OperationArgumentInComponentInstanceRefSubtypes.ITargetDataPrototypeRef,
+        StandardizationTemplate.PortPrototypeBlueprintInitValueSubtypes.IDataPrototypeRef
     {
     }
 

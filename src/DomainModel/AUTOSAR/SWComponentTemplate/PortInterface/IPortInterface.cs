@@ -3,7 +3,7 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateCl
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface
 {
     /// <summary>A port interface: what a port provides or requires.</summary>
-    public interface IPortInterface : IARElement
+    public interface IPortInterface : IARElement, StandardizationTemplate.PortPrototypeBlueprintSubtypes.IInterfaceRef
     {
     }
 

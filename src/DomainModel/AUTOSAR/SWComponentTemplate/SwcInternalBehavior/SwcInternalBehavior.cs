@@ -9,7 +9,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.SwcInternalBehavior
 {
     /// <summary>SWC-INTERNAL-BEHAVIOR: the internal behavior of an atomic software component.</summary>
-    public interface ISwcInternalBehavior : IIdentifiable
+    public interface ISwcInternalBehavior : IIdentifiable, GenericStructure.GeneralTemplateClasses.AnyInstanceRefSubtypes.IContextElementRef, GenericStructure.GeneralTemplateClasses.AnyInstanceRefSubtypes.ITargetRef
     {
         /// <summary>The SWC-BSW mappings that map this behavior to the behavior of a basic software module.</summary>
         IReadOnlyListDescriptor<ISwcBswMapping> SwcBswMappings { get; }

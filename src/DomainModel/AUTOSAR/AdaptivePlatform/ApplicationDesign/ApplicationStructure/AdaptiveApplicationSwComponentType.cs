@@ -7,7 +7,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.ApplicationStructure
 {
     /// <summary>The AUTOSAR element AdaptiveApplicationSwComponentType.</summary>
-    public partial interface IAdaptiveApplicationSwComponentType : IARElement
+    public partial interface IAdaptiveApplicationSwComponentType : IARElement, CommonStructure.Timing.VfbTimingSubtypes.IComponentRef
     {
     }
 

@@ -25,7 +25,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDe
     }
 
     /// <summary>The prototype of the component an executable runs.</summary>
-    public interface IRootSwComponentPrototype : IIdentifiable
+    public interface IRootSwComponentPrototype : IIdentifiable, GenericStructure.GeneralTemplateClasses.AnyInstanceRefSubtypes.IContextElementRef, GenericStructure.GeneralTemplateClasses.AnyInstanceRefSubtypes.ITargetRef
     {
         IARPropertyDescriptor<IAdaptiveApplicationSwComponentType> ApplicationTypeTref { get; }
     }

@@ -7,7 +7,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.CryptoDesign
 {
     /// <summary>The AUTOSAR element CryptoCertificateInterface.</summary>
-    public partial interface ICryptoCertificateInterface : IARElement
+    public partial interface ICryptoCertificateInterface : IARElement, StandardizationTemplate.PortPrototypeBlueprintSubtypes.IInterfaceRef
     {
     }
 

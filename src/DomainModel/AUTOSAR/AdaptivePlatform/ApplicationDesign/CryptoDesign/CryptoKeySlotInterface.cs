@@ -7,7 +7,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.CryptoDesign
 {
     /// <summary>The AUTOSAR element CryptoKeySlotInterface.</summary>
-    public partial interface ICryptoKeySlotInterface : IARElement
+    public partial interface ICryptoKeySlotInterface : IARElement, StandardizationTemplate.PortPrototypeBlueprintSubtypes.IInterfaceRef
     {
     }
 

@@ -7,7 +7,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.CryptoDesign
 {
     /// <summary>The AUTOSAR element CryptoProviderInterface.</summary>
-    public partial interface ICryptoProviderInterface : IARElement
+    public partial interface ICryptoProviderInterface : IARElement, StandardizationTemplate.PortPrototypeBlueprintSubtypes.IInterfaceRef
     {
     }
 

@@ -7,7 +7,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.CryptoDesign
 {
     /// <summary>The AUTOSAR element CryptoTrustMasterInterface.</summary>
-    public partial interface ICryptoTrustMasterInterface : IARElement
+    public partial interface ICryptoTrustMasterInterface : IARElement, StandardizationTemplate.PortPrototypeBlueprintSubtypes.IInterfaceRef
     {
     }
 

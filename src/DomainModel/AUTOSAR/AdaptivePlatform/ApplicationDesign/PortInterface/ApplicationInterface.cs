@@ -7,7 +7,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.PortInterface
 {
     /// <summary>The AUTOSAR element ApplicationInterface.</summary>
-    public partial interface IApplicationInterface : IARElement
+    public partial interface IApplicationInterface : IARElement, StandardizationTemplate.PortPrototypeBlueprintSubtypes.IInterfaceRef
     {
     }
 

@@ -7,7 +7,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.PortInterface
 {
     /// <summary>The AUTOSAR element FirewallStateSwitchInterface.</summary>
-    public partial interface IFirewallStateSwitchInterface : IARElement
+    public partial interface IFirewallStateSwitchInterface : IARElement, StandardizationTemplate.PortPrototypeBlueprintSubtypes.IInterfaceRef
     {
     }
 

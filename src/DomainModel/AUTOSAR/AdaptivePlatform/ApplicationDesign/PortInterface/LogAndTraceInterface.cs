@@ -7,7 +7,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.PortInterface
 {
     /// <summary>The AUTOSAR element LogAndTraceInterface.</summary>
-    public partial interface ILogAndTraceInterface : IARElement
+    public partial interface ILogAndTraceInterface : IARElement, StandardizationTemplate.PortPrototypeBlueprintSubtypes.IInterfaceRef
     {
     }
 

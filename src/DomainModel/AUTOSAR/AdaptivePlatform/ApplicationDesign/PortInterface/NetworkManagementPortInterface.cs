@@ -7,7 +7,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.PortInterface
 {
     /// <summary>The AUTOSAR element NetworkManagementPortInterface.</summary>
-    public partial interface INetworkManagementPortInterface : IARElement
+    public partial interface INetworkManagementPortInterface : IARElement, StandardizationTemplate.PortPrototypeBlueprintSubtypes.IInterfaceRef
     {
     }
 

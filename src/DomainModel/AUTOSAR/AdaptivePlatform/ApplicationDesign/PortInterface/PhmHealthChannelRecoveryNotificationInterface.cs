@@ -7,7 +7,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.PortInterface
 {
     /// <summary>The AUTOSAR element PhmHealthChannelRecoveryNotificationInterface.</summary>
-    public partial interface IPhmHealthChannelRecoveryNotificationInterface : IARElement
+    public partial interface IPhmHealthChannelRecoveryNotificationInterface : IARElement, StandardizationTemplate.PortPrototypeBlueprintSubtypes.IInterfaceRef
     {
     }
 

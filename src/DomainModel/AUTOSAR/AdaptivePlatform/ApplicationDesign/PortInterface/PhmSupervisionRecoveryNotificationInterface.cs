@@ -7,7 +7,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.PortInterface
 {
     /// <summary>The AUTOSAR element PhmSupervisionRecoveryNotificationInterface.</summary>
-    public partial interface IPhmSupervisionRecoveryNotificationInterface : IARElement
+    public partial interface IPhmSupervisionRecoveryNotificationInterface : IARElement, StandardizationTemplate.PortPrototypeBlueprintSubtypes.IInterfaceRef
     {
     }
 

@@ -7,7 +7,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.PortInterface
 {
     /// <summary>The AUTOSAR element SynchronizedTimeBaseConsumerInterface.</summary>
-    public partial interface ISynchronizedTimeBaseConsumerInterface : IARElement
+    public partial interface ISynchronizedTimeBaseConsumerInterface : IARElement, StandardizationTemplate.PortPrototypeBlueprintSubtypes.IInterfaceRef
     {
     }
 

@@ -7,7 +7,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Deployment.ServiceInstance
 {
     /// <summary>The AUTOSAR element ProvidedSomeipServiceInstance.</summary>
-    public partial interface IProvidedSomeipServiceInstance : IARElement
+    public partial interface IProvidedSomeipServiceInstance : IARElement, CommonStructure.Timing.TimingAdaptivePlatform.ServiceTimingSubtypes.IServiceInstanceRefs
     {
     }
 

@@ -7,7 +7,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Deployment.ServiceInstance
 {
     /// <summary>The AUTOSAR element ProvidedUserDefinedServiceInstance.</summary>
-    public partial interface IProvidedUserDefinedServiceInstance : IARElement
+    public partial interface IProvidedUserDefinedServiceInstance : IARElement, CommonStructure.Timing.TimingAdaptivePlatform.ServiceTimingSubtypes.IServiceInstanceRefs
     {
     }
 

@@ -7,7 +7,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Deployment.ServiceInstance
 {
     /// <summary>The AUTOSAR element RequiredSomeipServiceInstance.</summary>
-    public partial interface IRequiredSomeipServiceInstance : IARElement
+    public partial interface IRequiredSomeipServiceInstance : IARElement, CommonStructure.Timing.TimingAdaptivePlatform.ServiceTimingSubtypes.IServiceInstanceRefs
     {
     }
 

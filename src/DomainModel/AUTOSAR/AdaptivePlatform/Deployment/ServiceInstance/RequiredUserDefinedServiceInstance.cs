@@ -7,7 +7,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Deployment.ServiceInstance
 {
     /// <summary>The AUTOSAR element RequiredUserDefinedServiceInstance.</summary>
-    public partial interface IRequiredUserDefinedServiceInstance : IARElement
+    public partial interface IRequiredUserDefinedServiceInstance : IARElement, CommonStructure.Timing.TimingAdaptivePlatform.ServiceTimingSubtypes.IServiceInstanceRefs
     {
     }
 

@@ -7,7 +7,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.PlatformModuleDeployment.Persistency
 {
     /// <summary>The AUTOSAR element PersistencyFileStorageInterface.</summary>
-    public partial interface IPersistencyFileStorageInterface : IARElement
+    public partial interface IPersistencyFileStorageInterface : IARElement, StandardizationTemplate.PortPrototypeBlueprintSubtypes.IInterfaceRef
     {
     }
 

@@ -7,7 +7,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.PlatformModuleDeployment.Persistency
 {
     /// <summary>The AUTOSAR element PersistencyKeyValueStorageInterface.</summary>
-    public partial interface IPersistencyKeyValueStorageInterface : IARElement
+    public partial interface IPersistencyKeyValueStorageInterface : IARElement, StandardizationTemplate.PortPrototypeBlueprintSubtypes.IInterfaceRef
     {
     }
 

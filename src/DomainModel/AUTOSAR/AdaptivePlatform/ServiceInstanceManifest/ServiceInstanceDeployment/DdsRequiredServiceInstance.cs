@@ -7,7 +7,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ServiceInstanceManifest.ServiceInstanceDeployment
 {
     /// <summary>The AUTOSAR element DdsRequiredServiceInstance.</summary>
-    public partial interface IDdsRequiredServiceInstance : IARElement
+    public partial interface IDdsRequiredServiceInstance : IARElement, CommonStructure.Timing.TimingAdaptivePlatform.ServiceTimingSubtypes.IServiceInstanceRefs
     {
     }
 

@@ -6,7 +6,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
     using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.GlobalTime;
 
     /// <summary>The AUTOSAR element TimingClock.</summary>
-    public partial interface ITimingClock : IIdentifiable, ISplitCarrier
+    public partial interface ITimingClock : IIdentifiable, ISplitCarrier, TimingDescription.TimingDescriptionEventSubtypes.IClockReferenceRef
     {
         ICreateableListDescriptor<IGlobalTimeDomainRefConditional> PlatformTimeBases { get; }
     }

@@ -1,7 +1,9 @@
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingConstraint
 {
     /// <summary>The AUTOSAR element EOCExecutableEntityRefAbstract.</summary>
-    public partial interface IEOCExecutableEntityRefAbstract : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IIdentifiable
+    public partial interface IEOCExecutableEntityRefAbstract : global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IIdentifiable,
+        EOCExecutableEntityRefAbstractSubtypes.IDirectSuccessorRefs, EOCEventRefSubtypes.ISuccessorRefs, EOCExecutableEntityRefSubtypes.ISuccessorRefs,
+        EOCExecutableEntityRefGroupSubtypes.ISuccessorRefs, EOCExecutableEntityRefGroupSubtypes.INestedElementRefs
     {
         torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IARListDescriptor<EOCExecutableEntityRefAbstractSubtypes.IDirectSuccessorRefs> DirectSuccessorRefs { get; }
     }

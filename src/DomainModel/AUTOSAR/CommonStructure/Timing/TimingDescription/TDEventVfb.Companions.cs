@@ -4,7 +4,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingD
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 
     /// <summary>The AUTOSAR element TDEventVfb.</summary>
-    public partial interface ITDEventVfb : ITimingDescriptionEvent
+    public partial interface ITDEventVfb : ITimingDescriptionEvent, TDEventVfbReferenceSubtypes.IReferencedTdEventVfbRef
     {
         ICreateablePropertyDescriptor<IComponentInCompositionInstanceRef> ComponentIref { get; }
     }

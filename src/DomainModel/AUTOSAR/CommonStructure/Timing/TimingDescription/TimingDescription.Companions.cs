@@ -4,7 +4,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingD
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 
     /// <summary>The AUTOSAR element TimingDescription.</summary>
-    public partial interface ITimingDescription : AUTOSAR.GenericStructure.GeneralTemplateClasses.IIdentifiable, ISplitCarrier
+    public partial interface ITimingDescription : AUTOSAR.GenericStructure.GeneralTemplateClasses.IIdentifiable, ISplitCarrier,
+        TimingCpSoftwareCluster.TDCpSoftwareClusterMappingSubtypes.ITimingDescriptionRef, TimingCpSoftwareCluster.TDCpSoftwareClusterResourceMappingSubtypes.ITimingDescriptionRef
     {
     }
 

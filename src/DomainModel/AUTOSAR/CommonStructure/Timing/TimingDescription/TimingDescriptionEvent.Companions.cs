@@ -3,7 +3,12 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingD
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 
     /// <summary>The AUTOSAR element TimingDescriptionEvent.</summary>
-    public partial interface ITimingDescriptionEvent : ITimingDescription
+    public partial interface ITimingDescriptionEvent : ITimingDescription,
+        TimingConstraint.AgeConstraintSubtypes.IScopeRef, TimingConstraint.EventTriggeringConstraintSubtypes.IEventRef,
+        TimingConstraint.OffsetTimingConstraintSubtypes.ISourceRef, TimingConstraint.OffsetTimingConstraintSubtypes.ITargetRef,
+        TimingConstraint.EOCExecutableEntityRefGroupSubtypes.ITriggeringEventRef, TimingConstraint.SynchronizationTimingConstraintSubtypes.IScopeEventRefs,
+        TimingDescriptionEventChainSubtypes.IStimulusRef, TimingDescriptionEventChainSubtypes.IResponseRef,
+        TDEventOccurrenceExpressionFormulaSubtypes.IEventRef, TimingConditional.TimingConditionFormulaSubtypes.ITimingEventRef
     {
         IARPropertyDescriptor<TimingDescriptionEventSubtypes.IClockReferenceRef> ClockReferenceRef { get; }
 

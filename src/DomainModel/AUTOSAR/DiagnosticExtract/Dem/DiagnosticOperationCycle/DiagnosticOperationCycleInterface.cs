@@ -7,7 +7,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.Dem.DiagnosticOperationCycle
 {
     /// <summary>The AUTOSAR element DiagnosticOperationCycleInterface.</summary>
-    public partial interface IDiagnosticOperationCycleInterface : IARElement
+    public partial interface IDiagnosticOperationCycleInterface : IARElement, StandardizationTemplate.PortPrototypeBlueprintSubtypes.IInterfaceRef
     {
     }
 

@@ -7,7 +7,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Can
 {
     /// <summary>The AUTOSAR element CanFrame.</summary>
-    public partial interface ICanFrame : IARElement
+    public partial interface ICanFrame : IARElement, CommonStructure.Timing.TimingDescription.TDEventFrameSubtypes.IFrameRef
     {
     }
 

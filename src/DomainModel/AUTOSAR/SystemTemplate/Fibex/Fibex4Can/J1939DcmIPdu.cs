@@ -7,7 +7,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Can
 {
     /// <summary>The AUTOSAR element J1939DcmIPdu.</summary>
-    public partial interface IJ1939DcmIPdu : IARElement
+    public partial interface IJ1939DcmIPdu : IARElement, CommonStructure.Timing.TimingDescription.TDEventIPduSubtypes.IIPduRef
     {
     }
 

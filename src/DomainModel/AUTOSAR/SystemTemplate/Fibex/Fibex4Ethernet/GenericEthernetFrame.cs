@@ -7,7 +7,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet
 {
     /// <summary>The AUTOSAR element GenericEthernetFrame.</summary>
-    public partial interface IGenericEthernetFrame : IARElement
+    public partial interface IGenericEthernetFrame : IARElement, CommonStructure.Timing.TimingDescription.TDEventFrameSubtypes.IFrameRef
     {
     }
 

@@ -7,7 +7,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet
 {
     /// <summary>The AUTOSAR element Ieee1722TpEthernetFrame.</summary>
-    public partial interface IIeee1722TpEthernetFrame : IARElement
+    public partial interface IIeee1722TpEthernetFrame : IARElement, CommonStructure.Timing.TimingDescription.TDEventFrameSubtypes.IFrameRef
     {
     }
 

@@ -7,7 +7,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet
 {
     /// <summary>The AUTOSAR element UserDefinedEthernetFrame.</summary>
-    public partial interface IUserDefinedEthernetFrame : IARElement
+    public partial interface IUserDefinedEthernetFrame : IARElement, CommonStructure.Timing.TimingDescription.TDEventFrameSubtypes.IFrameRef
     {
     }
 

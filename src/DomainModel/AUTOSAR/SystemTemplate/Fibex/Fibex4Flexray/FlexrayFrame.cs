@@ -7,7 +7,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Flexray
 {
     /// <summary>The AUTOSAR element FlexrayFrame.</summary>
-    public partial interface IFlexrayFrame : IARElement
+    public partial interface IFlexrayFrame : IARElement, CommonStructure.Timing.TimingDescription.TDEventFrameSubtypes.IFrameRef
     {
     }
 

@@ -7,7 +7,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Lin
 {
     /// <summary>The AUTOSAR element LinEventTriggeredFrame.</summary>
-    public partial interface ILinEventTriggeredFrame : IARElement
+    public partial interface ILinEventTriggeredFrame : IARElement, CommonStructure.Timing.TimingDescription.TDEventFrameSubtypes.IFrameRef
     {
     }
 

@@ -7,7 +7,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Lin
 {
     /// <summary>The AUTOSAR element LinSporadicFrame.</summary>
-    public partial interface ILinSporadicFrame : IARElement
+    public partial interface ILinSporadicFrame : IARElement, CommonStructure.Timing.TimingDescription.TDEventFrameSubtypes.IFrameRef
     {
     }
 

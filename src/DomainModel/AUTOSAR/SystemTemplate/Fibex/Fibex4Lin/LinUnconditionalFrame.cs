@@ -7,7 +7,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Lin
 {
     /// <summary>The AUTOSAR element LinUnconditionalFrame.</summary>
-    public partial interface ILinUnconditionalFrame : IARElement
+    public partial interface ILinUnconditionalFrame : IARElement, CommonStructure.Timing.TimingDescription.TDEventFrameSubtypes.IFrameRef
     {
     }
 

@@ -7,7 +7,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 {
     /// <summary>The AUTOSAR element ContainerIPdu.</summary>
-    public partial interface IContainerIPdu : IARElement
+    public partial interface IContainerIPdu : IARElement, CommonStructure.Timing.TimingDescription.TDEventIPduSubtypes.IIPduRef
     {
     }
 

@@ -7,7 +7,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 {
     /// <summary>The AUTOSAR element MultiplexedIPdu.</summary>
-    public partial interface IMultiplexedIPdu : IARElement
+    public partial interface IMultiplexedIPdu : IARElement, CommonStructure.Timing.TimingDescription.TDEventIPduSubtypes.IIPduRef
     {
     }
 

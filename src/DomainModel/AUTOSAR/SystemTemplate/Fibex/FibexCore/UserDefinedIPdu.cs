@@ -7,7 +7,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 {
     /// <summary>The AUTOSAR element UserDefinedIPdu.</summary>
-    public partial interface IUserDefinedIPdu : IARElement
+    public partial interface IUserDefinedIPdu : IARElement, CommonStructure.Timing.TimingDescription.TDEventIPduSubtypes.IIPduRef
     {
     }
 

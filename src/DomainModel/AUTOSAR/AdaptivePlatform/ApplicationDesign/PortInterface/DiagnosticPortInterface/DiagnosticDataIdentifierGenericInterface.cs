@@ -7,7 +7,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.PortInterface.DiagnosticPortInterface
 {
     /// <summary>The AUTOSAR element DiagnosticDataIdentifierGenericInterface.</summary>
-    public partial interface IDiagnosticDataIdentifierGenericInterface : IARElement
+    public partial interface IDiagnosticDataIdentifierGenericInterface : IARElement, StandardizationTemplate.PortPrototypeBlueprintSubtypes.IInterfaceRef
     {
     }
 

@@ -7,7 +7,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.PortInterface.DiagnosticPortInterface
 {
     /// <summary>The AUTOSAR element DiagnosticDoIPTriggerVehicleAnnouncementInterface.</summary>
-    public partial interface IDiagnosticDoIPTriggerVehicleAnnouncementInterface : IARElement
+    public partial interface IDiagnosticDoIPTriggerVehicleAnnouncementInterface : IARElement, StandardizationTemplate.PortPrototypeBlueprintSubtypes.IInterfaceRef
     {
     }
 

@@ -7,7 +7,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.PortInterface.DiagnosticPortInterface
 {
     /// <summary>The AUTOSAR element DiagnosticDownloadInterface.</summary>
-    public partial interface IDiagnosticDownloadInterface : IARElement
+    public partial interface IDiagnosticDownloadInterface : IARElement, StandardizationTemplate.PortPrototypeBlueprintSubtypes.IInterfaceRef
     {
     }
 

@@ -7,7 +7,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.PortInterface.DiagnosticPortInterface
 {
     /// <summary>The AUTOSAR element DiagnosticEventInterface.</summary>
-    public partial interface IDiagnosticEventInterface : IARElement
+    public partial interface IDiagnosticEventInterface : IARElement, StandardizationTemplate.PortPrototypeBlueprintSubtypes.IInterfaceRef
     {
     }
 

@@ -7,7 +7,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.PortInterface.DiagnosticPortInterface
 {
     /// <summary>The AUTOSAR element DiagnosticMultipleEventInterface.</summary>
-    public partial interface IDiagnosticMultipleEventInterface : IARElement
+    public partial interface IDiagnosticMultipleEventInterface : IARElement, StandardizationTemplate.PortPrototypeBlueprintSubtypes.IInterfaceRef
     {
     }
 

@@ -7,7 +7,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.PortInterface.DiagnosticPortInterface
 {
     /// <summary>The AUTOSAR element DiagnosticMultipleMonitorInterface.</summary>
-    public partial interface IDiagnosticMultipleMonitorInterface : IARElement
+    public partial interface IDiagnosticMultipleMonitorInterface : IARElement, StandardizationTemplate.PortPrototypeBlueprintSubtypes.IInterfaceRef
     {
     }
 

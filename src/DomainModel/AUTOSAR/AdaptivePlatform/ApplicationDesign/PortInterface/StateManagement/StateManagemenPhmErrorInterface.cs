@@ -7,7 +7,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.PortInterface.StateManagement
 {
     /// <summary>The AUTOSAR element StateManagemenPhmErrorInterface.</summary>
-    public partial interface IStateManagemenPhmErrorInterface : IARElement
+    public partial interface IStateManagemenPhmErrorInterface : IARElement, StandardizationTemplate.PortPrototypeBlueprintSubtypes.IInterfaceRef
     {
     }
 

@@ -7,7 +7,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.PortInterface.StateManagement
 {
     /// <summary>The AUTOSAR element StateManagementDiagTriggerInterface.</summary>
-    public partial interface IStateManagementDiagTriggerInterface : IARElement
+    public partial interface IStateManagementDiagTriggerInterface : IARElement, StandardizationTemplate.PortPrototypeBlueprintSubtypes.IInterfaceRef
     {
     }
 

@@ -7,7 +7,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.PortInterface.StateManagement
 {
     /// <summary>The AUTOSAR element StateManagementEmErrorInterface.</summary>
-    public partial interface IStateManagementEmErrorInterface : IARElement
+    public partial interface IStateManagementEmErrorInterface : IARElement, StandardizationTemplate.PortPrototypeBlueprintSubtypes.IInterfaceRef
     {
     }
 

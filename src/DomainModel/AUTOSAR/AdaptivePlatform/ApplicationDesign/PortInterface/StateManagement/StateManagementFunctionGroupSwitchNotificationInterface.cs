@@ -7,7 +7,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.PortInterface.StateManagement
 {
     /// <summary>The AUTOSAR element StateManagementFunctionGroupSwitchNotificationInterface.</summary>
-    public partial interface IStateManagementFunctionGroupSwitchNotificationInterface : IARElement
+    public partial interface IStateManagementFunctionGroupSwitchNotificationInterface : IARElement, StandardizationTemplate.PortPrototypeBlueprintSubtypes.IInterfaceRef
     {
     }
 

@@ -7,7 +7,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.Dcm.DiagnosticService.Authentication
 {
     /// <summary>The AUTOSAR element DiagnosticAuthenticationInterface.</summary>
-    public partial interface IDiagnosticAuthenticationInterface : IARElement
+    public partial interface IDiagnosticAuthenticationInterface : IARElement, StandardizationTemplate.PortPrototypeBlueprintSubtypes.IInterfaceRef
     {
     }
 

@@ -7,7 +7,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.ServiceInstances
 {
     /// <summary>The AUTOSAR element ServiceProxySwComponentType.</summary>
-    public partial interface IServiceProxySwComponentType : IARElement
+    public partial interface IServiceProxySwComponentType : IARElement, CommonStructure.Timing.VfbTimingSubtypes.IComponentRef
     {
     }
 
