@@ -1,6 +1,7 @@
 using System.Linq;
 using torneTec.SystemDesk.Core;
 using torneTec.SystemDesk.DomainModel.AUTOSARFoundation.Messages;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.Projects;
 using torneTec.SystemDesk.DomainModel.VEcu;
 using Xunit;
@@ -15,6 +16,8 @@ namespace torneTec.SystemDesk.DomainModel.Tests.Projects
             Project project = ProjectTestModel.NewProject();
             IClassicVEcu vEcu = project.ClassicVEcus.AddNew();
             IAdaptiveVEcu adaptiveVEcu = project.AdaptiveVEcus.AddNew();
+            IEcuConfiguration configuration = project.EcuConfigurations.AddNew();
+            configuration.Name.Set("Brake");
             var cases = new (RawMessage Message, int Code, string[] Parameters)[]
             {
                 (AUTOSARFoundationMessages.NameNotAvailableMessage("N"), 1053, new[] { "N" }),
@@ -35,6 +38,7 @@ namespace torneTec.SystemDesk.DomainModel.Tests.Projects
                 (AUTOSARFoundationMessages.AutosarRootActiveSplitCarrierMustNotBeNull(), 1728, new string[0]),
                 (AUTOSARFoundationMessages.NoDapModule(), 1729, new string[0]),
                 (AUTOSARFoundationMessages.InvalidDapModule(), 1730, new string[0]),
+                (AUTOSARFoundationMessages.ModelBasedVEcuSetDescriptionNotAllowedErrorMessage(vEcu, configuration), 1732, new[] { "VEcu", "Brake" }),
             };
 
             foreach (var (message, code, parameters) in cases)

@@ -3,7 +3,6 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateCl
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.Projects;
 using torneTec.SystemDesk.DomainModel.VEcu;
-using torneTec.SystemDesk.DomainModel.VEcu.Impl;
 using Xunit;
 
 namespace torneTec.SystemDesk.DomainModel.Tests.Projects
@@ -21,7 +20,7 @@ namespace torneTec.SystemDesk.DomainModel.Tests.Projects
         }
 
         [Fact]
-        public void EcuConfigurationsAndVEcusGetUniqueDefaultNamesAndMessagesNameThem()
+        public void EcuConfigurationsAndVEcusGetUniqueDefaultNames()
         {
             EcuConfigurationModel model = new EcuConfigurationModel();
             IEcuConfiguration second = model.Project.EcuConfigurations.AddNew();
@@ -30,8 +29,6 @@ namespace torneTec.SystemDesk.DomainModel.Tests.Projects
 
             Assert.Equal(new[] { "EcuConfiguration", "EcuConfiguration_1" }, new[] { model.Config.Name.Value, second.Name.Value });
             Assert.Equal(new[] { "VEcu", "VEcu_1" }, new[] { first.Name.Value, modelBased.Name.Value });
-            ElementCheckResult check = ((ClassicVEcu)modelBased).CheckSetDescription("Other");
-            Assert.Equal(new[] { "VEcu_1", "EcuConfiguration" }, check.Message.Parameters.Select(p => p.Text).ToArray());
         }
 
         [Fact]
