@@ -123,6 +123,22 @@ namespace torneTec.SystemDesk.DomainModel.VEcu
       return "AdaptiveVEcu";
     }
 
+    /// <summary>
+    /// The name: the machine design's short name when there is a design, else the stored one.
+    /// </summary>
+    public override IPrimitiveDescriptor<String> Name
+    {
+      get
+      {
+        derivedNameDescriptor = derivedNameDescriptor ?? new CalculatedPropertyDescriptor<String>();
+        if (!derivedNameDescriptor.IsInitialized)
+        {
+          derivedNameDescriptor.Initialize(this, NameStatic, GetDerivedName, value => base.Name.Set(value), true, null, CheckSetName, NotificationDescriptorsName);
+        }
+        return derivedNameDescriptor;
+      }
+    }
+
     public static IReadOnlyPropertyDescriptorStatic NameStatic
     {
       get
@@ -181,6 +197,22 @@ namespace torneTec.SystemDesk.DomainModel.VEcu
     #endregion
 
     #region Description
+    /// <summary>
+    /// The description: the machine's SdDescription when model based, else the stored one.
+    /// </summary>
+    public override IPrimitiveDescriptor<String> Description
+    {
+      get
+      {
+        derivedDescriptionDescriptor = derivedDescriptionDescriptor ?? new CalculatedPropertyDescriptor<String>();
+        if (!derivedDescriptionDescriptor.IsInitialized)
+        {
+          derivedDescriptionDescriptor.Initialize(this, DescriptionStatic, GetDerivedDescription, value => base.Description.Set(value), true, null, CheckSetDescription, NotificationDescriptorsDescription);
+        }
+        return derivedDescriptionDescriptor;
+      }
+    }
+
     public static IReadOnlyPropertyDescriptorStatic DescriptionStatic
     {
       get

@@ -144,6 +144,32 @@ namespace torneTec.SystemDesk.DomainModel.VEcu
     #region Name
 
     /// <summary>
+    /// The name: the linked ECU instance's short name when model based, else the stored one.
+    /// </summary>
+    public override IPrimitiveDescriptor<string> Name
+    {
+      get
+      {
+        derivedNameDescriptor = derivedNameDescriptor ?? new CalculatedPropertyDescriptor<string>();
+        if (!derivedNameDescriptor.IsInitialized)
+        {
+          derivedNameDescriptor.Initialize(this, NameStatic, GetDerivedName, value => base.Name.Set(value), true, null,
+                                           CheckSetName, NotificationDescriptorsName);
+        }
+        return derivedNameDescriptor;
+      }
+    }
+
+    private string GetDerivedName()
+    {
+      if (!IsModelBased)
+      {
+        return base.Name.Value;
+      }
+      return Ecu.Value?.ShortName.Value;
+    }
+
+    /// <summary>
     /// Gets the name descriptor of the element.
     /// </summary>
     public new static IReadOnlyPropertyDescriptorStatic NameStatic
@@ -195,6 +221,32 @@ namespace torneTec.SystemDesk.DomainModel.VEcu
     #endregion // Name
 
     #region Description
+
+    /// <summary>
+    /// The description: the linked ECU instance's SdDescription when model based, else the stored one.
+    /// </summary>
+    public override IPrimitiveDescriptor<string> Description
+    {
+      get
+      {
+        derivedDescriptionDescriptor = derivedDescriptionDescriptor ?? new CalculatedPropertyDescriptor<string>();
+        if (!derivedDescriptionDescriptor.IsInitialized)
+        {
+          derivedDescriptionDescriptor.Initialize(this, DescriptionStatic, GetDerivedDescription, value => base.Description.Set(value), true, null,
+                                                  CheckSetDescription, NotificationDescriptorsDescription);
+        }
+        return derivedDescriptionDescriptor;
+      }
+    }
+
+    private string GetDerivedDescription()
+    {
+      if (!IsModelBased)
+      {
+        return base.Description.Value;
+      }
+      return Ecu.Value?.SdDescription.Value;
+    }
 
     /// <summary>
     /// Gets the description descriptor of the element.

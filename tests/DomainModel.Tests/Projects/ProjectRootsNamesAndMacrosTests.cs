@@ -25,10 +25,10 @@ namespace torneTec.SystemDesk.DomainModel.Tests.Projects
             EcuConfigurationModel model = new EcuConfigurationModel();
             IEcuConfiguration second = model.Project.EcuConfigurations.AddNew();
             IClassicVEcu first = model.Project.ClassicVEcus.AddNew();
-            IClassicVEcu modelBased = model.Project.AddModelBasedVEcus(new[] { model.Config }).Single();
+            IClassicVEcu another = model.Project.ClassicVEcus.AddNew();
 
             Assert.Equal(new[] { "EcuConfiguration", "EcuConfiguration_1" }, new[] { model.Config.Name.Value, second.Name.Value });
-            Assert.Equal(new[] { "VEcu", "VEcu_1" }, new[] { first.Name.Value, modelBased.Name.Value });
+            Assert.Equal(new[] { "VEcu", "VEcu_1" }, new[] { first.Name.Value, another.Name.Value });
         }
 
         [Fact]

@@ -32,10 +32,29 @@ namespace torneTec.SystemDesk.DomainModel.Tests.Projects
             IAdaptiveVEcu adaptive = Assert.IsAssignableFrom<IAdaptiveVEcu>(made[1]);
             Assert.Same(machine, adaptive.MachineConfiguration.Value);
             Assert.Same(model.System, ((AdaptiveVEcu)adaptive).System.Value);
+            Assert.Equal("Design", adaptive.Name.Value);
             Assert.Equal(new[] { "Tmc", "Layers" }, ((AdaptiveVEcu)adaptive).VEcuImplementation.Value.Packages.Select(p => p.Name.Value).ToArray());
             Assert.Empty(model.Project.AddModelBasedVEcus(model.System));
             Assert.Equal(2, model.Project.VEcus.Count);
             Assert.False(classic.Name.TrySet("Renamed"));
+        }
+
+        [Fact]
+        public void AModelBasedVEcuIsNamedAfterItsEcuInstanceAndTakesNoDescriptionOfItsOwn()
+        {
+            EcuConfigurationModel model = new EcuConfigurationModel();
+            ClassicVEcu modelBased = (ClassicVEcu)model.Project.AddModelBasedVEcus(model.System).Single();
+            ClassicVEcu standalone = (ClassicVEcu)model.Project.ClassicVEcus.AddNew();
+            int nameChanges = 0;
+            modelBased.PropertyChanged += (sender, e) => nameChanges += e.PropertyName == "Name" ? 1 : 0;
+
+            Assert.Equal("Ecu", modelBased.Name.Value);
+            model.Ecu.ShortName.Set("Ecu2");
+            Assert.Equal(("Ecu2", 1), (modelBased.Name.Value, nameChanges));
+            Assert.False(modelBased.Description.TrySet("Mine"));
+            standalone.Name.Set("Own");
+            standalone.Description.Set("Mine");
+            Assert.Equal(("Own", "Mine"), (standalone.Name.Value, standalone.Description.Value));
         }
 
         [Fact]

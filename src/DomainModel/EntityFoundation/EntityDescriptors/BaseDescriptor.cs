@@ -172,6 +172,50 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
             Changed?.Invoke();
         }
 
+        private Func<IEnumerable<IBaseDescriptor>> notificationDescriptors;
+        private BaseDescriptor[] observed = Array.Empty<BaseDescriptor>();
+
+        /// <summary>
+        /// Tells of a change when one of the descriptors that <paramref name="gatherer"/> gives changes; they are
+        /// gathered again after each change of them or of the owner.
+        /// </summary>
+        protected void ObserveNotificationDescriptors(Func<IEnumerable<IBaseDescriptor>> gatherer)
+        {
+            notificationDescriptors = gatherer;
+            Observe();
+        }
+
+        private void Observe()
+        {
+            foreach (BaseDescriptor descriptor in observed)
+            {
+                descriptor.Changed -= OnObservedChanged;
+            }
+
+            Owner.PropertyChanged -= OnOwnerChanged;
+            observed = Owner.IsDeleted || notificationDescriptors == null ? Array.Empty<BaseDescriptor>() : notificationDescriptors().OfType<BaseDescriptor>().Where(d => d != this).ToArray();
+            foreach (BaseDescriptor descriptor in observed)
+            {
+                descriptor.Changed += OnObservedChanged;
+            }
+
+            if (!Owner.IsDeleted && notificationDescriptors != null)
+            {
+                Owner.PropertyChanged += OnOwnerChanged;
+            }
+        }
+
+        private void OnOwnerChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e) => Observe();
+
+        private void OnObservedChanged()
+        {
+            Observe();
+            if (!Owner.IsDeleted)
+            {
+                NotifyChanged();
+            }
+        }
+
         /// <summary>Tells only the descriptors that depend on this one of a change.</summary>
         protected void NotifyDependents()
         {

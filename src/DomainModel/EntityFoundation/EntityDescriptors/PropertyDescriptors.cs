@@ -170,6 +170,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
             this.setter = setter;
             this.checkSet = checkSet;
             InitializeBase(owner, descriptorStatic);
+            ObserveNotificationDescriptors(notificationDescriptors);
         }
 
         public ElementCheckResult CheckSet(T newValue)
@@ -219,48 +220,14 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
     public class ReadOnlyPropertyDescriptor<T> : BaseDescriptor, IReadOnlyPropertyDescriptor<T>
     {
         private Func<T> getter;
-        private Func<IEnumerable<IBaseDescriptor>> notificationDescriptors;
-        private BaseDescriptor[] observed = Array.Empty<BaseDescriptor>();
 
         public T Value => getter == null ? default : getter();
 
         public void Initialize(BaseElement owner, IBaseDescriptorStatic descriptorStatic, Func<T> innerDescriptorValueGatherer, bool forExternalUseOnly = false, Func<IEnumerable<IBaseDescriptor>> notificationDescriptorGatherer = null)
         {
             getter = innerDescriptorValueGatherer;
-            notificationDescriptors = notificationDescriptorGatherer;
             InitializeBase(owner, descriptorStatic);
-            Observe();
-        }
-
-        private void Observe()
-        {
-            foreach (BaseDescriptor descriptor in observed)
-            {
-                descriptor.Changed -= OnObservedChanged;
-            }
-
-            Owner.PropertyChanged -= OnOwnerChanged;
-            observed = Owner.IsDeleted || notificationDescriptors == null ? Array.Empty<BaseDescriptor>() : notificationDescriptors().OfType<BaseDescriptor>().ToArray();
-            foreach (BaseDescriptor descriptor in observed)
-            {
-                descriptor.Changed += OnObservedChanged;
-            }
-
-            if (!Owner.IsDeleted)
-            {
-                Owner.PropertyChanged += OnOwnerChanged;
-            }
-        }
-
-        private void OnOwnerChanged(object sender, PropertyChangedEventArgs e) => Observe();
-
-        private void OnObservedChanged()
-        {
-            Observe();
-            if (!Owner.IsDeleted)
-            {
-                NotifyChanged();
-            }
+            ObserveNotificationDescriptors(notificationDescriptorGatherer);
         }
 
         public override string ToString() => Value?.ToString() ?? string.Empty;
