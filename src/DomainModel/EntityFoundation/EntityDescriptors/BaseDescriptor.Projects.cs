@@ -45,6 +45,9 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
 
         public bool IsDefaultSorting { get; set; }
 
+        /// <summary>A list of references or a derived list creates no elements.</summary>
+        public IEnumerable<ICreationDelegate> CreateableTypes => Enumerable.Empty<ICreationDelegate>();
+
         private IEnumerable<T> Items => getter?.Invoke() ?? Enumerable.Empty<T>();
 
         public void Initialize(BaseElement owner, IBaseDescriptorStatic descriptorStatic, Func<IEnumerable<T>> getter, Action<T> adder, Func<T, bool> remover, bool isTransient = false)

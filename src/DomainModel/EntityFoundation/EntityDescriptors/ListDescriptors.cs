@@ -29,6 +29,9 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
 
         /// <summary>Empties the list; child elements are deleted.</summary>
         void Clear();
+
+        /// <summary>The kinds of elements the list can create.</summary>
+        IEnumerable<ICreationDelegate> CreateableTypes { get; }
     }
 
     /// <summary>A list that holds child elements and creates them with its creator.</summary>
@@ -77,6 +80,12 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
         public TI this[int index] => items[index];
 
         public bool IsDefaultSorting { get; set; }
+
+        /// <summary>The kinds of elements the list can create.</summary>
+        public virtual IEnumerable<ICreationDelegate> CreateableTypes
+        {
+            get { yield break; }
+        }
 
         /// <summary>The mixed content this list's items also stand in, if any.</summary>
         internal Func<IMixedContentDescriptor> MixedContent { get; private set; }
@@ -219,12 +228,6 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
         where TI : class
     {
         internal override IEnumerable<BaseElement> OwnedElements => Items.OfType<BaseElement>().ToArray();
-
-        /// <summary>The kinds of elements the list can create.</summary>
-        public virtual IEnumerable<ICreationDelegate> CreateableTypes
-        {
-            get { yield break; }
-        }
 
         /// <summary>Checks that a new child may be added.</summary>
         public ElementCheckResult CheckAddNewGeneric(Func<ElementCheckResult> check = null)
@@ -434,6 +437,9 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
         public T this[int index] => Items.ElementAt(index);
 
         public bool IsDefaultSorting { get; set; }
+
+        /// <summary>A list of references or a derived list creates no elements.</summary>
+        public IEnumerable<ICreationDelegate> CreateableTypes => Enumerable.Empty<ICreationDelegate>();
 
         private IEnumerable<T> Items => getter?.Invoke() ?? Enumerable.Empty<T>();
 

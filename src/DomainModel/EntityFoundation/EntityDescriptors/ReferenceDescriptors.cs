@@ -195,6 +195,9 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
 
         public bool IsDefaultSorting { get; set; }
 
+        /// <summary>A list of references or a derived list creates no elements.</summary>
+        public IEnumerable<ICreationDelegate> CreateableTypes => Enumerable.Empty<ICreationDelegate>();
+
         protected List<ObjectReferenceState> References => references;
 
         private IEnumerable<T> Targets => references.ToArray().Select(r => r.Target as T).Where(t => t != null);

@@ -1,33 +1,48 @@
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing
 {
-    /// <summary>The kinds of timing constraints a timing extension can hold: for each, its interface and a factory of a new constraint of that kind.</summary>
-    internal static class TimingExtensionCreationDelegates
+    /// <summary>The kinds of timing constraints a timing extension's guarantees list can hold: for each, its interface, the list's AddNewXxx and CheckAddNewXxx.</summary>
+    internal class TimingExtensionCreationDelegates
     {
-        internal static ICreationDelegate AgeConstraint => new CreationDelegate(typeof(TimingConstraint.IAgeConstraint), () => new TimingConstraint.AgeConstraint((BaseElement)null));
+        private readonly TimingExtension.TimingGuaranteesDescriptor list;
 
-        internal static ICreationDelegate ArbitraryEventTriggering => new CreationDelegate(typeof(TimingConstraint.IArbitraryEventTriggering), () => new TimingConstraint.ArbitraryEventTriggering((BaseElement)null));
+        internal TimingExtensionCreationDelegates(TimingExtension.TimingGuaranteesDescriptor list)
+        {
+            this.list = list;
+        }
 
-        internal static ICreationDelegate BurstPatternEventTriggering => new CreationDelegate(typeof(TimingConstraint.IBurstPatternEventTriggering), () => new TimingConstraint.BurstPatternEventTriggering((BaseElement)null));
+        internal ICreationDelegate AgeConstraint => new CreationDelegate(typeof(TimingConstraint.IAgeConstraint), () => list.AddNewAgeConstraint(false), list.CheckAddNewAgeConstraint);
 
-        internal static ICreationDelegate ConcretePatternEventTriggering => new CreationDelegate(typeof(TimingConstraint.IConcretePatternEventTriggering), () => new TimingConstraint.ConcretePatternEventTriggering((BaseElement)null));
+        internal ICreationDelegate ArbitraryEventTriggering => new CreationDelegate(typeof(TimingConstraint.IArbitraryEventTriggering), () => list.AddNewArbitraryEventTriggering(false), list.CheckAddNewArbitraryEventTriggering);
 
-        internal static ICreationDelegate ExecutionOrderConstraint => new CreationDelegate(typeof(TimingConstraint.IExecutionOrderConstraint), () => new TimingConstraint.ExecutionOrderConstraint((BaseElement)null));
+        internal ICreationDelegate BurstPatternEventTriggering => new CreationDelegate(typeof(TimingConstraint.IBurstPatternEventTriggering), () => list.AddNewBurstPatternEventTriggering(false), list.CheckAddNewBurstPatternEventTriggering);
 
-        internal static ICreationDelegate ExecutionTimeConstraint => new CreationDelegate(typeof(TimingConstraint.IExecutionTimeConstraint), () => new TimingConstraint.ExecutionTimeConstraint((BaseElement)null));
+        internal ICreationDelegate ConcretePatternEventTriggering => new CreationDelegate(typeof(TimingConstraint.IConcretePatternEventTriggering), () => list.AddNewConcretePatternEventTriggering(false), list.CheckAddNewConcretePatternEventTriggering);
 
-        internal static ICreationDelegate LatencyTimingConstraint => new CreationDelegate(typeof(TimingConstraint.ILatencyTimingConstraint), () => new TimingConstraint.LatencyTimingConstraint((BaseElement)null));
+        internal ICreationDelegate ExecutionOrderConstraint => new CreationDelegate(typeof(TimingConstraint.IExecutionOrderConstraint), () => list.AddNewExecutionOrderConstraint(false), list.CheckAddNewExecutionOrderConstraint);
 
-        internal static ICreationDelegate OffsetTimingConstraint => new CreationDelegate(typeof(TimingConstraint.IOffsetTimingConstraint), () => new TimingConstraint.OffsetTimingConstraint((BaseElement)null));
+        internal ICreationDelegate ExecutionTimeConstraint => new CreationDelegate(typeof(TimingConstraint.IExecutionTimeConstraint), () => list.AddNewExecutionTimeConstraint(false), list.CheckAddNewExecutionTimeConstraint);
 
-        internal static ICreationDelegate PeriodicEventTriggering => new CreationDelegate(typeof(TimingConstraint.IPeriodicEventTriggering), () => new TimingConstraint.PeriodicEventTriggering((BaseElement)null));
+        internal ICreationDelegate LatencyTimingConstraint => new CreationDelegate(typeof(TimingConstraint.ILatencyTimingConstraint), () => list.AddNewLatencyTimingConstraint(false), list.CheckAddNewLatencyTimingConstraint);
 
-        internal static ICreationDelegate SporadicEventTriggering => new CreationDelegate(typeof(TimingConstraint.ISporadicEventTriggering), () => new TimingConstraint.SporadicEventTriggering((BaseElement)null));
+        internal ICreationDelegate OffsetTimingConstraint => new CreationDelegate(typeof(TimingConstraint.IOffsetTimingConstraint), () => list.AddNewOffsetTimingConstraint(false), list.CheckAddNewOffsetTimingConstraint);
 
-        internal static ICreationDelegate SynchronizationPointConstraint => new CreationDelegate(typeof(TimingConstraint.SynchronizationPointConstraint.ISynchronizationPointConstraint), () => new TimingConstraint.SynchronizationPointConstraint.SynchronizationPointConstraint((BaseElement)null));
+        internal ICreationDelegate PeriodicEventTriggering => new CreationDelegate(typeof(TimingConstraint.IPeriodicEventTriggering), () => list.AddNewPeriodicEventTriggering(false), list.CheckAddNewPeriodicEventTriggering);
 
-        internal static ICreationDelegate SynchronizationTimingConstraint => new CreationDelegate(typeof(TimingConstraint.ISynchronizationTimingConstraint), () => new TimingConstraint.SynchronizationTimingConstraint((BaseElement)null));
+        internal ICreationDelegate SporadicEventTriggering => new CreationDelegate(typeof(TimingConstraint.ISporadicEventTriggering), () => list.AddNewSporadicEventTriggering(false), list.CheckAddNewSporadicEventTriggering);
+
+        internal ICreationDelegate SynchronizationPointConstraint => new CreationDelegate(typeof(TimingConstraint.SynchronizationPointConstraint.ISynchronizationPointConstraint), () => list.AddNewSynchronizationPointConstraint(false), list.CheckAddNewSynchronizationPointConstraint);
+
+        internal ICreationDelegate SynchronizationTimingConstraint => new CreationDelegate(typeof(TimingConstraint.ISynchronizationTimingConstraint), () => list.AddNewSynchronizationTimingConstraint(false), list.CheckAddNewSynchronizationTimingConstraint);
+    }
+
+    public abstract partial class TimingExtension
+    {
+        internal partial class TimingGuaranteesDescriptor
+        {
+            /// <summary>The kinds that CreateableTypes yields, each adding to this list.</summary>
+            private TimingExtensionCreationDelegates TimingExtensionCreationDelegates => new TimingExtensionCreationDelegates(this);
+        }
     }
 }

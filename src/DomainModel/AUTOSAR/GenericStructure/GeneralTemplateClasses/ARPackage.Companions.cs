@@ -1,4 +1,7 @@
+using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.ApplicationStructure;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AutosarTopLevelStructure;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
@@ -72,6 +75,18 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
         /// <summary>The ELEMENTS of a package; each element kind's factory trio is generated in the ARPackage fragments.</summary>
         internal partial class ElementsDescriptor : ListDescriptor<IPackageableElement, PackageableElement>, ARPackageDescriptors.IElementsDescriptor
         {
+            /// <summary>The private parameterless CreateXxx/NewXxx wrappers, each with the AddNewXxx it calls and its CheckAddNewXxx.</summary>
+            private static readonly (MethodInfo Wrapper, MethodInfo AddNew, MethodInfo Check)[] ElementKinds =
+                typeof(ElementsDescriptor).GetMethods(BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Where(m => m.ReturnType == typeof(object) && m.GetParameters().Length == 0)
+                    .Select(m => (Wrapper: m, Kind: m.Name.StartsWith("Create", StringComparison.Ordinal) ? m.Name.Substring(6) : m.Name.StartsWith("New", StringComparison.Ordinal) ? m.Name.Substring(3) : null))
+                    .Select(k => (k.Wrapper, AddNew: k.Kind == null ? null : typeof(ElementsDescriptor).GetMethod("AddNew" + k.Kind, new[] { typeof(bool) }), Check: k.Kind == null ? null : typeof(ElementsDescriptor).GetMethod("CheckAddNew" + k.Kind, Type.EmptyTypes)))
+                    .Where(k => k.AddNew != null)
+                    .ToArray();
+
+            /// <summary>One creation per element kind: the interface its AddNewXxx returns, its wrapper and its check.</summary>
+            public override IEnumerable<ICreationDelegate> CreateableTypes =>
+                ElementKinds.Select(k => new CreationDelegate(k.AddNew.ReturnType, k.Wrapper.CreateDelegate<Func<object>>(this), k.Check?.CreateDelegate<Func<ElementCheckResult>>(this)));
         }
 
         internal class BlueprintPolicysDescriptor : ListDescriptor<IBlueprintPolicy, BlueprintPolicy>, IBlueprintPolicysDescriptor
