@@ -210,6 +210,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
 		    	}
 		    	while (clearNonSplits && MinimumDistances.Count() > iPos) ((IBaseElement) MinimumDistances.Last()).Delete();
 		    }
+		    else if (clearNonSplits && MinimumDistances.Count > 0) MinimumDistances.Clear();
 
 		    // This follows the same positional merge as the minimum distances.
 		    iPos = 0;
@@ -227,6 +228,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
 		    	}
 		    	while (clearNonSplits && MaximumDistances.Count() > iPos) ((IBaseElement) MaximumDistances.Last()).Delete();
 		    }
+		    else if (clearNonSplits && MaximumDistances.Count > 0) MaximumDistances.Clear();
 
 		    // This follows the same positional merge, but the items are CONFIDENCE-INTERVAL
 		    // elements.
@@ -247,6 +249,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
 		    	}
 		    	while (clearNonSplits && ConfidenceIntervals.Count() > iPos) ((IBaseElement) ConfidenceIntervals.Last()).Delete();
 		    }
+		    else if (clearNonSplits && ConfidenceIntervals.Count > 0) ConfidenceIntervals.Clear();
 	    }
 
     

@@ -253,6 +253,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
 
                 while (clearNonSplits && this.Offsets.Count > index) this.Offsets.Last().Delete();
             }
+            else if (clearNonSplits && this.Offsets.Count > 0) this.Offsets.Clear();
 
             if ((subNode = node.Element(node.Name.Namespace + "PATTERN-LENGTH")) != null)
             {
