@@ -268,7 +268,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate
             }
 
 
-            if (this.Value.Value != null & writeNonSplits)
+            if (this.Value.Value != null && (writeNonSplits || (splitKeyList != null && splitKeyList.Contains(this.Value))))
             {
                 writer.WriteStartElement("VALUE");
 
