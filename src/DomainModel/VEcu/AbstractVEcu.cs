@@ -464,12 +464,13 @@ namespace torneTec.SystemDesk.DomainModel.VEcu
             }
 
             // For a single-file reimport, a configuration that file does not cover aborts the
-            // whole step with a message. In that case affectedElements is left unchanged, so the
-            // caller still applies every entry.
+            // whole step with a message. In that case affectedElements is cleared, so the
+            // caller applies no entry.
             if (mcalFile != null && affectedObjectsToHandle.Any())
             {
                 var oldPath = mcalFile.FilePath.Value;
                 AUTOSARFoundationMessages.ReimportMcalFileFailed(this, mcalFile, oldPath).Submit();
+                affectedElements.Clear();
                 return;
             }
 
