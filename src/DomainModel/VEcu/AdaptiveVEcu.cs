@@ -179,6 +179,7 @@ namespace torneTec.SystemDesk.DomainModel.VEcu
       var machineDesign = machine.MachineDesignRef.Value;
       if (machineDesign == null)
       {
+        yield return base.Name;
         yield break;
       }
       yield return machineDesign.ShortName;
