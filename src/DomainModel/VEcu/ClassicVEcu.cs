@@ -591,7 +591,7 @@ namespace torneTec.SystemDesk.DomainModel.VEcu
     public bool HasA2l
     {
       // A model based VEcu always counts as having an A2L file, whatever the implementation holds.
-      get { return VEcuImplementation.Value.GetAllFiles<ICodeFile>(false).Any(codeFile => codeFile.IsA2LFile) || IsModelBased; }
+      get { return (VEcuImplementation.Value?.GetAllFiles<ICodeFile>(false).Any(codeFile => codeFile.IsA2LFile) ?? false) || IsModelBased; }
     }
 
     /// <see cref="IVEcu.GetModuleConfigurationSource"/>
