@@ -329,8 +329,12 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.AutosarTopLevelStructure
                         // The introduction reader expects to be positioned on the content inside
                         // INTRODUCTION rather than on the start tag. This is unlike admin data,
                         // which is handed the reader on its own element.
-                        reader.Read();
-                        reader.MoveToContent();
+                        if (!reader.IsEmptyElement)
+                        {
+                            reader.Read();
+                            reader.MoveToContent();
+                        }
+
                         subElement.ReadFromXml(reader, null);
                         reader.SkipOutToNext();
                     }
@@ -480,15 +484,30 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.AutosarTopLevelStructure
             // Only writeability is checked here. Capacity is checked by the target's AddPackage.
             BaseElement.EvaluateResultForException(this.CheckIsWriteable());
 
+            int removedIndex = -1;
             if (OpenAccessEnhancedGetarPackages(this).Contains(entity))
             {
+                removedIndex = OpenAccessEnhancedGetarPackages(this).IndexOf((ARPackage)entity);
                 OpenAccessEnhancedGetarPackages(this).Remove((ARPackage)entity);
 
                 // Raise CollectionChanged Event for packages because VM TOPB needs it.
                 NotifyCollectionChanged(ArPackages, System.Collections.Specialized.NotifyCollectionChangedAction.Remove, entity, true);
             }        
 
-            target.AddPackage(entity);
+            try
+            {
+                target.AddPackage(entity);
+            }
+            catch
+            {
+                if (removedIndex >= 0 && !OpenAccessEnhancedGetarPackages(this).Contains(entity))
+                {
+                    OpenAccessEnhancedGetarPackages(this).Insert(removedIndex, (ARPackage)entity);
+                    NotifyCollectionChanged(ArPackages, System.Collections.Specialized.NotifyCollectionChangedAction.Add, entity, true);
+                }
+
+                throw;
+            }
         }
 
         #region ARPackages
