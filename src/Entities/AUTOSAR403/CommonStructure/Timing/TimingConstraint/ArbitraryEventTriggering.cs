@@ -495,9 +495,12 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.CommonStructure.Timing.TimingC
 		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 		protected override object OpenAccessEnhancedMemberwiseClone()
 		{
-			// No extra state to adjust after the base clone; the lists are shared by the
-			// memberwise copy.
+			// The descriptors are reset so the clone builds its own on first access; the lists are
+			// shared by the memberwise copy.
 			ArbitraryEventTriggering target = (ArbitraryEventTriggering)base.OpenAccessEnhancedMemberwiseClone();
+			target.minimumDistancesDescriptor = null;
+			target.maximumDistancesDescriptor = null;
+			target.confidenceIntervalsDescriptor = null;
 			return target;
 		}
 		#endregion
