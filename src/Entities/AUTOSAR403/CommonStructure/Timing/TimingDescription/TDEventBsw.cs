@@ -208,6 +208,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.CommonStructure.Timing.TimingD
 		protected override object OpenAccessEnhancedMemberwiseClone()
 		{
 			TDEventBsw target = (TDEventBsw)base.OpenAccessEnhancedMemberwiseClone();
+			target.bswModuleDescriptionRefDescriptor = null;
 			return target;
 		}
 	}
