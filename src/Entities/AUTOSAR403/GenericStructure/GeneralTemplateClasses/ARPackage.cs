@@ -2685,13 +2685,17 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTempla
 							}
 
 							// A match that is not a package is deleted and counted as replaced
-							// only when masterFile is null. Unlike ELEMENTS entries, a sub-package
-							// is never dropped for belonging to another file.
-							if ((_element != null) && !(_element is ARPackage) && (masterFile == null))
+							// only when masterFile is null; otherwise it is dropped so a new
+							// sub-package is added. Unlike ELEMENTS entries, a sub-package is
+							// never dropped for belonging to another file.
+							if ((_element != null) && !(_element is ARPackage))
 							{
-								((torneTec.SystemDesk.Entities.EntityFoundation.Core.BaseElement)_element).Delete();
+								if (masterFile == null)
+								{
+									((torneTec.SystemDesk.Entities.EntityFoundation.Core.BaseElement)_element).Delete();
+									replacedElementCount++;
+								}
 								_element = null;
-								replacedElementCount++;
 							}
 
 							// A newly added sub-package is reported as added. A reused one is
