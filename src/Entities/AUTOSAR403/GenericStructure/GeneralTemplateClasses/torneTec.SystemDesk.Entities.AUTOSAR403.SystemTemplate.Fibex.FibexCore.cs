@@ -2992,8 +2992,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.GenericStructure.GeneralTempla
                           default:
                             // Tags without a case get no lookup, no TouchedByXmlRead flag and no
                             // pos step. An existing element sharing the short name is therefore
-                            // left unflagged for DeleteUntouched. The for iterator then reads the
-                            // next header from wherever the reader stands.
+                            // left unflagged for DeleteUntouched. The rest of the element is
+                            // skipped so that the for iterator reads the next sibling's header.
+                            XmlReaderHelper.SkipOutToNext(reader);
                             continue;
                           }
 
