@@ -297,9 +297,8 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.StandardizationTemplate
                 while (reader.NodeType != XmlNodeType.EndElement)
                 {
                     ARObject element = null;
-                    // Child element names that are not recognised leave element null. No
-                    // SkipOutToNext is called for them, so the loop relies on MoveToContent alone
-                    // to advance past them.
+                    // Child element names that are not recognised leave element null, and such
+                    // a child is skipped whole, including its content, before the loop goes on.
                     switch (reader.LocalName)
                     {
                         case "BLUEPRINT-MAPPING":
@@ -318,6 +317,10 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.StandardizationTemplate
                         // After the child reads its own content, the reader is moved past that
                         // child's end tag so the loop resumes at the next sibling.
                         XmlReaderHelper.SkipOutToNext(reader);
+                    }
+                    else
+                    {
+                        reader.Skip();
                     }
                     reader.MoveToContent();
                 }
