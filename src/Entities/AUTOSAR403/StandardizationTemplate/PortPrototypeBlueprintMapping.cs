@@ -306,6 +306,8 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.StandardizationTemplate
 		protected override object OpenAccessEnhancedMemberwiseClone()
 		{
 			PortPrototypeBlueprintMapping obj = (PortPrototypeBlueprintMapping)base.OpenAccessEnhancedMemberwiseClone();
+			obj.portPrototypeBlueprintRefDescriptor = null;
+			obj.derivedPortPrototypeRefDescriptor = null;
 			return obj;
 		}
 	}
