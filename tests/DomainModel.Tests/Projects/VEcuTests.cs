@@ -1,13 +1,16 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.ApplicationStructure;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Deployment.Machine;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Deployment.Process;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.SystemDesign;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.DomainModel.VEcu;
 using torneTec.SystemDesk.DomainModel.VEcu.General;
 using torneTec.SystemDesk.DomainModel.VEcu.Impl;
+using torneTec.SystemDesk.DomainModel.VEcu.VEcuImpl;
 using Xunit;
 
 namespace torneTec.SystemDesk.DomainModel.Tests.Projects
@@ -112,6 +115,36 @@ namespace torneTec.SystemDesk.DomainModel.Tests.Projects
 
             Assert.True(vEcu.IsDeleted);
             Assert.Empty(model.Project.ClassicVEcus);
+        }
+
+        [Fact]
+        public void ASingleFileReimportThatMissesAnAffectedConfigurationAppliesNoPath()
+        {
+            EcuConfigurationModel model = new EcuConfigurationModel();
+            IARPackage package = model.Project.GetOrCreateArPackage("/Mcal");
+            IEcucModuleConfigurationValues can = ProjectTestModel.Add<EcucModuleConfigurationValues, IEcucModuleConfigurationValues>(package, o => new EcucModuleConfigurationValues(o), "Can");
+            IEcucModuleConfigurationValues lin = ProjectTestModel.Add<EcucModuleConfigurationValues, IEcucModuleConfigurationValues>(package, o => new EcucModuleConfigurationValues(o), "Lin");
+            ClassicVEcu vEcu = (ClassicVEcu)model.Project.ClassicVEcus.AddNew(true);
+            IModuleConfigFile canFile = vEcu.VEcuImplementation.Value.GetOrCreateModuleConfigurationFile(can);
+            canFile.FilePath.Set("can.arxml");
+
+            vEcu.UpdateAfterImport(new Dictionary<IEcucModuleConfigurationValues, string> { [can] = "can2.arxml", [lin] = "lin.arxml" }, true, canFile);
+
+            Assert.Equal("can.arxml", canFile.FilePath.Value);
+            Assert.Single(vEcu.VEcuImplementation.Value.GetAllFiles<IModuleConfigFile>());
+        }
+
+        [Fact]
+        public void WithoutAnImplementationOnlyAModelBasedVEcuHasAnA2l()
+        {
+            EcuConfigurationModel model = new EcuConfigurationModel();
+            ClassicVEcu modelBased = (ClassicVEcu)model.Project.AddModelBasedVEcus(model.System).Single();
+            ClassicVEcu standalone = (ClassicVEcu)model.Project.ClassicVEcus.AddNew(true);
+
+            modelBased.VEcuImplementation.Clear();
+            standalone.VEcuImplementation.Clear();
+
+            Assert.Equal((true, false), (modelBased.HasA2l, standalone.HasA2l));
         }
 
         private static IExecutable MapExecutable(IARPackage package, IProcessToMachineMappingSet mappings, IMachine machine, string name)

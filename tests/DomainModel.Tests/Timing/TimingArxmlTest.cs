@@ -91,5 +91,26 @@ namespace torneTec.SystemDesk.DomainModel.Tests.Timing
             Assert.True(plainC.IsDeleted);
             Assert.Equal("V", ((TDEventOperation)target.TimingDescriptions[1]).VariationPoint.Value.ShortLabel.Value);
         }
+
+        [Fact]
+        public void ReReadEmptiesTheEventTriggeringListsThatTheFileLeavesOut()
+        {
+            IVfbTiming source = NewTiming("/A");
+            source.TimingGuarantees.AddNewConcretePatternEventTriggering().ShortName.Set("Pattern");
+            source.TimingGuarantees.AddNewArbitraryEventTriggering().ShortName.Set("Arbitrary");
+            string xml = Write(source);
+
+            IVfbTiming target = NewTiming("/A");
+            IConcretePatternEventTriggering pattern = target.TimingGuarantees.AddNewConcretePatternEventTriggering();
+            pattern.ShortName.Set("Pattern");
+            pattern.Offsets.AddNew();
+            IArbitraryEventTriggering arbitrary = target.TimingGuarantees.AddNewArbitraryEventTriggering();
+            arbitrary.ShortName.Set("Arbitrary");
+            arbitrary.MinimumDistances.AddNew();
+            uint at = 0;
+            target.ReadFromXml(XElement.Parse(xml), ref at, new XmlReadProtocol(null, null));
+
+            Assert.Equal((0, 0), (pattern.Offsets.Count, arbitrary.MinimumDistances.Count));
+        }
     }
 }
