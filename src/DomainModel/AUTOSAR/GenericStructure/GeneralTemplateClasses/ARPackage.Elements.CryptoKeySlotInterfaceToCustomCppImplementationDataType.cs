@@ -1,4 +1,4 @@
-using eb=torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses
