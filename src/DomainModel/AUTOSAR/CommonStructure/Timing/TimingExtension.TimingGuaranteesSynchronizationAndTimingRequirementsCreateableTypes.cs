@@ -1,6 +1,5 @@
-using drt = torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
-using ms = torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using rd = torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingConstraint;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using System.Runtime.Serialization;
 using System;
 using System.CodeDom.Compiler;
@@ -13,41 +12,41 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing
         ITimingExtension
     {
         #region descriptors
-        internal partial class TimingGuaranteesDescriptor : ms.ListDescriptor<rd.ITimingConstraint, rd.TimingConstraint>, TimingExtensionDescriptors.ITimingGuaranteesDescriptor
+        internal partial class TimingGuaranteesDescriptor : ListDescriptor<TimingConstraint.ITimingConstraint, TimingConstraint.TimingConstraint>, TimingExtensionDescriptors.ITimingGuaranteesDescriptor
         {
             [GeneratedCode("AR", "")]
-            public drt.ElementCheckResult TryAddNewSynchronizationPointConstraint(out rd.SynchronizationPointConstraint.ISynchronizationPointConstraint value, bool configure = false)
+            public ElementCheckResult TryAddNewSynchronizationPointConstraint(out TimingConstraint.SynchronizationPointConstraint.ISynchronizationPointConstraint value, bool configure = false)
             {
-                return  TryAddNewGeneric< rd.SynchronizationPointConstraint.SynchronizationPointConstraint, rd.SynchronizationPointConstraint.ISynchronizationPointConstraint>(()=>{return new rd.SynchronizationPointConstraint.SynchronizationPointConstraint((drt.BaseElement)Owner);}, 
-                (Func<drt.ElementCheckResult>)null
+                return  TryAddNewGeneric< TimingConstraint.SynchronizationPointConstraint.SynchronizationPointConstraint, TimingConstraint.SynchronizationPointConstraint.ISynchronizationPointConstraint>(()=>{return new TimingConstraint.SynchronizationPointConstraint.SynchronizationPointConstraint((BaseElement)Owner);}, 
+                (Func<ElementCheckResult>)null
                 , out value, configure);
             }
             [GeneratedCode("AR", "")]
-            public drt.ElementCheckResult CheckAddNewSynchronizationPointConstraint()
+            public ElementCheckResult CheckAddNewSynchronizationPointConstraint()
             {
                 return  CheckAddNewGeneric(
-                (Func<drt.ElementCheckResult>)null
+                (Func<ElementCheckResult>)null
                 );
             }
             [GeneratedCode("AR", "")]
-            public rd.ISynchronizationTimingConstraint AddNewSynchronizationTimingConstraint(bool configure = false)
+            public TimingConstraint.ISynchronizationTimingConstraint AddNewSynchronizationTimingConstraint(bool configure = false)
             {
-                rd.ISynchronizationTimingConstraint value;
-                drt.BaseElement.EvaluateResultForException(TryAddNewSynchronizationTimingConstraint(out value, configure));
+                TimingConstraint.ISynchronizationTimingConstraint value;
+                BaseElement.EvaluateResultForException(TryAddNewSynchronizationTimingConstraint(out value, configure));
                 return value;
             }
             [GeneratedCode("AR", "")]
-            public drt.ElementCheckResult TryAddNewSynchronizationTimingConstraint(out rd.ISynchronizationTimingConstraint value, bool configure = false)
+            public ElementCheckResult TryAddNewSynchronizationTimingConstraint(out TimingConstraint.ISynchronizationTimingConstraint value, bool configure = false)
             {
-                return  TryAddNewGeneric< rd.SynchronizationTimingConstraint, rd.ISynchronizationTimingConstraint>(()=>{return new rd.SynchronizationTimingConstraint((drt.BaseElement)Owner);}, 
-                (Func<drt.ElementCheckResult>)null
+                return  TryAddNewGeneric< TimingConstraint.SynchronizationTimingConstraint, TimingConstraint.ISynchronizationTimingConstraint>(()=>{return new TimingConstraint.SynchronizationTimingConstraint((BaseElement)Owner);}, 
+                (Func<ElementCheckResult>)null
                 , out value, configure);
             }
             [GeneratedCode("AR", "")]
-            public drt.ElementCheckResult CheckAddNewSynchronizationTimingConstraint()
+            public ElementCheckResult CheckAddNewSynchronizationTimingConstraint()
             {
                 return  CheckAddNewGeneric(
-                (Func<drt.ElementCheckResult>)null
+                (Func<ElementCheckResult>)null
                 );
             }
             public TimingGuaranteesDescriptor()
@@ -57,95 +56,95 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing
 
         [GeneratedCode("AR", "")]
         [DataContract]
-        internal partial class TimingRequirementsDescriptor : ms.ListDescriptor<rd.ITimingConstraint, rd.TimingConstraint>, TimingExtensionDescriptors.ITimingRequirementsDescriptor
+        internal partial class TimingRequirementsDescriptor : ListDescriptor<TimingConstraint.ITimingConstraint, TimingConstraint.TimingConstraint>, TimingExtensionDescriptors.ITimingRequirementsDescriptor
         {
             [GeneratedCode("AR", "")]
-            public override IEnumerable<ms.ICreationDelegate> CreateableTypes
+            public override IEnumerable<ICreationDelegate> CreateableTypes
             {
                 get
                 {
-                    yield return new ms.CreationDelegate(typeof(rd.IAgeConstraint),() => {return AddNewAgeConstraint(false);} ,() => {return CheckAddNewAgeConstraint();} );
-                    yield return new ms.CreationDelegate(typeof(rd.IArbitraryEventTriggering),() => {return AddNewArbitraryEventTriggering(false);} ,() => {return CheckAddNewArbitraryEventTriggering();} );
-                    yield return new ms.CreationDelegate(typeof(rd.IBurstPatternEventTriggering),() => {return AddNewBurstPatternEventTriggering(false);} ,() => {return CheckAddNewBurstPatternEventTriggering();} );
-                    yield return new ms.CreationDelegate(typeof(rd.IConcretePatternEventTriggering),() => {return AddNewConcretePatternEventTriggering(false);} ,() => {return CheckAddNewConcretePatternEventTriggering();} );
-                    yield return new ms.CreationDelegate(typeof(rd.IExecutionOrderConstraint),() => {return AddNewExecutionOrderConstraint(false);} ,() => {return CheckAddNewExecutionOrderConstraint();} );
-                    yield return new ms.CreationDelegate(typeof(rd.IExecutionTimeConstraint),() => {return AddNewExecutionTimeConstraint(false);} ,() => {return CheckAddNewExecutionTimeConstraint();} );
-                    yield return new ms.CreationDelegate(typeof(rd.ILatencyTimingConstraint),() => {return AddNewLatencyTimingConstraint(false);} ,() => {return CheckAddNewLatencyTimingConstraint();} );
-                    yield return new ms.CreationDelegate(typeof(rd.IOffsetTimingConstraint),() => {return AddNewOffsetTimingConstraint(false);} ,() => {return CheckAddNewOffsetTimingConstraint();} );
-                    yield return new ms.CreationDelegate(typeof(rd.IPeriodicEventTriggering),() => {return AddNewPeriodicEventTriggering(false);} ,() => {return CheckAddNewPeriodicEventTriggering();} );
-                    yield return new ms.CreationDelegate(typeof(rd.ISporadicEventTriggering),() => {return AddNewSporadicEventTriggering(false);} ,() => {return CheckAddNewSporadicEventTriggering();} );
-                    yield return new ms.CreationDelegate(typeof(rd.SynchronizationPointConstraint.ISynchronizationPointConstraint),() => {return AddNewSynchronizationPointConstraint(false);} ,() => {return CheckAddNewSynchronizationPointConstraint();} );
-                    yield return new ms.CreationDelegate(typeof(rd.ISynchronizationTimingConstraint),() => {return AddNewSynchronizationTimingConstraint(false);} ,() => {return CheckAddNewSynchronizationTimingConstraint();} );
+                    yield return new CreationDelegate(typeof(TimingConstraint.IAgeConstraint),() => {return AddNewAgeConstraint(false);} ,() => {return CheckAddNewAgeConstraint();} );
+                    yield return new CreationDelegate(typeof(TimingConstraint.IArbitraryEventTriggering),() => {return AddNewArbitraryEventTriggering(false);} ,() => {return CheckAddNewArbitraryEventTriggering();} );
+                    yield return new CreationDelegate(typeof(TimingConstraint.IBurstPatternEventTriggering),() => {return AddNewBurstPatternEventTriggering(false);} ,() => {return CheckAddNewBurstPatternEventTriggering();} );
+                    yield return new CreationDelegate(typeof(TimingConstraint.IConcretePatternEventTriggering),() => {return AddNewConcretePatternEventTriggering(false);} ,() => {return CheckAddNewConcretePatternEventTriggering();} );
+                    yield return new CreationDelegate(typeof(TimingConstraint.IExecutionOrderConstraint),() => {return AddNewExecutionOrderConstraint(false);} ,() => {return CheckAddNewExecutionOrderConstraint();} );
+                    yield return new CreationDelegate(typeof(TimingConstraint.IExecutionTimeConstraint),() => {return AddNewExecutionTimeConstraint(false);} ,() => {return CheckAddNewExecutionTimeConstraint();} );
+                    yield return new CreationDelegate(typeof(TimingConstraint.ILatencyTimingConstraint),() => {return AddNewLatencyTimingConstraint(false);} ,() => {return CheckAddNewLatencyTimingConstraint();} );
+                    yield return new CreationDelegate(typeof(TimingConstraint.IOffsetTimingConstraint),() => {return AddNewOffsetTimingConstraint(false);} ,() => {return CheckAddNewOffsetTimingConstraint();} );
+                    yield return new CreationDelegate(typeof(TimingConstraint.IPeriodicEventTriggering),() => {return AddNewPeriodicEventTriggering(false);} ,() => {return CheckAddNewPeriodicEventTriggering();} );
+                    yield return new CreationDelegate(typeof(TimingConstraint.ISporadicEventTriggering),() => {return AddNewSporadicEventTriggering(false);} ,() => {return CheckAddNewSporadicEventTriggering();} );
+                    yield return new CreationDelegate(typeof(TimingConstraint.SynchronizationPointConstraint.ISynchronizationPointConstraint),() => {return AddNewSynchronizationPointConstraint(false);} ,() => {return CheckAddNewSynchronizationPointConstraint();} );
+                    yield return new CreationDelegate(typeof(TimingConstraint.ISynchronizationTimingConstraint),() => {return AddNewSynchronizationTimingConstraint(false);} ,() => {return CheckAddNewSynchronizationTimingConstraint();} );
                 }
             }
             [GeneratedCode("AR", "")]
-            public rd.IAgeConstraint AddNewAgeConstraint(bool configure = false)
+            public TimingConstraint.IAgeConstraint AddNewAgeConstraint(bool configure = false)
             {
-                rd.IAgeConstraint value;
-                drt.BaseElement.EvaluateResultForException(TryAddNewAgeConstraint(out value, configure));
+                TimingConstraint.IAgeConstraint value;
+                BaseElement.EvaluateResultForException(TryAddNewAgeConstraint(out value, configure));
                 return value;
             }
             [GeneratedCode("AR", "")]
-            public drt.ElementCheckResult TryAddNewAgeConstraint(out rd.IAgeConstraint value, bool configure = false)
+            public ElementCheckResult TryAddNewAgeConstraint(out TimingConstraint.IAgeConstraint value, bool configure = false)
             {
-                return  TryAddNewGeneric< rd.AgeConstraint, rd.IAgeConstraint>(()=>{return new rd.AgeConstraint((drt.BaseElement)Owner);}, 
-                (Func<drt.ElementCheckResult>)null
+                return  TryAddNewGeneric< TimingConstraint.AgeConstraint, TimingConstraint.IAgeConstraint>(()=>{return new TimingConstraint.AgeConstraint((BaseElement)Owner);}, 
+                (Func<ElementCheckResult>)null
                 , out value, configure);
             }
             [GeneratedCode("AR", "")]
-            public drt.ElementCheckResult CheckAddNewAgeConstraint()
+            public ElementCheckResult CheckAddNewAgeConstraint()
             {
                 return  CheckAddNewGeneric(
-                (Func<drt.ElementCheckResult>)null
+                (Func<ElementCheckResult>)null
                 );
             }
             [GeneratedCode("AR", "")]
-            public rd.IArbitraryEventTriggering AddNewArbitraryEventTriggering(bool configure = false)
+            public TimingConstraint.IArbitraryEventTriggering AddNewArbitraryEventTriggering(bool configure = false)
             {
-                rd.IArbitraryEventTriggering value;
-                drt.BaseElement.EvaluateResultForException(TryAddNewArbitraryEventTriggering(out value, configure));
+                TimingConstraint.IArbitraryEventTriggering value;
+                BaseElement.EvaluateResultForException(TryAddNewArbitraryEventTriggering(out value, configure));
                 return value;
             }
             [GeneratedCode("AR", "")]
-            public drt.ElementCheckResult TryAddNewArbitraryEventTriggering(out rd.IArbitraryEventTriggering value, bool configure = false)
+            public ElementCheckResult TryAddNewArbitraryEventTriggering(out TimingConstraint.IArbitraryEventTriggering value, bool configure = false)
             {
-                return  TryAddNewGeneric< rd.ArbitraryEventTriggering, rd.IArbitraryEventTriggering>(()=>{return new rd.ArbitraryEventTriggering((drt.BaseElement)Owner);}, 
-                (Func<drt.ElementCheckResult>)null
+                return  TryAddNewGeneric< TimingConstraint.ArbitraryEventTriggering, TimingConstraint.IArbitraryEventTriggering>(()=>{return new TimingConstraint.ArbitraryEventTriggering((BaseElement)Owner);}, 
+                (Func<ElementCheckResult>)null
                 , out value, configure);
             }
             [GeneratedCode("AR", "")]
-            public drt.ElementCheckResult CheckAddNewArbitraryEventTriggering()
+            public ElementCheckResult CheckAddNewArbitraryEventTriggering()
             {
                 return  CheckAddNewGeneric(
-                (Func<drt.ElementCheckResult>)null
+                (Func<ElementCheckResult>)null
                 );
             }
             [GeneratedCode("AR", "")]
-            public rd.IBurstPatternEventTriggering AddNewBurstPatternEventTriggering(bool configure = false)
+            public TimingConstraint.IBurstPatternEventTriggering AddNewBurstPatternEventTriggering(bool configure = false)
             {
-                rd.IBurstPatternEventTriggering value;
-                drt.BaseElement.EvaluateResultForException(TryAddNewBurstPatternEventTriggering(out value, configure));
+                TimingConstraint.IBurstPatternEventTriggering value;
+                BaseElement.EvaluateResultForException(TryAddNewBurstPatternEventTriggering(out value, configure));
                 return value;
             }
             [GeneratedCode("AR", "")]
-            public drt.ElementCheckResult TryAddNewBurstPatternEventTriggering(out rd.IBurstPatternEventTriggering value, bool configure = false)
+            public ElementCheckResult TryAddNewBurstPatternEventTriggering(out TimingConstraint.IBurstPatternEventTriggering value, bool configure = false)
             {
-                return  TryAddNewGeneric< rd.BurstPatternEventTriggering, rd.IBurstPatternEventTriggering>(()=>{return new rd.BurstPatternEventTriggering((drt.BaseElement)Owner);}, 
-                (Func<drt.ElementCheckResult>)null
+                return  TryAddNewGeneric< TimingConstraint.BurstPatternEventTriggering, TimingConstraint.IBurstPatternEventTriggering>(()=>{return new TimingConstraint.BurstPatternEventTriggering((BaseElement)Owner);}, 
+                (Func<ElementCheckResult>)null
                 , out value, configure);
             }
             [GeneratedCode("AR", "")]
-            public drt.ElementCheckResult CheckAddNewBurstPatternEventTriggering()
+            public ElementCheckResult CheckAddNewBurstPatternEventTriggering()
             {
                 return  CheckAddNewGeneric(
-                (Func<drt.ElementCheckResult>)null
+                (Func<ElementCheckResult>)null
                 );
             }
             [GeneratedCode("AR", "")]
-            public rd.IConcretePatternEventTriggering AddNewConcretePatternEventTriggering(bool configure = false)
+            public TimingConstraint.IConcretePatternEventTriggering AddNewConcretePatternEventTriggering(bool configure = false)
             {
-                rd.IConcretePatternEventTriggering value;
-                drt.BaseElement.EvaluateResultForException(TryAddNewConcretePatternEventTriggering(out value, configure));
+                TimingConstraint.IConcretePatternEventTriggering value;
+                BaseElement.EvaluateResultForException(TryAddNewConcretePatternEventTriggering(out value, configure));
                 return value;
             }
         }

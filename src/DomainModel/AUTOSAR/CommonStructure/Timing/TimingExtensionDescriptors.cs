@@ -1,8 +1,6 @@
 using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingConstraint;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using drt = torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
-using rd = torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingConstraint;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingConstraint.SynchronizationPointConstraint;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingExtensionDescriptors
@@ -62,25 +60,25 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingE
 
         torneTec.SystemDesk.DomainModel.EntityFoundation.Core.ElementCheckResult CheckAddNewSynchronizationTimingConstraint();
 
-        rd.IAgeConstraint AddNewAgeConstraint(bool configure = false);
+        IAgeConstraint AddNewAgeConstraint(bool configure = false);
 
-        drt.ElementCheckResult TryAddNewAgeConstraint(out rd.IAgeConstraint value, bool configure = false);
+        ElementCheckResult TryAddNewAgeConstraint(out IAgeConstraint value, bool configure = false);
 
-        drt.ElementCheckResult CheckAddNewAgeConstraint();
+        ElementCheckResult CheckAddNewAgeConstraint();
 
-        rd.IArbitraryEventTriggering AddNewArbitraryEventTriggering(bool configure = false);
+        IArbitraryEventTriggering AddNewArbitraryEventTriggering(bool configure = false);
 
-        drt.ElementCheckResult TryAddNewArbitraryEventTriggering(out rd.IArbitraryEventTriggering value, bool configure = false);
+        ElementCheckResult TryAddNewArbitraryEventTriggering(out IArbitraryEventTriggering value, bool configure = false);
 
-        drt.ElementCheckResult CheckAddNewArbitraryEventTriggering();
+        ElementCheckResult CheckAddNewArbitraryEventTriggering();
 
-        rd.IBurstPatternEventTriggering AddNewBurstPatternEventTriggering(bool configure = false);
+        IBurstPatternEventTriggering AddNewBurstPatternEventTriggering(bool configure = false);
 
-        drt.ElementCheckResult TryAddNewBurstPatternEventTriggering(out rd.IBurstPatternEventTriggering value, bool configure = false);
+        ElementCheckResult TryAddNewBurstPatternEventTriggering(out IBurstPatternEventTriggering value, bool configure = false);
 
-        drt.ElementCheckResult CheckAddNewBurstPatternEventTriggering();
+        ElementCheckResult CheckAddNewBurstPatternEventTriggering();
 
-        rd.IConcretePatternEventTriggering AddNewConcretePatternEventTriggering(bool configure = false);
+        IConcretePatternEventTriggering AddNewConcretePatternEventTriggering(bool configure = false);
     }
 
     /// <summary>The TimingGuarantees of <see cref="torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingExtension"/>.</summary>
@@ -148,15 +146,15 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingE
 
         ISynchronizationPointConstraint AddNewSynchronizationPointConstraint(bool configure = false);
 
-        drt.ElementCheckResult TryAddNewSynchronizationPointConstraint(out rd.SynchronizationPointConstraint.ISynchronizationPointConstraint value, bool configure = false);
+        ElementCheckResult TryAddNewSynchronizationPointConstraint(out ISynchronizationPointConstraint value, bool configure = false);
 
-        drt.ElementCheckResult CheckAddNewSynchronizationPointConstraint();
+        ElementCheckResult CheckAddNewSynchronizationPointConstraint();
 
-        rd.ISynchronizationTimingConstraint AddNewSynchronizationTimingConstraint(bool configure = false);
+        ISynchronizationTimingConstraint AddNewSynchronizationTimingConstraint(bool configure = false);
 
-        drt.ElementCheckResult TryAddNewSynchronizationTimingConstraint(out rd.ISynchronizationTimingConstraint value, bool configure = false);
+        ElementCheckResult TryAddNewSynchronizationTimingConstraint(out ISynchronizationTimingConstraint value, bool configure = false);
 
-        drt.ElementCheckResult CheckAddNewSynchronizationTimingConstraint();
+        ElementCheckResult CheckAddNewSynchronizationTimingConstraint();
     }
 
     /// <summary>The TimingDescriptions of <see cref="torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingExtension"/>.</summary>
