@@ -10,7 +10,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.Core;
+using System.CodeDom.Compiler;
 
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataExchangePoint.CommonPatterns
@@ -26,7 +26,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
     #region AlternativeName
     
 
-    [CodeGeneration("AR")]
+    [GeneratedCode("AR", "")]
     [DataMember(EmitDefaultValue = false, IsRequired = false)]
     PrimitiveDescriptor<string> alternativeNameDescriptor;
     
@@ -40,7 +40,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
     /// <summary>
     /// Chains to the named constructor with a default name derived from the owner and DefaultName.
     /// </summary>
-    [CodeGeneration("AR")]
+    [GeneratedCode("AR", "")]
     public SpecElementReference(BaseElement owner)
       : this(ElementNameHelper.CreateNewDefaultName(owner, DefaultName), owner)
     { }
@@ -49,13 +49,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
     /// <summary>
     /// Specifies the default name that will be set when a new object is created.
     /// </summary>
-    [CodeGeneration("AR")]
+    [GeneratedCode("AR", "")]
     static string DefaultName
     {
       get { return "SpecElementReference"; }
     }
 
-    [CodeGeneration("AR")]
+    [GeneratedCode("AR", "")]
     public SpecElementReference(string name, BaseElement owner)
       : base(name, owner)
     {
@@ -63,7 +63,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
     }
     
 
-    [CodeGeneration("AR")]
+    [GeneratedCode("AR", "")]
     protected SpecElementReference(SpecElementReference source, IBaseElement newOwner, ICopyProtocol copyProtocol)
       : base(source, newOwner, copyProtocol)
     {
@@ -79,7 +79,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
     /// This attribute may be used by tools other to add extra information with this element, 
     /// e.g. localization related information on a reference point.
     /// </summary>
-    [CodeGeneration("AR")]
+    [GeneratedCode("AR", "")]
     public IPrimitiveDescriptor<string> AlternativeName
     {
       // Created and initialized lazily on first access, so the serialized field may be null after
@@ -96,7 +96,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
     ///<summary>
     /// Specifies an alternative name for the referenced element, for example an alternative spelling of the name of a referenced specification element.This attribute may be used by tools other to add extra information with this element, e.g.localization related information on a reference point.
     ///</summary>
-    [CodeGeneration("AR")]
+    [GeneratedCode("AR", "")]
     public static IPrimitiveDescriptorStatic AlternativeNameStatic
     {
       get
@@ -112,7 +112,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
 
     #region IXmlSerializeable methods
 
-    [CodeGeneration("ARXML")]
+    [GeneratedCode("ARXML", "")]
     public override void ReadFromXml(XElement node, ref uint atElement, XmlReadProtocol protocol, bool clearNonSplits = true)
     {
       base.ReadFromXml(node, ref atElement, protocol, clearNonSplits);
@@ -130,7 +130,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
       }
     }
 
-    [CodeGeneration("ARXML")]
+    [GeneratedCode("ARXML", "")]
     public override void WriteToXml(System.Xml.XmlWriter writer, IAutosarProjectFile autosarProjectFile, bool writeNonSplits, HashSet<IBaseDescriptor> splitKeyList)
     {
       base.WriteToXml(writer, autosarProjectFile, writeNonSplits, splitKeyList);
