@@ -17,11 +17,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.FeatureModelTemplate
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
     using torneTec.SystemDesk.DomainModel.EntityFoundation;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-    using C = torneTec.SystemDesk.DomainModel.EntityFoundation;
     
-    using P = torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-    using DomainObject = torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ARObject;
-    using Modeled = torneTec.SystemDesk.DomainModel.EntityFoundation.Core.IBaseElement;
+    using EntityDescriptors = torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
     
     /// <summary>
     /// Implementation of FMFeatureModel
@@ -35,14 +32,14 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.FeatureModelTemplate
         /// </summary>
         [GeneratedCodeAttribute("AR", "")]
         [DataMember(EmitDefaultValue = false, IsRequired = false, Order = int.MaxValue-3)]
-        private P.ARSplittableListDescriptor<IFMFeature> featureRefsDescriptor;
+        private EntityDescriptors.ARSplittableListDescriptor<IFMFeature> featureRefsDescriptor;
     
         /// <summary>
         /// Gets the descriptor of the 'rootRef' property.
         /// </summary>
         [GeneratedCodeAttribute("AR", "")]
         [DataMember(EmitDefaultValue = false, IsRequired = false, Order = int.MaxValue-3)]
-        private P.ARPropertyDescriptor<IFMFeature> rootRefDescriptor;
+        private EntityDescriptors.ARPropertyDescriptor<IFMFeature> rootRefDescriptor;
     
         /// <summary>
         /// Initializes a new instance of the <see cref="FMFeatureModel"/> class.

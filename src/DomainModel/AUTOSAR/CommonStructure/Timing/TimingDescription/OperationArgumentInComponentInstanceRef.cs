@@ -11,8 +11,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingD
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
-    using PASwct = torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Composition;
-    using PAP = torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface;
+    using Composition = torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Composition;
+    using PortInterface = torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.PortInterface;
 
     #region Interface
 
@@ -24,7 +24,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingD
         /// <summary>
         /// Represents the AUTOSAR attribute or element 'CONTEXT-COMPONENT-REF'.
         /// </summary>
-        IARListDescriptor<PASwct.ISwComponentPrototype> ContextComponentRef { get; }
+        IARListDescriptor<Composition.ISwComponentPrototype> ContextComponentRef { get; }
 
         /// <summary>
         /// Represents the AUTOSAR attribute or element 'CONTEXT-PORT-PROTOTYPE-REF'.
@@ -34,12 +34,12 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingD
         /// <summary>
         /// Represents the AUTOSAR attribute or element 'CONTEXT-OPERATION-REF'.
         /// </summary>
-        IARPropertyDescriptor<PAP.IClientServerOperation> ContextOperationRef { get; }
+        IARPropertyDescriptor<PortInterface.IClientServerOperation> ContextOperationRef { get; }
 
         /// <summary>
         /// Represents the AUTOSAR attribute or element 'ROOT-ARGUMENT-DATA-PROTOTYPE-REF'.
         /// </summary>
-        IARPropertyDescriptor<PAP.IArgumentDataPrototype> RootArgumentDataPrototypeRef { get; }
+        IARPropertyDescriptor<PortInterface.IArgumentDataPrototype> RootArgumentDataPrototypeRef { get; }
 
         /// <summary>
         /// Represents the AUTOSAR attribute or element 'CONTEXT-DATA-PROTOTYPE-REF'.
@@ -82,14 +82,14 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingD
 
         [DataMember(EmitDefaultValue = false, IsRequired = false, Order = int.MaxValue - 3)]
         [System.CodeDom.Compiler.GeneratedCode("AR", "")]
-        private ARListDescriptor<PASwct.ISwComponentPrototype> contextComponentRefDescriptor;
+        private ARListDescriptor<Composition.ISwComponentPrototype> contextComponentRefDescriptor;
 
         [System.CodeDom.Compiler.GeneratedCode("AR", "")]
-        public IARListDescriptor<PASwct.ISwComponentPrototype> ContextComponentRef
+        public IARListDescriptor<Composition.ISwComponentPrototype> ContextComponentRef
         {
             get
             {
-                contextComponentRefDescriptor = contextComponentRefDescriptor ?? new ARListDescriptor<PASwct.ISwComponentPrototype>();
+                contextComponentRefDescriptor = contextComponentRefDescriptor ?? new ARListDescriptor<Composition.ISwComponentPrototype>();
                 if (!contextComponentRefDescriptor.IsInitialized)
                 {
                     contextComponentRefDescriptor.Initialize(this, ContextComponentRefStatic, true, 0, 255, true, false, false, null, null, null, null);
@@ -156,14 +156,14 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingD
 
         [DataMember(EmitDefaultValue = false, IsRequired = false, Order = int.MaxValue - 3)]
         [System.CodeDom.Compiler.GeneratedCode("AR", "")]
-        private ARPropertyDescriptor<PAP.IClientServerOperation> contextOperationRefDescriptor;
+        private ARPropertyDescriptor<PortInterface.IClientServerOperation> contextOperationRefDescriptor;
 
         [System.CodeDom.Compiler.GeneratedCode("AR", "")]
-        public IARPropertyDescriptor<PAP.IClientServerOperation> ContextOperationRef
+        public IARPropertyDescriptor<PortInterface.IClientServerOperation> ContextOperationRef
         {
             get
             {
-                contextOperationRefDescriptor = contextOperationRefDescriptor ?? new ARPropertyDescriptor<PAP.IClientServerOperation>();
+                contextOperationRefDescriptor = contextOperationRefDescriptor ?? new ARPropertyDescriptor<PortInterface.IClientServerOperation>();
                 if (!contextOperationRefDescriptor.IsInitialized)
                 {
                     contextOperationRefDescriptor.Initialize(this, ContextOperationRefStatic, true, true, false, false, null, null);
@@ -193,14 +193,14 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingD
 
         [DataMember(EmitDefaultValue = false, IsRequired = false, Order = int.MaxValue - 3)]
         [System.CodeDom.Compiler.GeneratedCode("AR", "")]
-        private ARPropertyDescriptor<PAP.IArgumentDataPrototype> rootArgumentDataPrototypeRefDescriptor;
+        private ARPropertyDescriptor<PortInterface.IArgumentDataPrototype> rootArgumentDataPrototypeRefDescriptor;
 
         [System.CodeDom.Compiler.GeneratedCode("AR", "")]
-        public IARPropertyDescriptor<PAP.IArgumentDataPrototype> RootArgumentDataPrototypeRef
+        public IARPropertyDescriptor<PortInterface.IArgumentDataPrototype> RootArgumentDataPrototypeRef
         {
             get
             {
-                rootArgumentDataPrototypeRefDescriptor = rootArgumentDataPrototypeRefDescriptor ?? new ARPropertyDescriptor<PAP.IArgumentDataPrototype>();
+                rootArgumentDataPrototypeRefDescriptor = rootArgumentDataPrototypeRefDescriptor ?? new ARPropertyDescriptor<PortInterface.IArgumentDataPrototype>();
                 if (!rootArgumentDataPrototypeRefDescriptor.IsInitialized)
                 {
                     rootArgumentDataPrototypeRefDescriptor.Initialize(this, RootArgumentDataPrototypeRefStatic, true, false, false, false, null, null);

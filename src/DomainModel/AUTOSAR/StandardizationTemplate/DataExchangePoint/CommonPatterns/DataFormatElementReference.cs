@@ -8,11 +8,9 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
     using Autosar = torneTec.SystemDesk.DomainModel.AUTOSAR;
     using GenericStructure = torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure;
     using GeneralTemplateClasses = torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-    using Auxiliary = torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataExchangePoint;
     using AdminData = torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
     using LifeCycleInfoSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoSubtypes;
     using ReferrableRefConditionalSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes;
-    using RolesAndRightsSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclObjectSetSubtypes;
     using ViewMapSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet.ViewMapSubtypes;
 
     [DataContract(IsReference = true)]

@@ -17,7 +17,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
     using GenericStructure = torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure;
     using GeneralTemplateClasses = torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
     using ModelRestrictionTypes = torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ModelRestrictionTypes;
-    using Auxiliary = torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataExchangePoint;
+    using DataExchangePoint = torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataExchangePoint;
     using AdminData = torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
     using LifeCycleInfoSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoSubtypes;
     using ReferrableRefConditionalSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes;
@@ -33,7 +33,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
         ///  Tags: atp.Status=draft
         /// </summary>
         [GeneratedCode("AR", null), DataMember(EmitDefaultValue = false, IsRequired = false)]
-        private DomDescriptors.PrimitiveDescriptor<Auxiliary.SeverityEnum>  severityDescriptor;
+        private DomDescriptors.PrimitiveDescriptor<DataExchangePoint.SeverityEnum>  severityDescriptor;
  
  
         /// <summary>
@@ -81,11 +81,11 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
         ///  Tags: atp.Status=draft
         /// </summary>
         [GeneratedCode("AR", null)]
-        public DomDescriptors.IPrimitiveDescriptor<Auxiliary.SeverityEnum> Severity
+        public DomDescriptors.IPrimitiveDescriptor<DataExchangePoint.SeverityEnum> Severity
         {
             get
             {
-                this.severityDescriptor = this.severityDescriptor ?? new DomDescriptors.PrimitiveDescriptor<Auxiliary.SeverityEnum>();
+                this.severityDescriptor = this.severityDescriptor ?? new DomDescriptors.PrimitiveDescriptor<DataExchangePoint.SeverityEnum>();
                 if (!this.severityDescriptor.IsInitialized)
                 {
                     this.severityDescriptor.Initialize(this, VariationRestrictionWithSeverity.SeverityStatic, true, true);
@@ -201,19 +201,19 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
                 switch (element.Value)
                 {
                     case "ERROR":
-                        this.Severity.Set(Auxiliary.SeverityEnum.Error);
+                        this.Severity.Set(DataExchangePoint.SeverityEnum.Error);
                         break;
                     case "INFO":
-                        this.Severity.Set(Auxiliary.SeverityEnum.Info);
+                        this.Severity.Set(DataExchangePoint.SeverityEnum.Info);
                         break;
                     case "WARNING":
-                        this.Severity.Set(Auxiliary.SeverityEnum.Warning);
+                        this.Severity.Set(DataExchangePoint.SeverityEnum.Warning);
                         break;
                 }
             }
             else if (clearNonSplits)
             {
-                this.Severity.Set(Auxiliary.SeverityEnum.Unknown);
+                this.Severity.Set(DataExchangePoint.SeverityEnum.Unknown);
             }
             if ((element = node.Element(node.Name.Namespace + "VARIATION")) != null)
             {
@@ -264,13 +264,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
             {
                 switch (this.Severity.Value)
                 {
-                    case Auxiliary.SeverityEnum.Error:
+                    case DataExchangePoint.SeverityEnum.Error:
                         writer.WriteElementString("SEVERITY", "ERROR");
                         break;
-                    case Auxiliary.SeverityEnum.Info:
+                    case DataExchangePoint.SeverityEnum.Info:
                         writer.WriteElementString("SEVERITY", "INFO");
                         break;
-                    case Auxiliary.SeverityEnum.Warning:
+                    case DataExchangePoint.SeverityEnum.Warning:
                         writer.WriteElementString("SEVERITY", "WARNING");
                         break;
                 }
@@ -314,7 +314,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
             base.InternalDeleteNonSplitProperties(splitKeyList);
             if (!splitKeyList.Contains(this.Severity))
             {
-                this.Severity.Set(Auxiliary.SeverityEnum.Unknown);
+                this.Severity.Set(DataExchangePoint.SeverityEnum.Unknown);
             }
             if (!splitKeyList.Contains(this.Variation))
             {
@@ -359,7 +359,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
             {
                 return result;
             }
-            if (!splitKeyList.Contains(this.Severity) && (this.Severity.Value != Auxiliary.SeverityEnum.Unknown))
+            if (!splitKeyList.Contains(this.Severity) && (this.Severity.Value != DataExchangePoint.SeverityEnum.Unknown))
             {
                 return true;
             }
