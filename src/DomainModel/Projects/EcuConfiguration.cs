@@ -1299,7 +1299,7 @@ namespace torneTec.SystemDesk.DomainModel.Projects
 		{
 			foreach (var moduleConfiguration in this.GetPackageableElementsRecursively<IEcucModuleConfigurationValues>())
 			{
-				var customPropertiesSdg = moduleConfiguration.AdminData.Value?.Sdgs.FirstOrDefault(sdg => sdg.Gid.Value == "SD_CUSTOM_PROPERTIES");
+				var customPropertiesSdg = moduleConfiguration.AdminData.Value?.Sdgs.FirstOrDefault(sdg => sdg.Gid.Value == DescriptorHelper.CustomPropertiesGid);
 				var contents = customPropertiesSdg?.SdgContents.Value;
 				if (contents != null)
 				{
