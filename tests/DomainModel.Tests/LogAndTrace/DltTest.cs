@@ -10,7 +10,7 @@ using static torneTec.SystemDesk.DomainModel.Tests.FeatureModel.PackageElements;
 
 namespace torneTec.SystemDesk.DomainModel.Tests.LogAndTrace
 {
-    // Moving a DLT application's split part to another project file waits for the project-files issue (AutosarProjectFile).
+    // Moving a DLT application's split part to another project file is not tested here; that needs project files (AutosarProjectFile).
     public class DltTest
     {
         private static Autosar Build()
