@@ -192,7 +192,7 @@ namespace torneTec.SystemDesk.DomainModel.Projects
 			Name.TrySet(name);
 		}
 
-		private void RegisterForAsycn(IBaseElement element)
+		private void RegisterForAsync(IBaseElement element)
 		{
 			var observable = (IElementObservable)element;
 			observable.RegisterObserver(this);
@@ -1515,16 +1515,16 @@ namespace torneTec.SystemDesk.DomainModel.Projects
 
 			// This element watches itself so that its own property changes arrive through
 			// NotifyEntityPropertyChanged.
-			this.RegisterForAsycn(this);
+			this.RegisterForAsync(this);
 			var ecucValueCollection = this.EcucValueCollectionRef.Value;
 			if (ecucValueCollection != null)
 			{
-				RegisterForAsycn(ecucValueCollection);
+				RegisterForAsync(ecucValueCollection);
 			}
 			var system = this.SourceSystemRef.Value;
 			if (system != null)
 			{
-				this.RegisterForAsycn(system);
+				this.RegisterForAsync(system);
 				var swRoot = system.RootSoftwareCompositions.FirstOrDefault();
 				var swType = swRoot?.SoftwareCompositionTref.Value;
 				if (swType != null)
@@ -1535,16 +1535,16 @@ namespace torneTec.SystemDesk.DomainModel.Projects
 			ISystem ecuSystem = EcuExtractSystemRef.Value;
 			if (ecuSystem != null)
 			{
-				this.RegisterForAsycn(ecuSystem);
+				this.RegisterForAsync(ecuSystem);
 				IRootSwCompositionPrototype root = GetEcuFlatViewPrototype();
 				if (root?.FlatMapRef.Value != null)
 				{
-					RegisterForAsycn(root.FlatMapRef.Value);
+					RegisterForAsync(root.FlatMapRef.Value);
 				}
 				var type = GetEcuFlatViewType();
 				if (type != null)
 				{
-					this.RegisterForAsycn(type);
+					this.RegisterForAsync(type);
 
 					foreach (IPortPrototype port in type.Ports)
 					{
@@ -1553,7 +1553,7 @@ namespace torneTec.SystemDesk.DomainModel.Projects
 						// Interfaces of the source system are reached through RegisterSWA.
 						if (pIf != null && pIf.RootAutosar == this)
 						{
-							RegisterForAsycn(pIf);
+							RegisterForAsync(pIf);
 						}
 					}
 				}
@@ -1561,7 +1561,7 @@ namespace torneTec.SystemDesk.DomainModel.Projects
 			var pimSet = this.PortInterfaceMappingSetRef.Value;
 			if (pimSet != null)
 			{
-				this.RegisterForAsycn(pimSet);
+				this.RegisterForAsync(pimSet);
 			}
 		}
 
@@ -1576,7 +1576,7 @@ namespace torneTec.SystemDesk.DomainModel.Projects
 			{
 				return;
 			}
-			this.RegisterForAsycn(swcT);
+			this.RegisterForAsync(swcT);
 			var cSwcT = swcT as ICompositionSwComponentType;
 			if (cSwcT != null)
 			{
@@ -1589,7 +1589,7 @@ namespace torneTec.SystemDesk.DomainModel.Projects
 					var mapping = connector.MappingRef.Value;
 					if (mapping != null)
 					{
-						RegisterForAsycn(mapping);
+						RegisterForAsync(mapping);
 					}
 				}
 			}
@@ -1598,7 +1598,7 @@ namespace torneTec.SystemDesk.DomainModel.Projects
 				var pif = port.GetInterface();
 				if (pif != null)
 				{
-					this.RegisterForAsycn(pif);
+					this.RegisterForAsync(pif);
 				}
 			}
 		}

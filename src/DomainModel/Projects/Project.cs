@@ -1564,10 +1564,10 @@ namespace torneTec.SystemDesk.DomainModel.Projects
         foreach (var file in files)
         {
           List<IIdentifiable> targets = file.ArPackageRefs.Cast<IIdentifiable>().Union(file.PackageableElementRefs).ToList();
-          foreach (var cri in targets)
+          foreach (var target in targets)
           {
             // Create dummy DataHolder for storage.
-            ISdg sdg = CreateSdgForMigration(cri);
+            ISdg sdg = CreateSdgForMigration(target);
             ISd sd = CreateSdForMigration(sdg, useCase);
 
             XDocument xml = new XDocument();
@@ -1792,10 +1792,10 @@ namespace torneTec.SystemDesk.DomainModel.Projects
           {
             // Fallback for entries that have no Name element: the first text node of the root is
             // used as the group name.
-            XText name2 = root.Nodes().OfType<XText>().FirstOrDefault();
-            if (name2 != null)
+            XText nameText = root.Nodes().OfType<XText>().FirstOrDefault();
+            if (nameText != null)
             {
-              group.Name.TrySet(name2.Value);
+              group.Name.TrySet(nameText.Value);
             }
           }
 
@@ -1836,7 +1836,7 @@ namespace torneTec.SystemDesk.DomainModel.Projects
             CreateSdGuidForMigration(identifiable);
           }
 
-          string owningIdentifiableGuid = owner is Identifiable ownerFiable ? ownerFiable.SdId.ToString() : string.Empty;
+          string owningIdentifiableGuid = owner is Identifiable owningIdentifiable ? owningIdentifiable.SdId.ToString() : string.Empty;
 
           XElement cse = new XElement("CustomSortingElement") { Value = owningIdentifiableGuid.ToString(CultureInfo.InvariantCulture) };
           XAttribute customSortingElementSequence = new XAttribute("Sequence", customSorting.Sequence.ToString(CultureInfo.InvariantCulture));
@@ -2033,10 +2033,10 @@ namespace torneTec.SystemDesk.DomainModel.Projects
         {
           this.Name.TrySet(root.Attribute("Name")?.Value);
 
-          XAttribute aeFileList = root.Attribute("AutosarProjectFileListPath");
-          if (aeFileList != null)
+          XAttribute fileListPath = root.Attribute("AutosarProjectFileListPath");
+          if (fileListPath != null)
           {
-            this.AutosarProjectFileListPath.TrySet(aeFileList.Value);
+            this.AutosarProjectFileListPath.TrySet(fileListPath.Value);
           }
 
           this.RestoreCustomSortingElements(root);
