@@ -429,11 +429,7 @@ namespace torneTec.SystemDesk.DomainModel.Projects
 
         public IEnumerable<IImplementation> GetMainSplitImplementations()
         {
-            return RootAutosar.GetPackageableElementsRecursively<IImplementation>().Where(o =>
-            {
-                ISplitCarrier carrier = o as ISplitCarrier;
-                return carrier?.MainSplitCarrierRef.Value == this;
-            });
+            return RootAutosar.GetPackageableElementsRecursively<IImplementation>().Where(o => o?.MainSplitCarrierRef.Value == this);
         }
 
         private IEnumerable<ISplittable> GetAssignedSplittables(ISplittable splittable)

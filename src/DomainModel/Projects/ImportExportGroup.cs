@@ -126,7 +126,7 @@ namespace torneTec.SystemDesk.DomainModel.Projects
                 filesDescriptor ??= new ReadOnlyListDescriptor<IImportExportFile>();
                 if (!filesDescriptor.IsInitialized)
                 {
-                    filesDescriptor.Initialize((BaseElement)this, FilesStatic, () => FilesListGetter(this), false, null);
+                    filesDescriptor.Initialize(this, FilesStatic, () => FilesListGetter(this), false, null);
                 }
 
                 return filesDescriptor;

@@ -815,7 +815,7 @@ namespace torneTec.SystemDesk.DomainModel.VEcu
             writer.WriteStartElement(AutosarElemName);
             WriteToXml(writer, null, true, null);
             writer.WriteEndElement();
-            MigrationHelper.Write(writer, this as IVEcuMigrationData);
+            MigrationHelper.Write(writer, this);
         }
 
         public virtual bool ReadMigrationData(XElement elem, VEcuFormatVersion formatVersion, Func<string, string> autosarConverter, string migrationExportDirectory)
