@@ -12,7 +12,6 @@ using torneTec.SystemDesk.DomainModel.Tests.Projects;
 using torneTec.SystemDesk.DomainModel.Tests.Timing;
 using torneTec.SystemDesk.DomainModel.VEcu;
 using Xunit;
-using TDEventOccurrenceExpressionFormulaSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingDescription.TDEventOccurrenceExpressionFormulaSubtypes;
 
 namespace torneTec.SystemDesk.DomainModel.Tests.Framework
 {
@@ -57,7 +56,7 @@ namespace torneTec.SystemDesk.DomainModel.Tests.Framework
             Assert.Null(config.Platform.Value);
             Assert.Equal("<ProjectPath>", read.Platform.Value);
 
-            ISplitCarrier mapping = (ISplitCarrier)model.Project.GetOrCreateArPackage("/T").Elements.AddNewTDCpSoftwareClusterMappingSet().TdCpSoftwareClusterResourceToTdMappings.AddNew();
+            ISplitCarrier mapping = model.Project.GetOrCreateArPackage("/T").Elements.AddNewTDCpSoftwareClusterMappingSet().TdCpSoftwareClusterResourceToTdMappings.AddNew();
             Assert.False(mapping.MainSplitCarrierRef.TrySet(ModelFactory.NewRoot().AutosarProjectFiles.AddNew()));
             Assert.True(mapping.MainSplitCarrierRef.TrySet(model.Project.RootAUTOSAR.Value.DefaultAutosarProjectFile.Value));
         }
@@ -102,7 +101,7 @@ namespace torneTec.SystemDesk.DomainModel.Tests.Framework
             ITDEventOccurrenceExpression expression = timing.TimingDescriptions.AddNewTDEventComplex().OccurrenceExpression.SetNew();
             IAutosarOperationArgumentInstance argument = expression.Arguments.AddNew();
             ITDEventOccurrenceExpressionFormula formula = expression.Formula.SetNew();
-            formula.EventRef.Add((TDEventOccurrenceExpressionFormulaSubtypes.IEventRef)trigger);
+            formula.EventRef.Add(trigger);
             formula.ArgumentRef.Add(argument);
             string xml = ArxmlText.Write(root);
 

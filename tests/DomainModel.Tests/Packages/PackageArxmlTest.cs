@@ -104,7 +104,7 @@ namespace torneTec.SystemDesk.DomainModel.Tests.Packages
         {
             string path = parent + package.ShortName.Value;
             lines.Add(path);
-            lines.AddRange(package.Elements.Select(e => path + "/" + ((IReferrable)e).ShortName.Value + ":" + e.GetType().Name));
+            lines.AddRange(package.Elements.Select(e => path + "/" + e.ShortName.Value + ":" + e.GetType().Name));
             foreach (IARPackage child in package.ArPackages)
             {
                 Describe(child, path + "/", lines);

@@ -75,7 +75,7 @@ namespace torneTec.SystemDesk.DomainModel.Tests.Packages
 
             IPackageableElement elementCopy = outside.AddElementCopy(system);
             Assert.Same(outside, ((BaseElement)elementCopy).Owner);
-            Assert.Equal(system.ShortName.Value, ((IReferrable)elementCopy).ShortName.Value);
+            Assert.Equal(system.ShortName.Value, elementCopy.ShortName.Value);
             Assert.Single(inner.Elements);
         }
 

@@ -105,8 +105,8 @@ namespace torneTec.SystemDesk.DomainModel.Tests.ProjectFiles
             IARPackage split = target.Root.GetOrCreateArPackage("/S");
             Assert.True(split.BelongsToAutosarProjectFile(target.Default) && split.BelongsToAutosarProjectFile(target.Second));
             Assert.Equal(new[] { "SysS", "EcuS" }, split.Elements.Select(e => e.ShortName.Value));
-            Assert.True(((ISplittable)split.Elements.First()).BelongsToAutosarProjectFile(target.Default));
-            Assert.False(((ISplittable)split.Elements.Last()).BelongsToAutosarProjectFile(target.Default));
+            Assert.True(split.Elements.First().BelongsToAutosarProjectFile(target.Default));
+            Assert.False(split.Elements.Last().BelongsToAutosarProjectFile(target.Default));
             Assert.Equal(first.ToString(), Write(target.Default).ToString());
             Assert.Equal(second.ToString(), Write(target.Second).ToString());
 
@@ -156,14 +156,14 @@ namespace torneTec.SystemDesk.DomainModel.Tests.ProjectFiles
             ISystem system = (ISystem)model.Root.GetOrCreateArPackage("/A").Elements.Single();
             Autosar otherRoot = new Autosar(null);
 
-            Assert.False(((ISplittable)system).CanMoveToAutosarProjectFile(model.Default, otherRoot.DefaultAutosarProjectFile.Value));
-            Assert.False(((ISplittable)system).CanMoveToAutosarProjectFile(model.Second, model.Default));
-            Assert.True(((ISplittable)system).CanMoveToAutosarProjectFile(model.Default, model.Second));
-            ((ISplittable)system).MoveToAutosarProjectFile(model.Default, model.Second);
+            Assert.False(system.CanMoveToAutosarProjectFile(model.Default, otherRoot.DefaultAutosarProjectFile.Value));
+            Assert.False(system.CanMoveToAutosarProjectFile(model.Second, model.Default));
+            Assert.True(system.CanMoveToAutosarProjectFile(model.Default, model.Second));
+            system.MoveToAutosarProjectFile(model.Default, model.Second);
 
             Assert.Contains("/A/Sys", Paths(Write(model.Second)));
             Assert.DoesNotContain("/A/Sys", Paths(Write(model.Default)));
-            Assert.Equal(model.Second, ((ISplitCarrier)system).MainSplitCarrierRef.Value);
+            Assert.Equal(model.Second, system.MainSplitCarrierRef.Value);
         }
 
         [Fact]

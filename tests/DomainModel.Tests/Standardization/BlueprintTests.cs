@@ -25,7 +25,7 @@ namespace torneTec.SystemDesk.DomainModel.Tests.Standardization
             IClientServerInterface csi = AddElement<ClientServerInterface, IClientServerInterface>(interfaces, o => new ClientServerInterface("Csi", o));
             IARPackage blueprints = root.GetOrCreateArPackage("/Blueprints");
             IPortPrototypeBlueprint bp = AddElement<PortPrototypeBlueprint, IPortPrototypeBlueprint>(blueprints, o => new PortPrototypeBlueprint("Ppb", o));
-            bp.InterfaceRef.Set((AUTOSAR.StandardizationTemplate.PortPrototypeBlueprintSubtypes.IInterfaceRef)csi);
+            bp.InterfaceRef.Set(csi);
             bp.BlueprintPolicys.AddNewBlueprintPolicySingle().AttributeName.Set("interface");
             IPortPrototypeBlueprintInitValue initValue = bp.InitValues.AddNew();
             initValue.Value.SetNewNumericalValueSpecification().Content.Set("<SHORT-LABEL>Init</SHORT-LABEL><VALUE>5</VALUE>");

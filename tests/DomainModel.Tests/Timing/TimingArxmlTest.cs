@@ -11,8 +11,6 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateCl
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 using Xunit;
-using ChainSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingDescription.TimingDescriptionEventChainSubtypes;
-using TimingConditionFormulaSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingConditional.TimingConditionFormulaSubtypes;
 
 namespace torneTec.SystemDesk.DomainModel.Tests.Timing
 {
@@ -43,12 +41,12 @@ namespace torneTec.SystemDesk.DomainModel.Tests.Timing
             ITDEventOperation stimulus = timing.TimingDescriptions.AddNewTDEventOperation();
             ITDEventOperation response = timing.TimingDescriptions.AddNewTDEventOperation();
             ITimingDescriptionEventChain chain = timing.TimingDescriptions.AddNewTimingDescriptionEventChain();
-            chain.StimulusRef.Set((ChainSubtypes.IStimulusRef)stimulus);
-            chain.ResponseRef.Set((ChainSubtypes.IResponseRef)response);
+            chain.StimulusRef.Set(stimulus);
+            chain.ResponseRef.Set(response);
             ILatencyTimingConstraint latency = timing.TimingRequirements.AddNewLatencyTimingConstraint();
             latency.ScopeRef.Set(chain);
             timing.TimingClocks.AddNew();
-            timing.TimingConditions.AddNew().TimingConditionFormula.SetNew().TimingEventRef.Add((TimingConditionFormulaSubtypes.ITimingEventRef)stimulus);
+            timing.TimingConditions.AddNew().TimingConditionFormula.SetNew().TimingEventRef.Add(stimulus);
 
             string xml = Write(timing);
             IVfbTiming read = NewTiming("/A");

@@ -4,8 +4,6 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingCondi
 using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingDescription;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.FormulaLanguage;
 using Xunit;
-using TimingConditionFormulaSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingConditional.TimingConditionFormulaSubtypes;
-using TDEventOccurrenceExpressionFormulaSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingDescription.TDEventOccurrenceExpressionFormulaSubtypes;
 
 namespace torneTec.SystemDesk.DomainModel.Tests.Timing
 {
@@ -24,11 +22,11 @@ namespace torneTec.SystemDesk.DomainModel.Tests.Timing
             {
                 if (formula is ITimingConditionFormula c)
                 {
-                    c.TimingEventRef.Add((TimingConditionFormulaSubtypes.ITimingEventRef)trigger);
+                    c.TimingEventRef.Add(trigger);
                 }
                 else
                 {
-                    ((ITDEventOccurrenceExpressionFormula)formula).EventRef.Add((TDEventOccurrenceExpressionFormulaSubtypes.IEventRef)trigger);
+                    ((ITDEventOccurrenceExpressionFormula)formula).EventRef.Add(trigger);
                 }
 
                 Assert.Contains(trigger.AUTOSARPathName, formula.Formula);

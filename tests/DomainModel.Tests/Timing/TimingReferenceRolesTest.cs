@@ -59,7 +59,7 @@ namespace torneTec.SystemDesk.DomainModel.Tests.Timing
             T Description<T>() => vfb.TimingDescriptions.OfType<T>().Single();
             ITDEventVariableDataPrototype ev = Description<ITDEventVariableDataPrototype>();
             IEOCExecutableEntityRefAbstract[] ordered = vfb.TimingRequirements.OfType<IExecutionOrderConstraint>().Single().OrderedElements.ToArray();
-            var port = ((AUTOSAR.SWComponentTemplate.Components.ISwComponentType)Element<AUTOSAR.SWComponentTemplate.Components.IApplicationSwComponentType>()).Ports.Single();
+            var port = Element<AUTOSAR.SWComponentTemplate.Components.IApplicationSwComponentType>().Ports.Single();
             var dataElement = Element<AUTOSAR.SWComponentTemplate.PortInterface.ISenderReceiverInterface>().DataElements.Single();
             IAnyInstanceRef iref = Element<IFlatMap>().Instances.Single().UpstreamReferenceIref.Value;
 
