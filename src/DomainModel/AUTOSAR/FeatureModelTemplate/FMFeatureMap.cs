@@ -130,7 +130,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.FeatureModelTemplate
                 foreach (var item in nodeElement.Elements(nodeElement.Name.Namespace + "FM-FEATURE-MAP-ELEMENT"))
                 {
                     string key = item.Element(item.Name.Namespace + "SHORT-NAME").Value;
-                    var current = (ARObject)newReferrablesDictionary.TryGetByKey(key, ref oldIndex);
+                    var current = newReferrablesDictionary.TryGetByKey(key, ref oldIndex);
                     if (current == null)
                     {
                         current = (ARObject)this.Mappings.AddNew(false);
@@ -248,11 +248,11 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.FeatureModelTemplate
             string value;
             if (!string.IsNullOrEmpty((value = node.Element(node.Name.Namespace + "SHORT-NAME")?.Value)))
             {
-                splitKey = (string) value;
+                splitKey = value;
             }
             if (!string.IsNullOrEmpty((value = node.Element(node.Name.Namespace + "VARIATION-POINT")?.Element(node.Name.Namespace + "SHORT-LABEL")?.Value)))
             {
-                splitKey = (string) (splitKey + "," + value);
+                splitKey = splitKey + "," + value;
             }
 
             return splitKey;
@@ -267,11 +267,11 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.FeatureModelTemplate
             string value;
             if (!string.IsNullOrEmpty((value = ShortName.Value)))
             {
-                splitKey = (string) value;
+                splitKey = value;
             }
             if (!string.IsNullOrEmpty((value = VariationPoint.Value?.ShortLabel.Value)))
             {
-                splitKey = (string) (splitKey + "," + value);
+                splitKey = splitKey + "," + value;
             }
 
             return splitKey;

@@ -567,7 +567,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.GlobalTime
         {
             // Splittability is taken from the owner alone, so an element without an owner is never
             // splittable and flips state as soon as it is attached or detached.
-            get { return Owner != null && ((BaseElement)Owner).IsSplitable; }
+            get { return Owner != null && Owner.IsSplitable; }
         }
 
         #endregion

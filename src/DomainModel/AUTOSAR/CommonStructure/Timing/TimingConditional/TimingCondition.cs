@@ -412,7 +412,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
     {
       get
       {
-        return (Owner != null) && ((BaseElement) Owner).IsSplitable;
+        return (Owner != null) && Owner.IsSplitable;
       }
     }
 

@@ -830,7 +830,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
       get
       {
         //An item is splitable if it has an owner which is splitable itself
-        return (Owner != null && ((BaseElement)Owner).IsSplitable);
+        return (Owner != null && Owner.IsSplitable);
       }
     }
 

@@ -836,7 +836,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
         {
             get
             {
-                return this.Owner != null && this.Owner is ITimingExtensionResource && ((BaseElement)Owner).IsSplitable;
+                return this.Owner != null && this.Owner is ITimingExtensionResource && Owner.IsSplitable;
             }
         }
 

@@ -398,7 +398,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
         {
             base.ReadFromXml(node, ref atElement, protocol, clearNonSplits);
             XElement element;
-            if ((element = node.Element(((System.Xml.Linq.XNamespace)(node.Name.Namespace)) + "LET-DATA-EXCHANGE-PARADIGM")) != null)
+            if ((element = node.Element(node.Name.Namespace + "LET-DATA-EXCHANGE-PARADIGM")) != null)
             {
                 switch (element.Value)
                 {
@@ -418,9 +418,9 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
             {
                 this.LetIntervalRefs.Clear();
             }
-            if ((element = node.Element(((System.Xml.Linq.XNamespace)(node.Name.Namespace)) + "LET-INTERVAL-REFS")) != null)
+            if ((element = node.Element(node.Name.Namespace + "LET-INTERVAL-REFS")) != null)
             {
-                foreach (XElement childElement in element.Elements(((System.Xml.Linq.XNamespace)(element.Name.Namespace)) + "LET-INTERVAL-REF"))
+                foreach (XElement childElement in element.Elements(element.Name.Namespace + "LET-INTERVAL-REF"))
                 {
                     string dest;
                     string context;
@@ -429,7 +429,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
                     this.LetIntervalRefs.Add(XmlReaderHelper.ReadObjectReferenceContent(childElement, out dest, out context, out index, out release), dest, context, index, release);
                 }
             }
-            if ((element = node.Element(((System.Xml.Linq.XNamespace)(node.Name.Namespace)) + "MAX-CYCLE-REPETITIONS")) != null)
+            if ((element = node.Element(node.Name.Namespace + "MAX-CYCLE-REPETITIONS")) != null)
             {
                 this.MaxCycleRepetitions.Set(torneTec.SystemDesk.DomainModel.EntityFoundation.Xml.XmlReaderHelper.ReadCustomUInt(element, this));
             }
@@ -437,7 +437,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
             {
                 this.MaxCycleRepetitions.Set(null);
             }
-            if ((element = node.Element(((System.Xml.Linq.XNamespace)(node.Name.Namespace)) + "MAX-CYCLES")) != null)
+            if ((element = node.Element(node.Name.Namespace + "MAX-CYCLES")) != null)
             {
                 this.MaxCycles.Set(torneTec.SystemDesk.DomainModel.EntityFoundation.Xml.XmlReaderHelper.ReadCustomInt(element, this));
             }
@@ -445,7 +445,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
             {
                 this.MaxCycles.Set(null);
             }
-            if ((element = node.Element(((System.Xml.Linq.XNamespace)(node.Name.Namespace)) + "MAX-SLOTS")) != null)
+            if ((element = node.Element(node.Name.Namespace + "MAX-SLOTS")) != null)
             {
                 this.MaxSlots.Set(torneTec.SystemDesk.DomainModel.EntityFoundation.Xml.XmlReaderHelper.ReadCustomInt(element, this));
             }
@@ -453,7 +453,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
             {
                 this.MaxSlots.Set(null);
             }
-            if ((element = node.Element(((System.Xml.Linq.XNamespace)(node.Name.Namespace)) + "MAX-SLOTS-PER-CYCLE")) != null)
+            if ((element = node.Element(node.Name.Namespace + "MAX-SLOTS-PER-CYCLE")) != null)
             {
                 this.MaxSlotsPerCycle.Set(torneTec.SystemDesk.DomainModel.EntityFoundation.Xml.XmlReaderHelper.ReadCustomUInt(element, this));
             }
@@ -465,9 +465,9 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
             {
                 this.NestedElementRefs.Clear();
             }
-            if ((element = node.Element(((System.Xml.Linq.XNamespace)(node.Name.Namespace)) + "NESTED-ELEMENT-REFS")) != null)
+            if ((element = node.Element(node.Name.Namespace + "NESTED-ELEMENT-REFS")) != null)
             {
-                foreach (XElement childElement in element.Elements(((System.Xml.Linq.XNamespace)(element.Name.Namespace)) + "NESTED-ELEMENT-REF"))
+                foreach (XElement childElement in element.Elements(element.Name.Namespace + "NESTED-ELEMENT-REF"))
                 {
                     string dest;
                     string context;
@@ -480,9 +480,9 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
             {
                 this.SuccessorRefs.Clear();
             }
-            if ((element = node.Element(((System.Xml.Linq.XNamespace)(node.Name.Namespace)) + "SUCCESSOR-REFS")) != null)
+            if ((element = node.Element(node.Name.Namespace + "SUCCESSOR-REFS")) != null)
             {
-                foreach (XElement childElement in element.Elements(((System.Xml.Linq.XNamespace)(element.Name.Namespace)) + "SUCCESSOR-REF"))
+                foreach (XElement childElement in element.Elements(element.Name.Namespace + "SUCCESSOR-REF"))
                 {
                     string dest;
                     string context;
@@ -491,7 +491,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
                     this.SuccessorRefs.Add(XmlReaderHelper.ReadObjectReferenceContent(childElement, out dest, out context, out index, out release), dest, context, index, release);
                 }
             }
-            if ((element = node.Element(((System.Xml.Linq.XNamespace)(node.Name.Namespace)) + "TRIGGERING-EVENT-REF")) != null)
+            if ((element = node.Element(node.Name.Namespace + "TRIGGERING-EVENT-REF")) != null)
             {
                 string dest;
                 string context;
@@ -646,35 +646,35 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
                 return true;
             }
             if (((splitKeyList.Contains("LET-DATA-EXCHANGE-PARADIGM") == true) 
-                        || (node.Element(((System.Xml.Linq.XNamespace)(node.Name.Namespace)) + "LET-DATA-EXCHANGE-PARADIGM") == null)))
+                        || (node.Element(node.Name.Namespace + "LET-DATA-EXCHANGE-PARADIGM") == null)))
             {
                 XElement element;
                 if (((splitKeyList.Contains("LET-INTERVAL-REFS") == true) 
-                            || ((element = node.Element(((System.Xml.Linq.XNamespace)(node.Name.Namespace)) + "LET-INTERVAL-REFS")) == null) 
+                            || ((element = node.Element(node.Name.Namespace + "LET-INTERVAL-REFS")) == null) 
                             || element.IsEmpty))
                 {
                     if (((splitKeyList.Contains("MAX-CYCLE-REPETITIONS") == true) 
-                                || (node.Element(((System.Xml.Linq.XNamespace)(node.Name.Namespace)) + "MAX-CYCLE-REPETITIONS") == null)))
+                                || (node.Element(node.Name.Namespace + "MAX-CYCLE-REPETITIONS") == null)))
                     {
                         if (((splitKeyList.Contains("MAX-CYCLES") == true) 
-                                    || (node.Element(((System.Xml.Linq.XNamespace)(node.Name.Namespace)) + "MAX-CYCLES") == null)))
+                                    || (node.Element(node.Name.Namespace + "MAX-CYCLES") == null)))
                         {
                             if (((splitKeyList.Contains("MAX-SLOTS") == true) 
-                                        || (node.Element(((System.Xml.Linq.XNamespace)(node.Name.Namespace)) + "MAX-SLOTS") == null)))
+                                        || (node.Element(node.Name.Namespace + "MAX-SLOTS") == null)))
                             {
                                 if (((splitKeyList.Contains("MAX-SLOTS-PER-CYCLE") == true) 
-                                            || (node.Element(((System.Xml.Linq.XNamespace)(node.Name.Namespace)) + "MAX-SLOTS-PER-CYCLE") == null)))
+                                            || (node.Element(node.Name.Namespace + "MAX-SLOTS-PER-CYCLE") == null)))
                                 {
                                     if (((splitKeyList.Contains("NESTED-ELEMENT-REFS") == true) 
-                                                || ((element = node.Element(((System.Xml.Linq.XNamespace)(node.Name.Namespace)) + "NESTED-ELEMENT-REFS")) == null) 
+                                                || ((element = node.Element(node.Name.Namespace + "NESTED-ELEMENT-REFS")) == null) 
                                                 || element.IsEmpty))
                                     {
                                         if (((splitKeyList.Contains("SUCCESSOR-REFS") == true) 
-                                                    || ((element = node.Element(((System.Xml.Linq.XNamespace)(node.Name.Namespace)) + "SUCCESSOR-REFS")) == null) 
+                                                    || ((element = node.Element(node.Name.Namespace + "SUCCESSOR-REFS")) == null) 
                                                     || element.IsEmpty))
                                         {
                                             return ((splitKeyList.Contains("TRIGGERING-EVENT-REF") == false) 
-                                                    && (node.Element(((System.Xml.Linq.XNamespace)(node.Name.Namespace)) + "TRIGGERING-EVENT-REF") != null));
+                                                    && (node.Element(node.Name.Namespace + "TRIGGERING-EVENT-REF") != null));
                                         }
                                     }
                                 }

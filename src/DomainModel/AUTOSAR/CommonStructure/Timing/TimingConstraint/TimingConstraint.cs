@@ -578,7 +578,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingC
         {
             get
             {
-                return this.Owner != null && ((BaseElement)this.Owner).IsSplitable;
+                return this.Owner != null && this.Owner.IsSplitable;
             }
         }
 

@@ -636,7 +636,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingD
         {
             get
             {
-                return this.Owner != null && ((BaseElement)this.Owner).IsSplitable;
+                return this.Owner != null && this.Owner.IsSplitable;
             }
         }
 

@@ -372,7 +372,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
                 {
                     string key = childElement.Element(childElement.Name.Namespace + "SHORT-NAME").Value;
                     ARObject referrable;
-                    if (((referrable = ((ARObject)(referrableDictionary.TryGetByKey(key, ref index)))) == null))
+                    if (((referrable = referrableDictionary.TryGetByKey(key, ref index)) == null))
                     {
                         referrable = ((ARObject)(ConstraintTailorings.AddNew()));
                         ((IIdentifiable)(referrable)).Uuid.Set(null);
@@ -402,7 +402,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.StandardizationTemplate.DataEx
                 {
                     string key = childElement.Element(childElement.Name.Namespace + "SHORT-NAME").Value;
                     ARObject referrable;
-                    if (((referrable = ((ARObject)(referrableDictionary.TryGetByKey(key, ref sdgIndex)))) == null))
+                    if (((referrable = referrableDictionary.TryGetByKey(key, ref sdgIndex)) == null))
                     {
                         referrable = ((ARObject)(SdgTailorings.AddNew()));
                         ((IIdentifiable)(referrable)).Uuid.Set(null);
