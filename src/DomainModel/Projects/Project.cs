@@ -901,8 +901,7 @@ namespace torneTec.SystemDesk.DomainModel.Projects
     public IEnumerable<IBaseElement> GetElementsByArPath(string path, char delimiter = '/')
     {
       // collect all elements with same path from all roots.
-      var result = this.GetAllAutosarRoots().SelectMany(rootAutosar => this.GetElementsByArPathInternal(rootAutosar, path.Trim(delimiter).Split(delimiter))).ToList();
-      return result;
+      return this.GetAllAutosarRoots().SelectMany(rootAutosar => this.GetElementsByArPathInternal(rootAutosar, path.Trim(delimiter).Split(delimiter))).ToList();
     }
 
     private IEnumerable<IBaseElement> GetElementsByArPathInternal(IBaseElement rootElement, string[] arPath)
