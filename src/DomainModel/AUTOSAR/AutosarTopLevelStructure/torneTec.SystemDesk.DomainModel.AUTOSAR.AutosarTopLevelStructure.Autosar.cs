@@ -192,10 +192,9 @@ public class Autosar : ARObject, IAutosar, IHasAdminData, IARObject, IEntityInRo
 			return null;
 		}
 		IARPackage iARPackage = null;
-		string[] array = path.Trim('/').Split('/');
+		string[] names = path.Trim('/').Split('/');
 		ICreateableListDescriptor<IARPackage> listDescriptor = ArPackages;
-		string[] array2 = array;
-		foreach (string name in array2)
+		foreach (string name in names)
 		{
 			iARPackage = listDescriptor.FirstOrDefault((IARPackage x) => x.ShortName.Value == name);
 			if (iARPackage == null)
@@ -426,9 +425,9 @@ public class Autosar : ARObject, IAutosar, IHasAdminData, IARObject, IEntityInRo
 	{
 		foreach (IARPackage item in ArPackages)
 		{
-			foreach (T item2 in item.GetPackageableElementsRecursively<T>())
+			foreach (T element in item.GetPackageableElementsRecursively<T>())
 			{
-				yield return item2;
+				yield return element;
 			}
 		}
 	}
@@ -599,73 +598,73 @@ public class Autosar : ARObject, IAutosar, IHasAdminData, IARObject, IEntityInRo
 	{
 		atElement++;
 		base.ReadFromXml(node, ref atElement, protocol, clearNonSplits);
-		XElement val;
-		if ((val = node.Element(node.Name.Namespace + "FILE-INFO-COMMENT")) != null)
+		XElement childNode;
+		if ((childNode = node.Element(node.Name.Namespace + "FILE-INFO-COMMENT")) != null)
 		{
 			if (FileInfoComment.Value == null)
 			{
 				FileInfoComment.SetNew(false);
 			}
-			ARObject val2 = (ARObject)(object)FileInfoComment.Value;
-			val2.ReadFromXml(val, ref atElement, protocol);
+			ARObject fileInfoComment = (ARObject)(object)FileInfoComment.Value;
+			fileInfoComment.ReadFromXml(childNode, ref atElement, protocol);
 		}
 		else if (clearNonSplits && FileInfoComment.Value != null)
 		{
 			FileInfoComment.Clear();
 		}
-		if ((val = node.Element(node.Name.Namespace + "ADMIN-DATA")) != null)
+		if ((childNode = node.Element(node.Name.Namespace + "ADMIN-DATA")) != null)
 		{
 			if (AdminData.Value == null)
 			{
 				AdminData.SetNew(false);
 			}
-			ARObject val3 = (ARObject)(object)AdminData.Value;
-			val3.ReadFromXml(val, ref atElement, protocol);
+			ARObject adminData = (ARObject)(object)AdminData.Value;
+			adminData.ReadFromXml(childNode, ref atElement, protocol);
 		}
 		else if (clearNonSplits && AdminData.Value != null)
 		{
 			AdminData.Clear();
 		}
-		if ((val = node.Element(node.Name.Namespace + "INTRODUCTION")) != null)
+		if ((childNode = node.Element(node.Name.Namespace + "INTRODUCTION")) != null)
 		{
 			if (Introduction.Value == null)
 			{
 				Introduction.SetNew(false);
 			}
-			ARObject val4 = (ARObject)(object)Introduction.Value;
-			val4.ReadFromXml(val, ref atElement, protocol);
+			ARObject introduction = (ARObject)(object)Introduction.Value;
+			introduction.ReadFromXml(childNode, ref atElement, protocol);
 		}
 		else if (clearNonSplits && Introduction.Value != null)
 		{
 			Introduction.Clear();
 		}
-		if ((val = node.Element(node.Name.Namespace + "AR-PACKAGES")) != null)
+		if ((childNode = node.Element(node.Name.Namespace + "AR-PACKAGES")) != null)
 		{
 			ReferrablesDictionary referrablesDictionary = ReferrablesDictionary.InitializeSplittable(ArPackages);
-			int num = 0;
+			int index = 0;
 			int position = 0;
-			foreach (XElement item in from c in val.Elements(val.Name.Namespace + "AR-PACKAGE")
+			foreach (XElement item in from c in childNode.Elements(childNode.Name.Namespace + "AR-PACKAGE")
 				select c)
 			{
-				ARObject val5 = referrablesDictionary.TryGetByKey(ARPackage.ParseSplitKey(this, item), ref position);
-				if (val5 == null)
+				ARObject package = referrablesDictionary.TryGetByKey(ARPackage.ParseSplitKey(this, item), ref position);
+				if (package == null)
 				{
 					protocol.AddedElementTotal++;
-					val5 = (ARObject)ArPackages.AddNew(false);
-					((IIdentifiable)val5).Uuid.Set((string)null);
-					referrablesDictionary.AddSplittable((ISplitCarrier)val5);
+					package = (ARObject)ArPackages.AddNew(false);
+					((IIdentifiable)package).Uuid.Set((string)null);
+					referrablesDictionary.AddSplittable((ISplitCarrier)package);
 				}
 				else
 				{
 					protocol.UpdatedElementTotal++;
 				}
-				val5.TouchedByXmlRead = true;
-				val5.ReadFromXml(item, ref atElement, protocol);
-				if (!((IListDescriptor<IARPackage>)ArPackages).IsDefaultSorting && num != position && (bool)((IListDescriptor<IARPackage>)ArPackages).TryMove((ARPackage)(object)val5, num))
+				package.TouchedByXmlRead = true;
+				package.ReadFromXml(item, ref atElement, protocol);
+				if (!((IListDescriptor<IARPackage>)ArPackages).IsDefaultSorting && index != position && (bool)((IListDescriptor<IARPackage>)ArPackages).TryMove((ARPackage)(object)package, index))
 				{
-					referrablesDictionary.Move(position, num);
+					referrablesDictionary.Move(position, index);
 				}
-				num++;
+				index++;
 			}
 		}
 		if (protocol.ImportMode() || !IsSplitable)
@@ -705,53 +704,53 @@ public class Autosar : ARObject, IAutosar, IHasAdminData, IARObject, IEntityInRo
 		}
 		XmlReadProtocol protocol = new XmlReadProtocol(null, null);
 		base.ReadFromXml(node, ref atElement, protocol);
-		XElement val;
-		if ((val = node.Element(node.Name.Namespace + "FILE-INFO-COMMENT")) != null)
+		XElement childNode;
+		if ((childNode = node.Element(node.Name.Namespace + "FILE-INFO-COMMENT")) != null)
 		{
 			if (FileInfoComment.Value == null)
 			{
 				FileInfoComment.SetNew(false);
 			}
-			ARObject val2 = (ARObject)(object)FileInfoComment.Value;
-			val2.ReadFromXml(val, ref atElement, protocol);
+			ARObject fileInfoComment = (ARObject)(object)FileInfoComment.Value;
+			fileInfoComment.ReadFromXml(childNode, ref atElement, protocol);
 		}
 		else if (FileInfoComment.Value != null)
 		{
 			FileInfoComment.Clear();
 		}
-		if ((val = node.Element(node.Name.Namespace + "ADMIN-DATA")) != null)
+		if ((childNode = node.Element(node.Name.Namespace + "ADMIN-DATA")) != null)
 		{
 			if (AdminData.Value == null)
 			{
 				AdminData.SetNew(false);
 			}
-			ARObject val3 = (ARObject)(object)AdminData.Value;
-			val3.ReadFromXml(val, ref atElement, protocol);
+			ARObject adminData = (ARObject)(object)AdminData.Value;
+			adminData.ReadFromXml(childNode, ref atElement, protocol);
 		}
 		else if (AdminData.Value != null)
 		{
 			AdminData.Clear();
 		}
-		if ((val = node.Element(node.Name.Namespace + "INTRODUCTION")) != null)
+		if ((childNode = node.Element(node.Name.Namespace + "INTRODUCTION")) != null)
 		{
 			if (Introduction.Value == null)
 			{
 				Introduction.SetNew(false);
 			}
-			ARObject val4 = (ARObject)(object)Introduction.Value;
-			val4.ReadFromXml(val, ref atElement, protocol);
+			ARObject introduction = (ARObject)(object)Introduction.Value;
+			introduction.ReadFromXml(childNode, ref atElement, protocol);
 		}
 		else if (Introduction.Value != null)
 		{
 			Introduction.Clear();
 		}
-		if ((val = node.Element(node.Name.Namespace + "AR-PACKAGES")) == null)
+		if ((childNode = node.Element(node.Name.Namespace + "AR-PACKAGES")) == null)
 		{
 			return;
 		}
 		ReferrablesDictionary referrablesDictionary = ReferrablesDictionary.InitializeSplittable(ArPackages);
 		int position = 0;
-		foreach (XElement item in from c in val.Elements(val.Name.Namespace + "AR-PACKAGE")
+		foreach (XElement item in from c in childNode.Elements(childNode.Name.Namespace + "AR-PACKAGE")
 			select c)
 		{
 			if (!selectedIndexes.Contains(atElement++))
@@ -759,24 +758,24 @@ public class Autosar : ARObject, IAutosar, IHasAdminData, IARObject, IEntityInRo
 				XmlReaderHelper.AdvanceIndexForPackageRecursively(item, ref atElement);
 				continue;
 			}
-			bool flag = false;
-			ARObject val5 = referrablesDictionary.TryGetPackageable(ARPackage.ParseSplitKey(this, item), ref position);
-			if (val5 == null)
+			bool isNew = false;
+			ARObject package = referrablesDictionary.TryGetPackageable(ARPackage.ParseSplitKey(this, item), ref position);
+			if (package == null)
 			{
-				flag = true;
-				val5 = (ARObject)ArPackages.AddNew(false);
-				addedElements.Add((IARObject)val5);
-				Splittables.AdjustImportedArElementAutosarProjectFile((ISplitCarrier)val5);
+				isNew = true;
+				package = (ARObject)ArPackages.AddNew(false);
+				addedElements.Add((IARObject)package);
+				Splittables.AdjustImportedArElementAutosarProjectFile((ISplitCarrier)package);
 			}
 			else
 			{
-				updatedElements.Add((IARObject)val5);
+				updatedElements.Add((IARObject)package);
 			}
-			((Referrable)val5).TouchedByXmlRead = true;
-			((IARObject)val5).ImportFromXml(item, ref atElement, selectedIndexes, addedElements, updatedElements, ref replacedElementCount);
-			if (flag)
+			((Referrable)package).TouchedByXmlRead = true;
+			((IARObject)package).ImportFromXml(item, ref atElement, selectedIndexes, addedElements, updatedElements, ref replacedElementCount);
+			if (isNew)
 			{
-				referrablesDictionary.AddSplittable((ISplitCarrier)val5);
+				referrablesDictionary.AddSplittable((ISplitCarrier)package);
 			}
 		}
 	}
