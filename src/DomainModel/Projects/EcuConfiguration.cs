@@ -1281,9 +1281,9 @@ namespace torneTec.SystemDesk.DomainModel.Projects
 				}
 			}
 
-			// forceIsAsync marks the configuration out of sync whatever was read, so the check
-			// below then never starts observation.
-			if (forceIsAsync)
+			// forceIsAsync marks the configuration out of sync when the admin data holds no
+			// IsAsync value, so the check below then never starts observation.
+			if (forceIsAsync && !sdgContents.Sd.Any(sd => sd.Gid.Value == IsAsync.PropertyName))
 			{
 				this.IsAsync.Set(true);
 				this.AsyncReason.Set(AsyncReasonEnum.NotImplementedYet);

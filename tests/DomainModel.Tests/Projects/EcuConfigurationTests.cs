@@ -33,8 +33,13 @@ namespace torneTec.SystemDesk.DomainModel.Tests.Projects
             Assert.Same(model.Extract, copy.EcuExtractSystemRef.Value);
             Assert.DoesNotContain(copy.EcucValueCollectionRef.Value.AdminData.Value?.Sdgs.ToArray() ?? new AUTOSAR.AsamHdo.SpecialData.ISdg[0], s => s.Gid.Value == DescriptorHelper.CustomPropertiesGid);
 
+            EcuConfiguration inSync = (EcuConfiguration)model.Project.EcuConfigurations.AddNew();
+            inSync.ReadFromString(text);
+            Assert.Equal((false, AsyncReasonEnum.None), (inSync.IsAsync.Value, inSync.AsyncReason.Value));
+            Assert.NotEmpty(inSync.AsyncObservables);
+
             EcuConfiguration forced = (EcuConfiguration)model.Project.EcuConfigurations.AddNew();
-            forced.ReadFromString(text);
+            forced.ReadFromString(text.Replace("<SD GID=\"IsAsync\">False</SD>", ""));
             Assert.True(forced.IsAsync.Value);
             Assert.Equal(AsyncReasonEnum.NotImplementedYet, forced.AsyncReason.Value);
         }
